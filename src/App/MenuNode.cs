@@ -584,7 +584,7 @@ namespace App
 			}
 
 			// Ungrouped items go straight to the top level.
-			if (cgroupType == grType.grNone)
+			if (cgroupType == grType.grNoGroups)
 			{
 				int nRetIndex = tclsISITEM.Add(cISITEM);
 				return true;

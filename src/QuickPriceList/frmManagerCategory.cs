@@ -6,7 +6,6 @@ using FirebirdSql.Data.FirebirdClient;
 using zaldaRex;
 using miravelLibGeneric;
 using lanraVo;
-using miravelLibSys;
 using miravelLibDbFirebird;
 
 namespace QuickPriceList

@@ -170,7 +170,7 @@ namespace QuickPriceList
             this.layoutGroup.ShadowColor = System.Drawing.Color.DarkGray;
             this.layoutGroup.ShadowControl = false;
             this.layoutGroup.ShadowThickness = 3;
-            this.layoutGroup.Style = zaldaRex.miravelGroup.GroupStyle.FormBackColor;
+            this.layoutGroup.Style = zaldaRex.miravelGroup.GroupBoxStyle.FormBackColor;
             // 
             // imageSelector
             // 
@@ -640,7 +640,7 @@ namespace QuickPriceList
             this.styleGroup.ShadowColor = System.Drawing.Color.DarkGray;
             this.styleGroup.ShadowControl = false;
             this.styleGroup.ShadowThickness = 3;
-            this.styleGroup.Style = zaldaRex.miravelGroup.GroupStyle.MdiContainer;
+            this.styleGroup.Style = zaldaRex.miravelGroup.GroupBoxStyle.MdiContainer;
             // 
             // radioPrice4
             // 

@@ -52,7 +52,7 @@ namespace QuickPriceList
             this.grpPrinters.ShadowColor = System.Drawing.Color.DarkGray;
             this.grpPrinters.ShadowControl = false;
             this.grpPrinters.ShadowThickness = 3;
-            this.grpPrinters.Style = 1;
+            this.grpPrinters.Style = zaldaRex.miravelGroup.GroupBoxStyle.GradientFilled;
             // 
             // cbPrinters
             // 

@@ -1,0 +1,23 @@
+// Stand-in for the program's hidden string table, which is not part of these sources.
+// It decodes nothing and holds no text: every lookup returns the key's number as text,
+// so Get(9136) gives "9136".
+namespace App
+{
+    internal static class StringTable
+    {
+        public static string Get(int key)
+        {
+            return key.ToString(System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        public static string GetString(int key)
+        {
+            return Get(key);
+        }
+
+        public static string cd17cf02c5c2f5f31aed7f375034f5bea(int key)
+        {
+            return Get(key);
+        }
+    }
+}
