@@ -13,7 +13,8 @@ cd tests/QuickPriceList.Tests/bin/Debug
 run=(mono "$runner" QuickPriceList.Tests.dll -parallel none -noshadow -xml "$work/results.xml")
 if [ -z "${DISPLAY:-}" ]; then run=(xvfb-run -a -s "-screen 0 1280x1024x24" "${run[@]}"); fi
 set +e
-"${run[@]}" "$@"
+# A home of its own keeps the run's settings (Mono's registry) apart from the user's.
+HOME="$work" "${run[@]}" "$@"
 rc=$?
 set -e
 passed=$(grep -o 'passed="[0-9]*"' "$work/results.xml" | head -1 | tr -dc 0-9)
