@@ -7,6 +7,8 @@ cd "$root"
 dotnet build tests/QuickPriceList.Tests -nologo -v q
 work=$(mktemp -d)
 export QPL_TEST_DB="$work/QPL_TEST.FDB" MONO_IOMAP=all
+# cups-pdf (the PDF printer) writes into the PDF folder of the user's own home.
+export QPL_PDF_DIR="${QPL_PDF_DIR:-$HOME/PDF}"
 { echo "CREATE DATABASE '$QPL_TEST_DB' USER 'SYSDBA';"; cat db/schema.sql; } | isql-fb -q -b
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 cd tests/QuickPriceList.Tests/bin/Debug

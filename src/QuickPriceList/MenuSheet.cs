@@ -773,9 +773,10 @@ namespace QuickPriceList
             ps.Margins = new System.Drawing.Printing.Margins(0, 0, 0, 0);
 
             RectangleF PrintableArea;
-            PrintableArea = ps.PrintableArea;
+            // Mono leaves PrintableArea empty; the paper, upright as LayoutCalcolator expects, stands in.
+            PrintableArea = ps.PrintableArea.IsEmpty ? new RectangleF(0, 0, ps.PaperSize.Width, ps.PaperSize.Height) : ps.PrintableArea;
 
-            return new System.Drawing.Rectangle((int)PrintableArea.X, (int)ps.PrintableArea.Y, (int)ps.PrintableArea.Width, (int)ps.PrintableArea.Height);
+            return new System.Drawing.Rectangle((int)PrintableArea.X, (int)PrintableArea.Y, (int)PrintableArea.Width, (int)PrintableArea.Height);
 
         }
 
@@ -786,7 +787,10 @@ namespace QuickPriceList
         /// <param name="G"></param>
         private void GraphicsInitWork(Graphics G)
         {
-            G.PageUnit = GraphicsUnit.Display;
+            // Hundredths of an inch, as Display gives on a printer: libgdiplus places text in Display
+            // units as if they were points, so points scaled by 0.72 stand in for them.
+            G.PageUnit = GraphicsUnit.Point;
+            G.ScaleTransform(0.72f, 0.72f);
             G.TextRenderingHint = TextRenderingHint.ClearTypeGridFit;
             G.SmoothingMode = SmoothingMode.HighQuality;
             G.InterpolationMode = InterpolationMode.HighQualityBicubic;
@@ -938,7 +942,7 @@ namespace QuickPriceList
                             break;
 
                         case meType.eMenuItem:
-                            DrawItem(G, itemi, 0, itemi.Level, itemi.Rank);
+                            DrawItem(G, itemi, (itemi.Level - glob_Layout_TextRect[0].X) / (glob_LayoutSheetWidth + 2 + glob_LayoutColDistance), itemi.Level, itemi.Rank);
                             glob_myCurrentItemIndexInArray++;
                             break;
 
