@@ -365,7 +365,7 @@ namespace QuickPriceList
                 frmMessage.Error("Errore in lettura dati: " + ex.Message +"   Dettagli: " + (ex.InnerException != null ? ex.InnerException.Message : ""));
             }
             
-            this.cmbCategorie.DataSource = dsTempCategorie;
+            this.cmbCategorie.DataSource = dsTempCategorie.CATEGORY;
             this.cmbCategorie.DisplayMember = "DES_CATEGORIA";
             this.cmbCategorie.ValueMember = "COD_CATEGORIA";
             try
@@ -427,7 +427,7 @@ namespace QuickPriceList
         {
             try
             {
-                int COD_ARTICOLO = Convert.ToInt32(this.dgvVociMenu.CurrentRow.Cells[0].Value);
+                int COD_ARTICOLO = Convert.ToInt32(this.dgvVociMenu.CurrentRow.Cells["COD_ARTICOLO"].Value);
                 this._parentFormulario.addToMenu(COD_ARTICOLO, true);
             }
             catch
@@ -441,7 +441,7 @@ namespace QuickPriceList
             {
                 for (int i = 0; (i < this.dgvVociMenu.Rows.Count); i++)
                 {
-                    int COD_ARTICOLO = Convert.ToInt32(this.dgvVociMenu.Rows[i].Cells[0].Value);
+                    int COD_ARTICOLO = Convert.ToInt32(this.dgvVociMenu.Rows[i].Cells["COD_ARTICOLO"].Value);
                     this._parentFormulario.addToMenu(COD_ARTICOLO, false);
                 }
             }
