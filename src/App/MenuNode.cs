@@ -602,7 +602,7 @@ namespace App
 				}
 			}
 
-			// Any group type other than grNone and grByCategory ends here, with a warning that is
+			// Any group type other than grNoGroups and grByCategory ends here, with a warning that is
 			// always shown.
 			if (cISITEMGROUP == null)
 			{
