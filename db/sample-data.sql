@@ -2,46 +2,46 @@
    and two background pictures with their previews (60x80 and 30x40 PNGs). start.sh loads it
    after db/schema.sql; the tests make their own data. */
 
-INSERT INTO TCATEGORY VALUES ('000001', 'Starters', 1, 0, NULL, NULL);
-INSERT INTO TCATEGORY VALUES ('000002', 'Pasta and risotto', 2, 0, NULL, NULL);
-INSERT INTO TCATEGORY VALUES ('000003', 'Main courses', 3, 0, NULL, NULL);
-INSERT INTO TCATEGORY VALUES ('000004', 'Desserts', 4, 0, NULL, NULL);
-INSERT INTO TCATEGORY VALUES ('000005', 'Drinks', 5, 0, NULL, NULL);
+INSERT INTO TCATEGORY VALUES ('001000', 'Starters', 1, 0, NULL, NULL);
+INSERT INTO TCATEGORY VALUES ('002000', 'Pasta and risotto', 2, 0, NULL, NULL);
+INSERT INTO TCATEGORY VALUES ('003000', 'Main courses', 3, 0, NULL, NULL);
+INSERT INTO TCATEGORY VALUES ('004000', 'Desserts', 4, 0, NULL, NULL);
+INSERT INTO TCATEGORY VALUES ('005000', 'Drinks', 5, 0, NULL, NULL);
 
-INSERT INTO MENU_ITEMS VALUES (NEXT VALUE FOR GEN_MENU_ITEMS_ID, '000001', 'Bruschetta al pomodoro',
+INSERT INTO MENU_ITEMS VALUES (NEXT VALUE FOR GEN_MENU_ITEMS_ID, '001000', 'Bruschetta al pomodoro',
   'Toasted country bread rubbed with garlic, topped with diced ripe tomatoes, fresh basil and a drizzle of extra virgin olive oil.',
   5.50, 6.00, 5.00, 4.50, NULL);
-INSERT INTO MENU_ITEMS VALUES (NEXT VALUE FOR GEN_MENU_ITEMS_ID, '000001', 'Prosciutto e melone',
+INSERT INTO MENU_ITEMS VALUES (NEXT VALUE FOR GEN_MENU_ITEMS_ID, '001000', 'Prosciutto e melone',
   'Thin slices of cured ham from Parma served with chilled cantaloupe melon, a classic summer starter.',
   8.00, 9.00, 7.50, 7.00, NULL);
-INSERT INTO MENU_ITEMS VALUES (NEXT VALUE FOR GEN_MENU_ITEMS_ID, '000001', 'Caprese',
+INSERT INTO MENU_ITEMS VALUES (NEXT VALUE FOR GEN_MENU_ITEMS_ID, '001000', 'Caprese',
   'Buffalo mozzarella, sliced tomatoes and basil leaves dressed with olive oil, salt and black pepper.',
   7.50, 8.50, 7.00, 6.50, NULL);
-INSERT INTO MENU_ITEMS VALUES (NEXT VALUE FOR GEN_MENU_ITEMS_ID, '000002', 'Spaghetti carbonara',
+INSERT INTO MENU_ITEMS VALUES (NEXT VALUE FOR GEN_MENU_ITEMS_ID, '002000', 'Spaghetti carbonara',
   'Spaghetti tossed with crisp guanciale, egg yolks, pecorino romano and plenty of freshly ground black pepper.',
   10.00, 11.50, 9.50, 9.00, NULL);
-INSERT INTO MENU_ITEMS VALUES (NEXT VALUE FOR GEN_MENU_ITEMS_ID, '000002', 'Lasagne alla bolognese',
+INSERT INTO MENU_ITEMS VALUES (NEXT VALUE FOR GEN_MENU_ITEMS_ID, '002000', 'Lasagne alla bolognese',
   'Layers of fresh egg pasta baked with slow-cooked beef ragout, bechamel sauce and parmigiano reggiano.',
   11.00, 12.50, 10.50, 10.00, NULL);
-INSERT INTO MENU_ITEMS VALUES (NEXT VALUE FOR GEN_MENU_ITEMS_ID, '000002', 'Risotto ai funghi',
+INSERT INTO MENU_ITEMS VALUES (NEXT VALUE FOR GEN_MENU_ITEMS_ID, '002000', 'Risotto ai funghi',
   'Carnaroli rice cooked slowly with porcini mushrooms, white wine, butter and parmigiano, finished with parsley.',
   12.00, 13.50, 11.50, 11.00, NULL);
-INSERT INTO MENU_ITEMS VALUES (NEXT VALUE FOR GEN_MENU_ITEMS_ID, '000003', 'Saltimbocca alla romana',
+INSERT INTO MENU_ITEMS VALUES (NEXT VALUE FOR GEN_MENU_ITEMS_ID, '003000', 'Saltimbocca alla romana',
   'Veal escalopes topped with sage and prosciutto, pan-fried in butter and finished with a splash of white wine.',
   15.00, 17.00, 14.50, 14.00, NULL);
-INSERT INTO MENU_ITEMS VALUES (NEXT VALUE FOR GEN_MENU_ITEMS_ID, '000003', 'Branzino al forno',
+INSERT INTO MENU_ITEMS VALUES (NEXT VALUE FOR GEN_MENU_ITEMS_ID, '003000', 'Branzino al forno',
   'Whole sea bass baked with potatoes, cherry tomatoes, olives and capers, served with lemon.',
   18.00, 20.00, 17.50, 17.00, NULL);
-INSERT INTO MENU_ITEMS VALUES (NEXT VALUE FOR GEN_MENU_ITEMS_ID, '000004', 'Tiramisu',
+INSERT INTO MENU_ITEMS VALUES (NEXT VALUE FOR GEN_MENU_ITEMS_ID, '004000', 'Tiramisu',
   'Savoiardi biscuits soaked in espresso, layered with mascarpone cream and dusted with cocoa powder.',
   6.00, 6.50, 5.50, 5.00, NULL);
-INSERT INTO MENU_ITEMS VALUES (NEXT VALUE FOR GEN_MENU_ITEMS_ID, '000004', 'Panna cotta',
+INSERT INTO MENU_ITEMS VALUES (NEXT VALUE FOR GEN_MENU_ITEMS_ID, '004000', 'Panna cotta',
   'Cooked cream set with a touch of vanilla, served with a warm red berry sauce.',
   5.50, 6.00, 5.00, 4.50, NULL);
-INSERT INTO MENU_ITEMS VALUES (NEXT VALUE FOR GEN_MENU_ITEMS_ID, '000005', 'Acqua minerale',
+INSERT INTO MENU_ITEMS VALUES (NEXT VALUE FOR GEN_MENU_ITEMS_ID, '005000', 'Acqua minerale',
   'Still or sparkling mineral water, one litre bottle.',
   2.50, 3.00, 2.00, 2.00, NULL);
-INSERT INTO MENU_ITEMS VALUES (NEXT VALUE FOR GEN_MENU_ITEMS_ID, '000005', 'Caffe espresso',
+INSERT INTO MENU_ITEMS VALUES (NEXT VALUE FOR GEN_MENU_ITEMS_ID, '005000', 'Caffe espresso',
   'A short, strong coffee made from freshly ground arabica beans.',
   1.50, 2.00, 1.20, 1.20, NULL);
 

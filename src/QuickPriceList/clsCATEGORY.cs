@@ -161,9 +161,9 @@ namespace QuickPriceList
             // create id for category
             _cat_progress_category = GetNextCategoryProgress();
             _cat_progress_subcategory = 0;
-            // Zero-padded to six digits, e.g. 42 becomes "000042". This fits the six-character
-            // CAT_ID parameter up to 999999.
-            _cat_ID = String.Format("{0:000000}", _cat_progress_category);
+            // The category's number takes the first three digits and the subcategory the last three,
+            // e.g. 42 becomes "042000". This fits the six-character CAT_ID parameter up to 999.
+            _cat_ID = String.Format("{0:000}{1:000}", _cat_progress_category, _cat_progress_subcategory);
 
             return Insert();
         }

@@ -79,7 +79,7 @@ namespace QuickPriceList.Tests
                 int next = clsCATEGORY.GetNextCategoryProgress();
                 var category = new clsCATEGORY { CAT_NAME = "Soups " + Guid.NewGuid().ToString("N").Substring(0, 10) };
                 Assert.True(category.InsertCategory());
-                Assert.Equal(next.ToString("000000"), category.CAT_ID);
+                Assert.Equal(next.ToString("000") + "000", category.CAT_ID);
 
                 var byId = new clsCATEGORY();
                 Assert.True(byId.FindByID(category.CAT_ID));
@@ -109,12 +109,13 @@ namespace QuickPriceList.Tests
             Ui.Run(() =>
             {
                 string cat = NewCategory();
-                int tree = clsMENUITEM.CountItemsInCategoryTree(cat);
                 var soup = new clsMENUITEM { MNU_CAT_ID = cat, MNU_DESCRIZIONE = "Minestrone", MNU_DESCRIZIONE_LONG = new string('x', 500), MNU_PREZZO1 = 6.5m, MNU_PREZZO2 = 7m, MNU_PREZZO3 = decimal.MinValue, MNU_PREZZO4 = 5.25m, MNU_FOTO = new byte[] { 9, 8 } };
                 var bread = new clsMENUITEM { MNU_CAT_ID = cat, MNU_DESCRIZIONE = "Bread" };
                 Assert.True(soup.Insert());
                 Assert.True(bread.Insert());
                 Assert.NotEqual(soup.MNU_ID, bread.MNU_ID);
+                var side = new clsMENUITEM { MNU_CAT_ID = cat.Substring(0, 3) + "001", MNU_DESCRIZIONE = "Side" };
+                Assert.True(side.Insert());
 
                 var found = new clsMENUITEM();
                 Assert.True(found.FindByID(soup.MNU_ID));
@@ -129,10 +130,11 @@ namespace QuickPriceList.Tests
                 Assert.Equal(new[] { "Bread", "Minestrone di verdure" }, inCategory.Cast<clsMENUITEM>().Select(i => i.MNU_DESCRIZIONE).OrderBy(d => d));
                 Assert.Equal(6m, inCategory.Cast<clsMENUITEM>().Single(i => i.MNU_ID == soup.MNU_ID).MNU_PREZZO3);
                 Assert.Equal(2, clsMENUITEM.CountItemsInCategory(cat));
-                Assert.Equal(tree + 2, clsMENUITEM.CountItemsInCategoryTree(cat));
+                Assert.Equal(3, clsMENUITEM.CountItemsInCategoryTree(cat));
 
                 Assert.True(clsMENUITEM.Delete(soup.MNU_ID));
                 Assert.True(clsMENUITEM.Delete(bread.MNU_ID));
+                Assert.True(clsMENUITEM.Delete(side.MNU_ID));
                 Assert.True(clsCATEGORY.Delete(cat));
                 Assert.Equal(0, clsMENUITEM.CountItemsInCategory(cat));
             }, null);
