@@ -51,7 +51,7 @@ CREATE TABLE LIST_DETAILS (
   LSD_GROUP_XOFFSET INTEGER
 );
 
-/* Categories (clsCATEGORY); CAT_ID is the six-digit progress number as text. */
+/* Categories (clsCATEGORY); CAT_ID is the category number and the subcategory number, three digits each. */
 CREATE TABLE TCATEGORY (
   CAT_ID VARCHAR(6) NOT NULL PRIMARY KEY,
   CAT_NAME VARCHAR(40),
