@@ -58,6 +58,13 @@ namespace QuickPriceList
                 Columns.Add("CAT_PROGRESS_SUBCATEGORY", typeof(int));
                 Columns.Add("CAT_IMAGE", typeof(byte[]));
                 Columns.Add("CAT_THUMB_IMAGE", typeof(byte[]));
+                // The CATEGORY view's text columns, which frmManagerCategory's grid binds when it is
+                // built. Its two pictures, always NULL, are left to Fill: Mono's grid cannot format a
+                // NULL byte[] picture, and unbound picture cells show the grid's empty image.
+                Columns.Add("DEFINITION", typeof(string));
+                Columns.Add("USR_CODE", typeof(int));
+                Columns.Add("DESCRIPTION", typeof(string));
+                Columns.Add("DATE_CREATION", typeof(System.DateTime));
             }
 
             public CATEGORYRow AddCATEGORYRow(string COD_CATEGORIA, string DES_CATEGORIA, int CAT_PROGRESS_CATEGORY, int CAT_PROGRESS_SUBCATEGORY, byte[] CAT_IMAGE, byte[] CAT_THUMB_IMAGE)
