@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using Xunit;
 
@@ -13,39 +14,51 @@ namespace QuickPriceList.Tests
     [Collection("ui")]
     public class CategoryTests
     {
+        public CategoryTests()
+        {
+            TestDb.Connect();
+        }
+
         private class EditorSpy : frmMenuManager
         {
             public int Changes;
             public override void CategoryChanged() { Changes++; }
         }
 
-        /// <summary>Opens the manager from the main window, runs the steps on it and closes it;
-        /// a category editor it opens gets the name and OK. Returns the CategoryChanged calls.</summary>
+        /// <summary>Opens the manager from the main window, runs the steps on it from its message
+        /// loop (so the dialogs they open are answered) and closes it; a category editor it opens
+        /// gets the name and OK. Returns the CategoryChanged calls the editor got.</summary>
         private static int Manage(Action<frmManagerCategory> steps, string name = null, DialogResult answer = DialogResult.OK)
         {
-            TestDb.Connect();
             using (var main = new frmMain())
             {
                 var spy = new EditorSpy();
                 typeof(frmMain).GetField("menuManager", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(main, spy);
                 main.Show();
+                ExceptionDispatchInfo failed = null;
                 bool opened = false;
                 Ui.Run(() => main.MainMenuStrip.Items["categoriesMenuItem"].PerformClick(), f =>
                 {
+                    var manager = f as frmManagerCategory;
                     if (f is frmEditCategory)
                     {
                         Ui.Find<TextBox>(f, "txtName").Text = name;
                         Ui.Click(f, "btnOk");
                     }
-                    else if (f is frmManagerCategory && !opened)
+                    else if (manager != null)
                     {
                         opened = true;
-                        steps((frmManagerCategory)f);
-                        Ui.Click(f, "btnOk");
+                        manager.BeginInvoke((Action)(() =>
+                        {
+                            try { steps(manager); } catch (Exception e) { failed = ExceptionDispatchInfo.Capture(e); }
+                            Ui.Click(manager, "btnOk");
+                        }));
                     }
                     return true;
                 }, answer);
                 Assert.True(opened);
+                if (failed != null)
+                    failed.Throw();
                 return spy.Changes;
             }
         }
