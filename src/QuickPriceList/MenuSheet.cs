@@ -774,8 +774,11 @@ namespace QuickPriceList
 
             RectangleF PrintableArea;
             PrintableArea = ps.PrintableArea;
+            // Mono reports an empty printable area: the whole sheet (no margins) stands for it.
+            if (PrintableArea.IsEmpty)
+                PrintableArea = ps.Bounds;
 
-            return new System.Drawing.Rectangle((int)PrintableArea.X, (int)ps.PrintableArea.Y, (int)ps.PrintableArea.Width, (int)ps.PrintableArea.Height);
+            return new System.Drawing.Rectangle((int)PrintableArea.X, (int)PrintableArea.Y, (int)PrintableArea.Width, (int)PrintableArea.Height);
 
         }
 

@@ -848,12 +848,12 @@ namespace QuickPriceList
             // comboPriceLists
             // 
             resources.ApplyResources(this.comboPriceLists, "cmbProducts");
-            this.comboPriceLists.DataSource = this.priceListDataSet;
-            this.comboPriceLists.DisplayMember = "Products.productName";
+            this.comboPriceLists.DataSource = this.priceListDataSet.LIST;
+            this.comboPriceLists.DisplayMember = "LST_DESCRIZIONE";
             this.comboPriceLists.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboPriceLists.FormattingEnabled = true;
             this.comboPriceLists.Name = "cmbProducts";
-            this.comboPriceLists.ValueMember = "PagesMenu.pageID";
+            this.comboPriceLists.ValueMember = "LST_ID";
             // 
             // priceListDataSet
             // 

@@ -309,7 +309,7 @@ namespace QuickPriceList
         private void LoadPriceList()
         {
             // carico la combo dei listini
-            string sql = "SELECT * FROM VALUTASYMBOLS";
+            string sql = "SELECT * FROM LIST";
             try
             {
                 FbDataAdapter da = new FbDataAdapter(sql, clsDB.GetConnection());
