@@ -74,7 +74,7 @@ namespace QuickPriceList
 				menuSheet.LayoutCategoryDistanceAfter = categoryDistanceAfterValue.Value = oPriceList.LST_OFFSET_CATEGORY_AFTER;
 				menuSheet.LayoutCategoryDistanceBefore = categoryDistanceBeforeValue.Value = oPriceList.LST_OFFSET_CATEGORY_BEFORE;
 				menuSheet.LayoutRowsDistance = offsetRows.Value = oPriceList.LST_OFFSET_ROWS;
-				menuSheet.PhotoPosition = (MenuSheet.ePhotoPositions)oPriceList.LST_PHOTO_POSITION;
+				ApplyPhotoPosition((MenuSheet.ePhotoPositions)oPriceList.LST_PHOTO_POSITION);
 				menuSheet.ImageInflateSize = imageInflateValue.Value = oPriceList.LST_PHOTO_SIZE;
 				switch (oPriceList.LST_PRICE_NDX)
 				{
@@ -83,7 +83,7 @@ namespace QuickPriceList
 				case 3: radioPrice3.Checked = true; break;
 				case 4: radioPrice4.Checked = true; break;
 				}
-				menuSheet.ValutaSymbolPosition = (MenuSheet.eValutaSymbolPosition)oPriceList.LST_PRICE_STYLE;
+				ApplyValutaSymbolPosition((MenuSheet.eValutaSymbolPosition)oPriceList.LST_PRICE_STYLE);
 				chkExtendedDescription.Checked = oPriceList.LST_SHOW_EXTENDED_DESCRIPTION == 1;
 				menuSheet.ShowPrice = chkShowPrice.Checked = oPriceList.LST_SHOW_PRICE == 1;
 
@@ -220,6 +220,7 @@ namespace QuickPriceList
 					{
 						if (!oLIST.Insert())
 							return false;
+						currentListId = oLIST.LST_ID;
 					}
 					else
 					{
