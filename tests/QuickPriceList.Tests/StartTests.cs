@@ -35,7 +35,8 @@ namespace QuickPriceList.Tests
             {
                 Ui.Run(RunLauncher, form =>
                 {
-                    shown.Add(form.GetType().Name);
+                    if (form.TopLevel)
+                        shown.Add(form.GetType().Name);
                     if (form is frmMain)
                     {
                         connectedInMain = clsDB.GetConnection() != null && clsDB.GetConnection().State == System.Data.ConnectionState.Open;

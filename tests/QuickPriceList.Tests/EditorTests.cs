@@ -1,0 +1,300 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using App;
+using Microsoft.VisualBasic.PowerPacks;
+using zaldaRex;
+using Xunit;
+
+namespace QuickPriceList.Tests
+{
+    /// <summary>
+    /// The price-list editor as the main window hosts it: its buttons, grid, style controls and
+    /// sheet preview, found by name or text and clicked.
+    /// </summary>
+    [Collection("ui")]
+    public class EditorTests
+    {
+        private static string category;
+
+        private static int NewItem(string name)
+        {
+            if (category == null)
+                category = DataTests.NewCategory();
+            var item = new clsMENUITEM { MNU_CAT_ID = category, MNU_DESCRIZIONE = name, MNU_DESCRIZIONE_LONG = name + ", described", MNU_PREZZO1 = 4.5m, MNU_PREZZO2 = 5m };
+            Assert.True(item.Insert());
+            return item.MNU_ID;
+        }
+
+        /// <summary>Opens the main window, starts a new list and adds the items as the item dialog does.</summary>
+        private static frmMain Open(params int[] items)
+        {
+            TestDb.Connect();
+            var main = new frmMain();
+            main.Show();
+            Application.DoEvents();
+            Ui.Click(main, "New");
+            foreach (int id in items)
+                Ui.Find<frmMenuManager>(main, "frmMenuManager").addToMenu(id, true);
+            return main;
+        }
+
+        private static MenuSheet Sheet(Control main) { return Ui.Find<MenuSheet>(main, "menuSheet"); }
+        private static bool Pending(Control main) { return Ui.Find<Button>(main, "Apply").Enabled; }
+        private static string[] Rows(Control main)
+        {
+            return Ui.Find<DataGridView>(main, "dgMenu").Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[4].Value).ToArray();
+        }
+
+        /// <summary>A mouse click on a control that is not a button (tabs, shapes, check boxes, thumbnails).</summary>
+        private static void ClickAt(Control control, Point at)
+        {
+            var e = new MouseEventArgs(MouseButtons.Left, 1, at.X, at.Y, 0);
+            foreach (string name in new[] { "OnMouseMove", "OnClick", "OnMouseClick" })
+                typeof(Control).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
+            Application.DoEvents();
+        }
+
+        private static void ClickShape(Control main, string container, int index)
+        {
+            var shape = (RectangleShape)Ui.Find<ShapeContainer>(main, container).Shapes[index];
+            ClickAt(shape.Parent, shape.Location + new Size(2, 2));
+        }
+
+        /// <summary>Saves the open list under a new name through frmEditPriceList; returns its id.</summary>
+        private static int SaveAs(Control main, string button, string name)
+        {
+            Ui.Run(() => Ui.Click(main, button), form =>
+            {
+                if (!(form is frmEditPriceList))
+                    return false;
+                Ui.Find<TextBox>(form, "txtName").Text = name;
+                Ui.Click(form, "OK");
+                return true;
+            });
+            Assert.Equal(new[] { StringResources.msgDataSavedOk }, Ui.Messages);
+            return Choose(main, name);
+        }
+
+        /// <summary>Picks the list in the combo, as the user does before Load or Delete; returns its id.</summary>
+        private static int Choose(Control main, string name)
+        {
+            var combo = Ui.Find<ComboBox>(main, "cmbProducts");
+            combo.SelectedIndex = combo.FindStringExact(name);
+            return (int)combo.SelectedValue;
+        }
+
+        [Fact]
+        public void SavedListLoadsBackWithItsSettingsAndItemsInANewWindow()
+        {
+            string name = "Open " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            int first = NewItem("Soup"), second = NewItem("Salad");
+            using (frmMain main = Open(first, second))
+            {
+                Ui.Find<ComboBox>(main, "cmbMenu").SelectedIndex = 3;
+                Ui.Find<LayoutValueBox>(main, "I2").Value = 30;
+                ClickShape(main, "shapeContainer3", 2);
+                SaveAs(main, "Save as...", name);
+            }
+            using (frmMain main = Open())
+            {
+                Choose(main, name);
+                Ui.Run(() => Ui.Click(main, "Load"), null);
+
+                Assert.Empty(Ui.Messages);
+                Assert.Equal(new[] { "Soup", "Salad" }, Rows(main).Skip(1));
+                Assert.Equal(name, Ui.Find<Label>(main, "label19").Text);
+                Assert.Equal(MenuSheet.MenuTratteggioType.Solid, Sheet(main).MenuTratteggio);
+                Assert.Equal(30, Sheet(main).LayoutSheetMarginTop);
+                Assert.Equal(MenuSheet.ePhotoPositions.ppNone, Sheet(main).PhotoPosition);
+                Assert.Equal(3, ((RectangleShape)Ui.Find<ShapeContainer>(main, "shapeContainer3").Shapes[2]).BorderWidth);
+                Assert.False(Pending(main));
+            }
+        }
+
+        [Fact]
+        public void ListIsSavedUnderANameAppliedDeletedAndANewOneStarted()
+        {
+            string name = "Job3 " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (frmMain main = Open(NewItem("Tea")))
+            {
+                int id = SaveAs(main, "Save as...", name);
+                Ui.Find<ComboBox>(main, "cmbMenu").SelectedIndex = 1;
+                Ui.Run(() => Ui.Click(main, "Apply"), null);
+                var saved = new clsLIST();
+                Assert.True(saved.FindByID(id));
+                Assert.Equal(1, saved.LST_DASH_STYLE);
+
+                Choose(main, name);
+                Ui.Run(() => Ui.Click(main, "Delete"), null, DialogResult.Yes);
+                Assert.StartsWith(StringResources.qryDelSelectedItem, Ui.Messages.Single());
+                Assert.False(new clsLIST().FindByID(id));
+                Assert.Equal(-1, Ui.Find<ComboBox>(main, "cmbProducts").FindStringExact(name));
+                Assert.Empty(Rows(main));
+
+                Ui.Find<frmMenuManager>(main, "frmMenuManager").addToMenu(NewItem("Cake"), true);
+                Ui.Run(() => Ui.Click(main, "New"), null, DialogResult.No);
+                Assert.Equal(new[] { StringResources.qryAskToSavePriceList }, Ui.Messages);
+                Assert.Empty(Rows(main));
+                Assert.Empty(MenuNode.GetRoots());
+            }
+        }
+
+        [Fact]
+        public void GridButtonsRemoveMoveIndentAndUngroupTheEntries()
+        {
+            using (frmMain main = Open(NewItem("One"), NewItem("Two"), NewItem("Three")))
+            {
+                var grid = Ui.Find<DataGridView>(main, "dgMenu");
+                grid.CurrentCell = grid.Rows[3].Cells[0];
+                Ui.Click(main, "Up");
+                Assert.Equal(new[] { "One", "Three", "Two" }, Rows(main).Skip(1));
+                Ui.Click(main, "Down");
+                Assert.Equal(new[] { "One", "Two", "Three" }, Rows(main).Skip(1));
+                Ui.Click(main, "Remove");
+                Assert.Equal(new[] { "One", "Two" }, Rows(main).Skip(1));
+
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+                Ui.Click(main, "Indent +");
+                Ui.Click(main, "Indent +");
+                Ui.Click(main, "Indent -");
+                Assert.Equal(new[] { 8, 8, 8 }, new[] { (MenuNode)MenuNode.GetRoots()[0] }.Concat(((MenuNode)MenuNode.GetRoots()[0]).Children.Cast<MenuNode>()).Select(n => n.ScrollOffset));
+
+                var group = Ui.Find<miravelCheckBox>(main, "chkRoundPrice");
+                ClickAt(group, new Point(5, 5));
+                Assert.Equal(new[] { "One", "Two" }, Rows(main));
+                Assert.False(Ui.Find<Panel>(main, "pnlValutaPositions").Visible);
+                Assert.Same(MenuNode.GetRoots(), Sheet(main).MenuLayoutData.xMenuList);
+                Assert.True(Pending(main));
+            }
+        }
+
+        [Fact]
+        public void StyleControlsChangeTheSheetAndZoomAndPageButtonsChangeTheView()
+        {
+            using (frmMain main = Open(Enumerable.Range(0, 12).Select(i => NewItem("Dish " + i)).ToArray()))
+            {
+                Assert.True(Ui.Find<Panel>(main, "pnlCombos").Visible);
+                ClickAt(Ui.Find<miravelIconLabel>(main, "lblLayoutInfo"), new Point(5, 5));
+                Assert.True(Ui.Find<Panel>(main, "pnlValuta").Visible);
+                Assert.False(Ui.Find<Panel>(main, "pnlCombos").Visible);
+
+                Ui.Find<ComboBox>(main, "cmbMenu").SelectedIndex = 1;
+                ClickShape(main, "shapeContainer2", 2);
+                ClickAt(Ui.Find<miravelCheckBox>(main, "cmbSelValuta"), new Point(5, 5));
+                ClickShape(main, "shapeContainer3", 4);
+                Ui.Find<LayoutValueBox>(main, "miravelGroup4").Value = 20;
+                Ui.Find<LayoutValueBox>(main, "I6").Value = 25;
+                Ui.Find<LayoutValueBox>(main, "miravelGroup1").Value = 120;
+                MenuSheet sheet = Sheet(main);
+                Assert.Equal(new object[] { MenuSheet.MenuTratteggioType.Dotted, MenuSheet.eValutaSymbolPosition.vspSymbolNone, MenuSheet.eMenuShowSubTextType.None, MenuSheet.ePhotoPositions.ppLayout1, 20, 25, 120 },
+                    new object[] { sheet.MenuTratteggio, sheet.ValutaSymbolPosition, sheet.MenuShowSubTextType, sheet.PhotoPosition, sheet.ImageInflateSize, sheet.LayoutPaperMargins, sheet.LayoutRowsDistance });
+
+                Ui.Run(() => Ui.Click(main, "btnDelFont"), form =>
+                {
+                    if (form.GetType().Name != "DialogForm")
+                        return false;
+                    form.AcceptButton.PerformClick();
+                    return true;
+                });
+                Assert.Equal(sheet.MenuCategoryFont, Ui.Find<Label>(main, "label6").Font);
+
+                Ui.Click(main, "+");
+                Assert.Equal(3, sheet.ZoomIndex);
+                Ui.Click(main, "-");
+                Ui.Click(main, "-");
+                Assert.Equal(1, sheet.ZoomIndex);
+
+                sheet.Refresh();
+                var pages = Ui.Find<Panel>(main, "pnlPreview1");
+                Assert.True(pages.Controls.Count > 1);
+                Ui.Click(pages, "2");
+                Assert.Equal(2, sheet.CurrentPage);
+            }
+        }
+
+        [Fact]
+        public void PickedThumbnailBecomesTheBackgroundAndItsOptionsFollowTheChecks()
+        {
+            var image = new clsBACK_IMAGES { BKI_IMAGE = ImageHelper.ToPngBytes(new Bitmap(60, 80)), BKI_THUMB_IMAGE = ImageHelper.ToPngBytes(new Bitmap(30, 40)) };
+            TestDb.Connect();
+            Assert.True(image.Insert());
+            using (frmMain main = Open())
+            {
+                var selector = Ui.Find<miravelImageSelector>(main, "imageMenuSel");
+                int firstSlot = Ui.Find<Button>(selector, "leftArrowBtn").Width + Ui.Find<Button>(selector, "backArrowBtn").Width + 2;
+                ClickAt(selector, new Point(firstSlot + selector.m_ImageWidth / 2, 20));
+                Assert.NotNull(Sheet(main).MenuBackImage);
+                Assert.True(Pending(main));
+
+                ClickAt(Ui.Find<miravelCheckBox>(main, "btnLayout0"), new Point(5, 5));
+                ClickAt(Ui.Find<miravelCheckBox>(main, "btnLayout2"), new Point(5, 5));
+                Assert.True(Sheet(main).AlignBackgroundToTheMargins);
+                Assert.True(Sheet(main).BackgroundOnlyFirstPage);
+                ClickAt(Ui.Find<miravelCheckBox>(main, "btnLayout3"), new Point(5, 5));
+                Assert.False(Sheet(main).ShowBackImage);
+                Assert.False(Ui.Find<miravelCheckBox>(main, "btnLayout1").Visible);
+            }
+        }
+
+        [Fact]
+        public void ApplyIsEnabledOnlyWhileChangesArePending()
+        {
+            using (frmMain main = Open())
+            {
+                Assert.False(Pending(main));
+                Ui.Find<LayoutValueBox>(main, "I3").Value = 12;
+                Assert.True(Pending(main));
+                SaveAs(main, "Apply", "Pending " + Guid.NewGuid().ToString("N").Substring(0, 8));
+                Assert.False(Pending(main));
+                Ui.Find<LayoutValueBox>(main, "I3").Value = 14;
+                Ui.Run(() => Ui.Click(main, "Load"), null, DialogResult.No);
+                Assert.False(Pending(main));
+            }
+        }
+
+        [Fact]
+        public void ApplyOnANeverSavedListAsksANameOnceThenUpdatesThatList()
+        {
+            string name = "Once " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (frmMain main = Open(NewItem("Bread")))
+            {
+                int id = SaveAs(main, "Apply", name);
+                Ui.Find<LayoutValueBox>(main, "I5").Value = 40;
+                bool asked = false;
+                Ui.Run(() => Ui.Click(main, "Apply"), form =>
+                {
+                    if (!(form is frmEditPriceList))
+                        return false;
+                    asked = true;
+                    form.Close();
+                    return true;
+                });
+                Assert.False(asked);
+                var saved = new clsLIST();
+                Assert.True(saved.FindByID(id));
+                Assert.Equal(40, saved.LST_MARGIN_LEFT);
+                Assert.Equal(name, saved.LST_DESCRIZIONE);
+                Assert.False(new clsLIST().FindByID(id + 1));
+            }
+        }
+
+        [Fact]
+        public void ListWhoseItemsWereDeletedLoadsWithOneWarning()
+        {
+            string name = "Missing " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            int gone = NewItem("Gone"), also = NewItem("Also gone"), kept = NewItem("Kept");
+            using (frmMain main = Open(gone, also, kept))
+            {
+                SaveAs(main, "Save as...", name);
+                Assert.True(clsMENUITEM.Delete(gone));
+                Assert.True(clsMENUITEM.Delete(also));
+                Ui.Run(() => Ui.Click(main, "Load"), null);
+                Assert.Equal(new[] { StringResources.wrnSomeDataNotFound }, Ui.Messages);
+                Assert.Equal(new[] { "Kept" }, Rows(main).Skip(1));
+            }
+        }
+    }
+}
