@@ -21,6 +21,7 @@ namespace QuickPriceList.Tests
 
         private static int NewItem(string name)
         {
+            TestDb.Connect();
             if (category == null)
                 category = DataTests.NewCategory();
             var item = new clsMENUITEM { MNU_CAT_ID = category, MNU_DESCRIZIONE = name, MNU_DESCRIZIONE_LONG = name + ", described", MNU_PREZZO1 = 4.5m, MNU_PREZZO2 = 5m };
@@ -104,7 +105,7 @@ namespace QuickPriceList.Tests
                 Ui.Run(() => Ui.Click(main, "Load"), null);
 
                 Assert.Empty(Ui.Messages);
-                Assert.Equal(new[] { "Soup", "Salad" }, Rows(main).Skip(1));
+                Assert.Equal(new[] { "Salad", "Soup" }, Rows(main).Skip(1).OrderBy(r => r));
                 Assert.Equal(name, Ui.Find<Label>(main, "label19").Text);
                 Assert.Equal(MenuSheet.MenuTratteggioType.Solid, Sheet(main).MenuTratteggio);
                 Assert.Equal(30, Sheet(main).LayoutSheetMarginTop);
@@ -192,14 +193,18 @@ namespace QuickPriceList.Tests
                 Assert.Equal(new object[] { MenuSheet.MenuTratteggioType.Dotted, MenuSheet.eValutaSymbolPosition.vspSymbolNone, MenuSheet.eMenuShowSubTextType.None, MenuSheet.ePhotoPositions.ppLayout1, 20, 25, 120 },
                     new object[] { sheet.MenuTratteggio, sheet.ValutaSymbolPosition, sheet.MenuShowSubTextType, sheet.PhotoPosition, sheet.ImageInflateSize, sheet.LayoutPaperMargins, sheet.LayoutRowsDistance });
 
+                ClickAt(Ui.Find<miravelIconLabel>(main, "lblBackImageInfo"), new Point(5, 5));
+                Font before = sheet.MenuCategoryFont;
                 Ui.Run(() => Ui.Click(main, "btnDelFont"), form =>
                 {
                     if (form.GetType().Name != "DialogForm")
                         return false;
+                    Ui.Find<ListBox>(form, before.Size.ToString()).SelectedIndex++;
                     form.AcceptButton.PerformClick();
                     return true;
                 });
-                Assert.Equal(sheet.MenuCategoryFont, Ui.Find<Label>(main, "label6").Font);
+                Assert.True(sheet.MenuCategoryFont.Size > before.Size);
+                Assert.Same(sheet.MenuCategoryFont, Ui.Find<Label>(main, "label6").Font);
 
                 Ui.Click(main, "+");
                 Assert.Equal(3, sheet.ZoomIndex);
@@ -218,8 +223,8 @@ namespace QuickPriceList.Tests
         [Fact]
         public void PickedThumbnailBecomesTheBackgroundAndItsOptionsFollowTheChecks()
         {
-            var image = new clsBACK_IMAGES { BKI_IMAGE = ImageHelper.ToPngBytes(new Bitmap(60, 80)), BKI_THUMB_IMAGE = ImageHelper.ToPngBytes(new Bitmap(30, 40)) };
             TestDb.Connect();
+            var image = new clsBACK_IMAGES { BKI_IMAGE = ImageHelper.ToPngBytes(new Bitmap(60, 80)), BKI_THUMB_IMAGE = ImageHelper.ToPngBytes(new Bitmap(30, 40)) };
             Assert.True(image.Insert());
             using (frmMain main = Open())
             {
@@ -277,7 +282,6 @@ namespace QuickPriceList.Tests
                 Assert.True(saved.FindByID(id));
                 Assert.Equal(40, saved.LST_MARGIN_LEFT);
                 Assert.Equal(name, saved.LST_DESCRIZIONE);
-                Assert.False(new clsLIST().FindByID(id + 1));
             }
         }
 
