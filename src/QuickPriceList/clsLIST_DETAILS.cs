@@ -254,7 +254,7 @@ if (Convert.IsDBNull(myReader["LSD_GROUP_XOFFSET"]))
 
             FbCommand protoSelectCommand = clsDB.GetConnection().CreateCommand();
 
-            protoSelectCommand.CommandText = "SELECT * FROM LIST_DETAILS WHERE LSD_LST_ID=@main_id";
+            protoSelectCommand.CommandText = "SELECT * FROM LIST_DETAILS WHERE LSD_LST_ID=@main_id ORDER BY LSD_ID";
             protoSelectCommand.Parameters.Add("@main_id", FbDbType.Integer).Value = main_id;
 
             try

@@ -105,7 +105,7 @@ namespace QuickPriceList.Tests
                 Ui.Run(() => Ui.Click(main, "Load"), null);
 
                 Assert.Empty(Ui.Messages);
-                Assert.Equal(new[] { "Salad", "Soup" }, Rows(main).Skip(1).OrderBy(r => r));
+                Assert.Equal(new[] { "Soup", "Salad" }, Rows(main).Skip(1));
                 Assert.Equal(name, Ui.Find<Label>(main, "label19").Text);
                 Assert.Equal(MenuSheet.MenuTratteggioType.Solid, Sheet(main).MenuTratteggio);
                 Assert.Equal(30, Sheet(main).LayoutSheetMarginTop);
