@@ -773,8 +773,11 @@ namespace QuickPriceList
             ps.Margins = new System.Drawing.Printing.Margins(0, 0, 0, 0);
 
             RectangleF PrintableArea;
-            // Mono leaves PrintableArea empty; the paper, upright as LayoutCalcolator expects, stands in.
-            PrintableArea = ps.PrintableArea.IsEmpty ? new RectangleF(0, 0, ps.PaperSize.Width, ps.PaperSize.Height) : ps.PrintableArea;
+            PrintableArea = ps.PrintableArea;
+            // Mono reports an empty printable area: the paper, upright as LayoutCalcolator expects
+            // (the whole sheet, no margins), stands for it.
+            if (PrintableArea.IsEmpty)
+                PrintableArea = new RectangleF(0, 0, ps.PaperSize.Width, ps.PaperSize.Height);
 
             return new System.Drawing.Rectangle((int)PrintableArea.X, (int)PrintableArea.Y, (int)PrintableArea.Width, (int)PrintableArea.Height);
 

@@ -5,23 +5,28 @@ using App;
 namespace QuickPriceList
 {
     /// <summary>
-    /// The main window: it opens the category manager.
+    /// The main window: it hosts the price-list editor and opens the category manager.
     /// </summary>
     public class frmMain : Form
     {
         private MenuStrip mainMenu;
         private ToolStripMenuItem categoriesMenuItem;
+        private Panel hostPanel;
         private frmMenuManager menuManager;
 
         public frmMain()
         {
             InitializeComponent();
+            menuManager = new frmMenuManager();
+            hostPanel.Controls.Add(menuManager);
+            menuManager.Show();
         }
 
         private void InitializeComponent()
         {
             this.mainMenu = new MenuStrip();
             this.categoriesMenuItem = new ToolStripMenuItem();
+            this.hostPanel = new Panel();
             this.mainMenu.SuspendLayout();
             this.SuspendLayout();
             this.categoriesMenuItem.Name = "categoriesMenuItem";
@@ -29,7 +34,10 @@ namespace QuickPriceList
             this.categoriesMenuItem.Click += new EventHandler(this.categoriesMenuItem_Click);
             this.mainMenu.Items.Add(this.categoriesMenuItem);
             this.mainMenu.Name = "mainMenu";
+            this.hostPanel.Dock = DockStyle.Fill;
+            this.hostPanel.Name = "hostPanel";
             this.ClientSize = new System.Drawing.Size(1024, 740);
+            this.Controls.Add(this.hostPanel);
             this.Controls.Add(this.mainMenu);
             this.MainMenuStrip = this.mainMenu;
             this.Name = "frmMain";
