@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -20,28 +19,22 @@ namespace QuickPriceList.Tests
         [DllImport("libcups")]
         private static extern void cupsSetServer(string server);
 
-        /// <summary>A list of three categories of twelve items, shown in a sheet as the editor shows it.</summary>
-        private static int ShowList(Form form, MenuSheet sheet)
+        /// <summary>The main window with a new list of items of one category in its editor.</summary>
+        private static frmMain Open(int items)
         {
-            ArrayList roots = new ArrayList();
-            for (int c = 1; c <= 3; c++)
+            TestDb.Connect();
+            string category = DataTests.NewCategory();
+            var main = new frmMain();
+            main.Show();
+            Application.DoEvents();
+            Ui.Click(main, "New");
+            for (int i = 1; i <= items; i++)
             {
-                MenuNode category = new MenuNode("00000" + c, "Category " + c);
-                for (int i = 1; i <= 12; i++)
-                    category.Children.Add(new MenuNode(c * 100 + i, category.CategoryId, "Dish " + c + "." + i, "Description", 9.5m, null));
-                roots.Add(category);
+                var item = new clsMENUITEM { MNU_CAT_ID = category, MNU_DESCRIZIONE = "Dish " + i, MNU_DESCRIZIONE_LONG = "Description", MNU_PREZZO1 = 9.5m };
+                Assert.True(item.Insert());
+                Ui.Find<frmMenuManager>(main, "frmMenuManager").addToMenu(item.MNU_ID, true);
             }
-            int pages = 0;
-            sheet.NewPage += (s, e) => pages = Math.Max(pages, e.m_PageNum);
-            sheet.Dock = DockStyle.Fill;
-            form.ClientSize = new System.Drawing.Size(800, 700);
-            form.Controls.Add(sheet);
-            form.Show();
-            sheet.LayoutPaperMargins = 40;
-            sheet.MenuLayoutData = new MenuLayoutData { xMenuList = roots };
-            MenuNode.Modified = true;
-            sheet.Refresh();
-            return pages;
+            return main;
         }
 
         private static void ChoosePdfPrinter(Form form)
@@ -56,14 +49,16 @@ namespace QuickPriceList.Tests
         [Fact]
         public void PrintWritesEveryPageOfThePreviewToThePdfPrinterAndRemembersIt()
         {
-            using (Form form = new Form())
+            using (frmMain main = Open(30))
             {
-                MenuSheet sheet = new MenuSheet();
-                int pages = ShowList(form, sheet);
+                MenuSheet sheet = Ui.Find<MenuSheet>(main, "menuSheet");
+                int pages = 0;
+                sheet.NewPage += (s, e) => pages = e.m_PageNum;
+                sheet.Refresh();
                 Assert.True(pages >= 2);
                 string[] before = Directory.GetFiles(PdfDir);
 
-                Ui.Run(sheet.Print, f => { ChoosePdfPrinter(f); return true; });
+                Ui.Run(() => Ui.Click(main, "Print..."), f => { ChoosePdfPrinter(f); return true; });
 
                 Assert.Equal("PDF", RegistryConfig.SelectedPrinter);
                 string pdf = null;
@@ -79,16 +74,14 @@ namespace QuickPriceList.Tests
         [Fact]
         public void WithNoPrinterTheDialogShowsItsMessageAndNothingPrints()
         {
-            using (Form form = new Form())
+            using (frmMain main = Open(0))
             {
-                MenuSheet sheet = new MenuSheet();
-                ShowList(form, sheet);
                 string saved = RegistryConfig.SelectedPrinter;
                 // This thread's CUPS client talks to a server that is not there: no printer is found.
                 cupsSetServer("/nonexistent/cups.sock");
                 try
                 {
-                    Ui.Run(sheet.Print, f => { ChoosePdfPrinter(f); return true; });
+                    Ui.Run(() => Ui.Click(main, "Print..."), f => { ChoosePdfPrinter(f); return true; });
                 }
                 finally
                 {
