@@ -36,7 +36,7 @@ namespace QuickPriceList
             this.mainMenu.Name = "mainMenu";
             this.hostPanel.Dock = DockStyle.Fill;
             this.hostPanel.Name = "hostPanel";
-            this.ClientSize = new System.Drawing.Size(1024, 740);
+            this.ClientSize = new System.Drawing.Size(1024, 764);
             this.Controls.Add(this.hostPanel);
             this.Controls.Add(this.mainMenu);
             this.MainMenuStrip = this.mainMenu;
