@@ -25,7 +25,15 @@ namespace QuickPriceList
         public dsViewMenuList()
         {
             DataSetName = "dsViewMenuList";
-            Tables.Add("VIEWMENULIST");
+            DataTable table = Tables.Add("VIEWMENULIST");
+            table.Columns.Add("COD_CATEGORIA", typeof(string));
+            table.Columns.Add("COD_ARTICOLO", typeof(int));
+            table.Columns.Add("COD_ARTMAG", typeof(int));
+            table.Columns.Add("DESCRIZIONE_ARTICOLO", typeof(string));
+            table.Columns.Add("DES_CATEGORIA", typeof(string));
+            table.Columns.Add("CATEGORIA", typeof(int));
+            table.Columns.Add("PRICEPUBTAX", typeof(string));
+            table.Columns.Add("PRICEPUBNOTAX", typeof(string));
         }
 
         public DataTable VIEWMENULIST

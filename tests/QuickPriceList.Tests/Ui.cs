@@ -33,9 +33,13 @@ namespace QuickPriceList.Tests
                             Messages.Add(MessageText(form));
                             form.DialogResult = answer;
                         }
-                        else if (handler != null && handler(form))
+                        else if (handler != null)
                         {
+                            // Run from the form's queue: Mono fires no tick while a tick runs, so
+                            // a message box the handler raises is answered by the next one.
                             handled.Add(form);
+                            Form target = form;
+                            form.BeginInvoke((Action)(() => { if (!handler(target)) handled.Remove(target); }));
                         }
                     }
                 };
