@@ -6,8 +6,8 @@ using System.Windows.Forms;
 namespace App
 {
     /// <summary>
-    /// A whole number from 0 to MaxValue that the user sets by clicking or dragging along the bar,
-    /// with the mouse wheel or with the arrow keys. ValueChanged is raised on every change.
+    /// A whole number from 0 to MaxValue that the user sets by clicking or dragging along the bar.
+    /// ValueChanged is raised on every change.
     /// </summary>
     public class LayoutValueBox : UserControl, ISupportInitialize
     {
@@ -18,7 +18,7 @@ namespace App
 
         public LayoutValueBox()
         {
-            SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint | ControlStyles.ResizeRedraw | ControlStyles.Selectable, true);
+            SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint | ControlStyles.ResizeRedraw, true);
             Size = new Size(120, 24);
         }
 
@@ -87,7 +87,6 @@ namespace App
         protected override void OnMouseDown(MouseEventArgs e)
         {
             base.OnMouseDown(e);
-            Focus();
             if (e.Button == MouseButtons.Left)
                 SetFromX(e.X);
         }
@@ -97,26 +96,6 @@ namespace App
             base.OnMouseMove(e);
             if (e.Button == MouseButtons.Left)
                 SetFromX(e.X);
-        }
-
-        protected override void OnMouseWheel(MouseEventArgs e)
-        {
-            base.OnMouseWheel(e);
-            Value += Math.Sign(e.Delta);
-        }
-
-        protected override bool IsInputKey(Keys keyData)
-        {
-            return keyData == Keys.Left || keyData == Keys.Right || keyData == Keys.Up || keyData == Keys.Down || base.IsInputKey(keyData);
-        }
-
-        protected override void OnKeyDown(KeyEventArgs e)
-        {
-            base.OnKeyDown(e);
-            if (e.KeyCode == Keys.Right || e.KeyCode == Keys.Up)
-                Value++;
-            else if (e.KeyCode == Keys.Left || e.KeyCode == Keys.Down)
-                Value--;
         }
 
         protected override void OnPaint(PaintEventArgs e)

@@ -7,11 +7,6 @@ namespace App
     /// </summary>
     public class MenuDataGrid : DataGridView
     {
-        public MenuDataGrid()
-        {
-            DoubleBuffered = true;
-        }
-
         protected override DataGridViewRowCollection CreateRowsInstance()
         {
             return new MenuRowCollection(this);

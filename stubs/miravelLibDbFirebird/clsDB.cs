@@ -1,7 +1,6 @@
 // Stand-in for the maker's miravelLibDbFirebird library, which is not part of these sources:
 // one Firebird connection, opened from the program's ConnectionString setting.
 using System;
-using System.Windows.Forms;
 using FirebirdSql.Data.FirebirdClient;
 
 namespace miravelLibDbFirebird
@@ -22,7 +21,7 @@ namespace miravelLibDbFirebird
             catch (Exception ex)
             {
                 connection = null;
-                MessageBox.Show(ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                QuickPriceList.frmMessage.Error(ex.Message);
                 return false;
             }
         }
