@@ -9,6 +9,7 @@ work=$(mktemp -d)
 export QPL_TEST_DB="$work/QPL_TEST.FDB" MONO_IOMAP=all
 # cups-pdf (the PDF printer) writes into the PDF folder of the user's own home.
 export QPL_PDF_DIR="${QPL_PDF_DIR:-$HOME/PDF}"
+mkdir -p "$QPL_PDF_DIR"
 { echo "CREATE DATABASE '$QPL_TEST_DB' USER 'SYSDBA';"; cat db/schema.sql; } | isql-fb -q -b
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 cd tests/QuickPriceList.Tests/bin/Debug
