@@ -74,6 +74,8 @@ namespace App
                 top + mm / 2,
                 width - mm,
                 height - mm);
+            matrix.Dispose();
+            path.Dispose();
         }
     }
 }

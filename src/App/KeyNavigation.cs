@@ -8,7 +8,7 @@ namespace App
         public KeyNavigation(){}
         public static void MoveFocusUp(Control control)
         {
-            SendKeys.Send("{SHIFT+TAB}");
+            SendKeys.Send("+{TAB}");
         }
         public static void MoveFocusNext(Control control)
         {
@@ -60,8 +60,9 @@ namespace App
                     // Escape (27); Delete (46) and Space (32) do not.
                     if (char.IsControl((char) e.KeyValue)) return;
                     // 48 to 57 are the top-row digit keys D0 to D9. The operator and F1–F3 cases
-                    // above arrive with codes 106 to 114, so they are suppressed.
-                    if ((e.KeyValue >= 48) & (e.KeyValue <= 57)) return;
+                    // above arrive with codes 106 to 114, so they are suppressed. With Shift the
+                    // digit keys type symbols, so they are suppressed too.
+                    if ((e.KeyValue >= 48) & (e.KeyValue <= 57) & !e.Shift) return;
                     break;
             }
             // Also reached after focus moves, so Enter, Tab and the arrows are not delivered to
@@ -75,7 +76,7 @@ namespace App
             // separator, numpad Decimal (110) is suppressed too.
             if (e.KeyCode == Keys.OemPeriod | e.KeyCode == Keys.Decimal)
             {
-                string IBCalc2var = System.Globalization.CultureInfo.CurrentUICulture.NumberFormat.NumberDecimalSeparator;
+                string IBCalc2var = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
                 string IBCalc2val = IBCalc2var;
                 string IBCalc2var1 = ".";
                 string IBCalc2val1 = IBCalc2var1;
@@ -88,7 +89,7 @@ namespace App
             }
             if (e.KeyCode == Keys.Oemcomma)
             {
-                string IBCalc2var = System.Globalization.CultureInfo.CurrentUICulture.NumberFormat.NumberDecimalSeparator;
+                string IBCalc2var = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
                 string IBCalc2val = IBCalc2var;
                 string IBCalc2var1 = ",";
                 string IBCalc2val1 = IBCalc2var1;
@@ -136,7 +137,7 @@ namespace App
                 case Keys.F3:
                 default:
                     if (char.IsControl((char) e.KeyValue)) return;
-                    if ((e.KeyValue >= 48) & (e.KeyValue <= 57)) return;
+                    if ((e.KeyValue >= 48) & (e.KeyValue <= 57) & !e.Shift) return;
                     break;
             }
             e.SuppressKeyPress = true;

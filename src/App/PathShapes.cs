@@ -56,7 +56,7 @@ namespace App {
         }
 
         /// <summary>
-        /// Only the bottom two corners get arcs.
+        /// Only the bottom two corners get arcs. The top edge meets the sides at square corners.
         /// </summary>
         public static GraphicsPath BottomRoundedRectanglePath(Rectangle rect, int radius) {
             GraphicsPath path = new GraphicsPath();
@@ -65,12 +65,12 @@ namespace App {
             int width = rect.Width;
             int height = rect.Height;
             int angle = radius << 1;
-            path.AddLine(left + radius, top, left + width - radius, top);
-            path.AddLine(left + width, top + radius, left + width, (top + height) - radius);
+            path.AddLine(left, top, left + width, top);
+            path.AddLine(left + width, top, left + width, (top + height) - radius);
             path.AddArc(left + width - angle, (top + height) - angle, angle, angle, 0f, 90f);
             path.AddLine((left + width) - radius, top + height, left + radius, top + height);
             path.AddArc(left, (top + height) - angle, angle, angle, 90f, 90f);
-            path.AddLine(left, (top + height) - radius, left, top + radius);
+            path.AddLine(left, (top + height) - radius, left, top);
             path.CloseFigure();
             return path;
         }

@@ -104,8 +104,8 @@ namespace QuickPriceList
         private void DrawRow(System.Windows.Forms.DrawItemEventArgs e)
         {
 
-            e.DrawFocusRectangle();
             e.DrawBackground();
+            e.DrawFocusRectangle();
             // Every item must be a DataRowView whose row holds the ID string in column 0 and the
             // display text in column 1. Any other item type, or a non-string value in either
             // column, throws here.

@@ -680,8 +680,9 @@ namespace QuickPriceList
                     printDocument1.PrinterSettings.PrinterName = RegistryConfig.SelectedPrinter;
                     printDocument1.Print();
                 }
-                catch
+                catch (Exception ex)
                 {
+                    frmMessage.Error(ex.Message);
                 }
             }
         }
@@ -1541,6 +1542,9 @@ namespace QuickPriceList
             #region Ciclo principale
             MenuNode basedItem = null;
             int basedX = 0;
+            // The node last sent on to the next column. A node that fits no column is drawn there
+            // anyway, past the column bottom, instead of being retried forever.
+            int retried = -1;
 
             // Lays out every page on each paint but draws only nodes on the page being shown. Each
             // placed node is stored in menuArray with Span as its page, Level as its x and Rank as
@@ -1612,9 +1616,10 @@ namespace QuickPriceList
                         else basedHeightx = 0;
 
                         // If the pair does not fit, i-- retries the category, and restored forces
-                        // a move to the next column or page.
-                        if ((catHeight + basedHeightx + posY) > myMaxY)
+                        // a move to the next column or page. It is retried once.
+                        if ((catHeight + basedHeightx + posY) > myMaxY && retried != i)
                         {
+                            retried = i;
                             i--;
                             restored = true;
                         }
@@ -1634,9 +1639,10 @@ namespace QuickPriceList
                         itemHeight = Draw_MenuItem(G, itemi, basedX + i_, posY).itemHeight;
 
                         // An item that would pass the column bottom is not drawn here. It is
-                        // retried at the top of the next column.
-                        if ((posY + itemHeight) > myMaxY)
+                        // retried once, at the top of the next column.
+                        if ((posY + itemHeight) > myMaxY && retried != i)
                         {
+                            retried = i;
                             i--;
                             restored = true;
                         }

@@ -529,7 +529,7 @@ namespace QuickPriceList
                 }
                 else
                 {
-                    cmdForInsert.Parameters.Add("@pLST_FONT1_SIZE", FbDbType.Integer).Value = decLST_FONT1_SIZE;
+                    cmdForInsert.Parameters.Add("@pLST_FONT1_SIZE", FbDbType.Float).Value = decLST_FONT1_SIZE;
                 }
                 cmdForInsert.Parameters.Add("@pLST_FONT2_NAME", FbDbType.VarChar, 32).Value = strLST_FONT2_NAME.Trim();
                 cmdForInsert.Parameters.Add("@pLST_FONT2_STYLE", FbDbType.Integer).Value = intLST_FONT2_STYLE;
@@ -540,7 +540,7 @@ namespace QuickPriceList
                 }
                 else
                 {
-                    cmdForInsert.Parameters.Add("@pLST_FONT2_SIZE", FbDbType.Integer).Value = decLST_FONT2_SIZE;
+                    cmdForInsert.Parameters.Add("@pLST_FONT2_SIZE", FbDbType.Float).Value = decLST_FONT2_SIZE;
                 }
                 cmdForInsert.Parameters.Add("@pLST_FONT3_NAME", FbDbType.VarChar, 32).Value = strLST_FONT3_NAME.Trim();
                 cmdForInsert.Parameters.Add("@pLST_FONT3_STYLE", FbDbType.Integer).Value = intLST_FONT3_STYLE;

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace QuickPriceList
 {
     /// <summary>
-    /// Asks the name under which a new price list is saved.
+    /// Asks the name under which the price list is saved: a new one, or the open one renamed.
     /// </summary>
     public class frmEditPriceList : Form
     {
@@ -61,7 +61,7 @@ namespace QuickPriceList
             this.ShowInTaskbar = false;
             this.StartPosition = FormStartPosition.CenterParent;
             this.Name = "frmEditPriceList";
-            this.Text = "New price list";
+            this.Text = "Price list name";
             this.ResumeLayout(false);
             this.PerformLayout();
         }

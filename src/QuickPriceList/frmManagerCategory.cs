@@ -297,6 +297,7 @@ namespace QuickPriceList
                 m_Changed = true;
                 Load_Category();
             }
+            objFW.Dispose();
             objFW = null;
         }
 
@@ -387,6 +388,7 @@ namespace QuickPriceList
                     Load_Category();
                     m_Changed = true;
                 }
+                objFW.Dispose();
                 objFW = null;
             }
         }

@@ -181,6 +181,7 @@ namespace QuickPriceList
         {
             frmSelectVoceMenu frmSelectVoceMenu = new frmSelectVoceMenu(this);
             DialogResult dr = frmSelectVoceMenu.ShowDialog();
+            frmSelectVoceMenu.Dispose();
         }
 
         /// <summary>

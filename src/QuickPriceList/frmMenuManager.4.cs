@@ -28,9 +28,10 @@ namespace QuickPriceList
 				// end of this block.
 				menuSheet.SuspendLayout();
 				menuSheet.MyLayoutSuspend = true;
-				// The image id is cleared first, so if the stored image cannot be found no earlier
-				// id remains to be saved.
+				// The image id and the image are cleared first, so if the stored image cannot be
+				// found no earlier id remains to be saved and no earlier image stays shown.
 				backImageId = 0;
+				menuSheet.MenuBackImage = null;
 				menuSheet.CurrentPage = 1;
 				// Flags are stored as 1 or 0, and any other stored value reads as unchecked. Each
 				// chained assignment keeps the control and the sheet in step.
@@ -93,10 +94,9 @@ namespace QuickPriceList
 				else
 					menuSheet.MenuShowSubTextType = MenuSheet.eMenuShowSubTextType.None;
 
-				if (oPriceList.LST_BACKGROUND_SHOW == 1)
-					LoadBackImage(oPriceList.LST_BKG_ID);
-				else
-					menuSheet.MenuBackImage = null;
+				// A hidden background keeps its image and id: the sheet draws it only while it is
+				// shown, and the next save keeps the id.
+				LoadBackImage(oPriceList.LST_BKG_ID);
 
 				menuSheet.MyLayoutSuspend = false;
 				menuSheet.ResumeLayout();
@@ -292,7 +292,7 @@ namespace QuickPriceList
 			if (oFrmEdit.ShowDialog() == DialogResult.OK)
 			{
 				labelListName.Text = oFrmEdit.parPriceListName;
-				bool bRes = SavePriceList(0);
+				bool bRes = SavePriceList(currentListId);
 			}
 			oFrmEdit.Dispose();
 		}

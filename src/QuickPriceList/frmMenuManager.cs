@@ -265,12 +265,13 @@ namespace QuickPriceList
         }
 
         /// <summary>
-        /// Runs when the sheet resets its pages. It removes every page button so that the NewPage
-        /// events that follow rebuild the row from page 1.
+        /// Runs when the sheet resets its pages. It removes and disposes every page button so that
+        /// the NewPage events that follow rebuild the row from page 1.
         /// </summary>
         private void ClearPagePreview(object sender, EventArgs e)
         {
-            pageButtonsPanel.Controls.Clear();
+            while (pageButtonsPanel.Controls.Count > 0)
+                pageButtonsPanel.Controls[0].Dispose();
         }
 
 

@@ -350,7 +350,7 @@ namespace QuickPriceList
         private void loadComboCategorie()
         {
             dsCATEGORY dsTempCategorie = new dsCATEGORY();
-            string coCategorie = "SELECT * from CATEGORIA Where cod_Categoria<>'0'	order by cod_Categoria fetch first 3 rows only";
+            string coCategorie = "SELECT * from CATEGORIA Where cod_Categoria<>'0'	order by cod_Categoria";
             
             try
             {

@@ -64,7 +64,8 @@ namespace lanraVo
         //Add a filter clauseV
         public void AddParam(string field, decimal value, clsFilter.Operator o)
         {
-            int i = arrCLAUSE.Add(string.Format(arrOperator[(int)o], field, value));
+            // SQL takes a point as its decimal separator, whatever the culture.
+            int i = arrCLAUSE.Add(string.Format(System.Globalization.CultureInfo.InvariantCulture, arrOperator[(int)o], field, value));
         }
 
         //Add a filter clauseV

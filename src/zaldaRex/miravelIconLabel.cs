@@ -385,8 +385,8 @@ namespace zaldaRex {
                 }
             }
             // For example, with offsetX 5, a 16-pixel image on the left and innerWidth 116, the
-            // rectangle starts at x = 3 + 5 + 26 = 34 and is 116 - 10 = 106 wide.
-            System.Drawing.Rectangle textRect = new System.Drawing.Rectangle(3 + offsetX + imageLeftSpace, 1 + offsetY, innerWidth - (offsetX << 1) - imageRightSpace, textHeight);
+            // rectangle starts at x = 3 + 5 + 26 = 34 and is 116 - 10 - 26 = 80 wide.
+            System.Drawing.Rectangle textRect = new System.Drawing.Rectangle(3 + offsetX + imageLeftSpace, 1 + offsetY, innerWidth - (offsetX << 1) - imageLeftSpace - imageRightSpace, textHeight);
             if (this.text3D) {
                 System.Drawing.SolidBrush textShadowBrush = new System.Drawing.SolidBrush(this.TextShadowColor);
                 g.DrawString(this.LabelText, this.Font, textShadowBrush, textRect, format);
@@ -404,8 +404,8 @@ namespace zaldaRex {
                     g.DrawImage(this.labelImage, offsetX + 6, imageTop);
                 } else if (this.imageAlign == miravelIconLabel.ImageAlignMode.Right) {
                     // The image sits 6 pixels inside the space reserved on the right, that is,
-                    // innerWidth - image width - 16.
-                    g.DrawImage(this.labelImage, innerWidth - (imageRightSpace + 6), imageTop);
+                    // innerWidth - image width - 4.
+                    g.DrawImage(this.labelImage, innerWidth - imageRightSpace + 6, imageTop);
                 }
             }
             if (this.showBorder) {
@@ -414,6 +414,7 @@ namespace zaldaRex {
                     g.DrawPath(borderPen, graphicsPath);
                 }
             }
+            format.Dispose();
             if (graphicsPath != null) {
                 graphicsPath.Dispose();
             }

@@ -44,6 +44,8 @@ namespace zaldaRex
             set 
             {
                 dataSet = value;
+                // A new list is shown from its start, whatever the old one was scrolled to.
+                scrollPosition = 0;
                 Refresh();
             }
         }
@@ -195,6 +197,9 @@ namespace zaldaRex
                 // 61-pixel-high strip each slot is 81 + 4 = 85 wide, so a point 100 pixels into
                 // imgRect gives slot 1.
                 currentItem = (pt.X - imgRect.X) / (m_ImageWidth + 4);
+                // Past the last drawn slot there is no thumbnail.
+                if (currentItem >= numImagesDisplayed)
+                    currentItem = -1;
             }
             else
             {

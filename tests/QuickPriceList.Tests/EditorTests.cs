@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using App;
 using Microsoft.VisualBasic.PowerPacks;
@@ -97,7 +98,7 @@ namespace QuickPriceList.Tests
                 Ui.Find<ComboBox>(main, "cmbMenu").SelectedIndex = 3;
                 Ui.Find<LayoutValueBox>(main, "I2").Value = 30;
                 ClickShape(main, "shapeContainer3", 2);
-                SaveAs(main, "Save as...", name);
+                SaveAs(main, "Rename...", name);
             }
             using (frmMain main = Open())
             {
@@ -121,12 +122,16 @@ namespace QuickPriceList.Tests
             string name = "Job3 " + Guid.NewGuid().ToString("N").Substring(0, 8);
             using (frmMain main = Open(NewItem("Tea")))
             {
-                int id = SaveAs(main, "Save as...", name);
+                int id = SaveAs(main, "Rename...", name);
                 Ui.Find<ComboBox>(main, "cmbMenu").SelectedIndex = 1;
                 Ui.Run(() => Ui.Click(main, "Apply"), null);
                 var saved = new clsLIST();
                 Assert.True(saved.FindByID(id));
                 Assert.Equal(1, saved.LST_DASH_STYLE);
+                int lists = Ui.Find<ComboBox>(main, "cmbProducts").Items.Count;
+                name += " renamed";
+                Assert.Equal(id, SaveAs(main, "Rename...", name));
+                Assert.Equal(lists, Ui.Find<ComboBox>(main, "cmbProducts").Items.Count);
 
                 Choose(main, name);
                 Ui.Run(() => Ui.Click(main, "Delete"), null, DialogResult.Yes);
@@ -221,6 +226,41 @@ namespace QuickPriceList.Tests
         }
 
         [Fact]
+        public void ANodeTallerThanAColumnIsStillLaidOut()
+        {
+            using (frmMain main = Open(NewItem("Tall")))
+            using (var sheet = new MenuSheet { MyLayoutSuspend = true })
+            using (var page = new Bitmap(200, 300))
+            {
+                // A sheet not shown yet has empty columns, so no node fits one. The layout runs on a
+                // thread of its own, so that one that never ends fails the test instead of hanging it.
+                sheet.MenuLayoutData = new MenuLayoutData { xMenuList = MenuNode.GetRoots() };
+                MenuNode.Modified = true;
+                Exception error = null;
+                var paint = new Thread(() =>
+                {
+                    try
+                    {
+                        using (Graphics g = Graphics.FromImage(page))
+                            typeof(MenuSheet).GetMethod("DrawMenu", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(sheet, new object[] { g });
+                    }
+                    catch (Exception ex) { error = ex; }
+                }) { IsBackground = true };
+                paint.Start();
+                Assert.True(paint.Join(30000));
+                Assert.Null(error);
+            }
+        }
+
+        /// <summary>Clicks the thumbnail in the strip's first slot.</summary>
+        private static void PickFirstThumbnail(Control main)
+        {
+            var selector = Ui.Find<miravelImageSelector>(main, "imageMenuSel");
+            int firstSlot = Ui.Find<Button>(selector, "leftArrowBtn").Width + Ui.Find<Button>(selector, "backArrowBtn").Width + 2;
+            ClickAt(selector, new Point(firstSlot + selector.m_ImageWidth / 2, 20));
+        }
+
+        [Fact]
         public void PickedThumbnailBecomesTheBackgroundAndItsOptionsFollowTheChecks()
         {
             TestDb.Connect();
@@ -228,9 +268,7 @@ namespace QuickPriceList.Tests
             Assert.True(image.Insert());
             using (frmMain main = Open())
             {
-                var selector = Ui.Find<miravelImageSelector>(main, "imageMenuSel");
-                int firstSlot = Ui.Find<Button>(selector, "leftArrowBtn").Width + Ui.Find<Button>(selector, "backArrowBtn").Width + 2;
-                ClickAt(selector, new Point(firstSlot + selector.m_ImageWidth / 2, 20));
+                PickFirstThumbnail(main);
                 Assert.NotNull(Sheet(main).MenuBackImage);
                 Assert.True(Pending(main));
 
@@ -241,6 +279,37 @@ namespace QuickPriceList.Tests
                 ClickAt(Ui.Find<miravelCheckBox>(main, "btnLayout3"), new Point(5, 5));
                 Assert.False(Sheet(main).ShowBackImage);
                 Assert.False(Ui.Find<miravelCheckBox>(main, "btnLayout1").Visible);
+            }
+        }
+
+        [Fact]
+        public void AHiddenBackgroundIsKeptThroughLoadAndSaveAndAMissingOneIsNotShown()
+        {
+            TestDb.Connect();
+            var image = new clsBACK_IMAGES { BKI_IMAGE = ImageHelper.ToPngBytes(new Bitmap(60, 80)), BKI_THUMB_IMAGE = ImageHelper.ToPngBytes(new Bitmap(30, 40)) };
+            Assert.True(image.Insert());
+            using (frmMain main = Open())
+            {
+                PickFirstThumbnail(main);
+                ClickAt(Ui.Find<miravelCheckBox>(main, "btnLayout3"), new Point(5, 5));
+                int id = SaveAs(main, "Rename...", "Hidden " + Guid.NewGuid().ToString("N").Substring(0, 8));
+                var saved = new clsLIST();
+                Assert.True(saved.FindByID(id));
+                int picked = saved.LST_BKG_ID;
+                Assert.NotEqual(0, picked);
+                Ui.Run(() => Ui.Click(main, "Load"), null);
+                Ui.Find<LayoutValueBox>(main, "I3").Value = 12;
+                Ui.Run(() => Ui.Click(main, "Apply"), null);
+                Assert.True(saved.FindByID(id));
+                Assert.Equal(picked, saved.LST_BKG_ID);
+
+                saved.LST_BKG_ID = image.BKI_ID;
+                saved.LST_BACKGROUND_SHOW = 1;
+                Assert.True(saved.Update());
+                PickFirstThumbnail(main);
+                Assert.True(clsBACK_IMAGES.Delete(image.BKI_ID));
+                Ui.Run(() => Ui.Click(main, "Load"), null, DialogResult.No);
+                Assert.Null(Sheet(main).MenuBackImage);
             }
         }
 
@@ -292,7 +361,7 @@ namespace QuickPriceList.Tests
             int gone = NewItem("Gone"), also = NewItem("Also gone"), kept = NewItem("Kept");
             using (frmMain main = Open(gone, also, kept))
             {
-                SaveAs(main, "Save as...", name);
+                SaveAs(main, "Rename...", name);
                 Assert.True(clsMENUITEM.Delete(gone));
                 Assert.True(clsMENUITEM.Delete(also));
                 Ui.Run(() => Ui.Click(main, "Load"), null);

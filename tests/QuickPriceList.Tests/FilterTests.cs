@@ -26,6 +26,11 @@ namespace QuickPriceList.Tests
                 filter.ResetParam();
                 filter.AddParam("MNU_PREZZO1", 2.5m, clsFilter.Operator.Min);
                 Assert.Equal("MNU_PREZZO1 < '2.5'", filter.getParams());
+
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("it-IT");
+                filter.ResetParam();
+                filter.AddParam("MNU_PREZZO1", 2.5m, clsFilter.Operator.Min);
+                Assert.Equal("MNU_PREZZO1 < '2.5'", filter.getParams());
             }
             finally
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -61,14 +62,18 @@ namespace QuickPriceList.Tests
             TestDb.Connect();
             string category = DataTests.NewCategory();
             int soup = NewItem(category, "Soup", 4.5m), salad = NewItem(category, "Salad", 3m), cake = NewItem(category, "Cake", 2m);
+            string last = null;
+            for (int i = 0; i < 3; i++)
+                last = DataTests.NewCategory();
             using (frmMain main = OpenEditor())
             {
                 Ui.Find<RadioButton>(main, "radPriceType1").Checked = true;
+                string[] categories = null;
                 WithDialog(main, dialog =>
                 {
                     var items = Ui.Find<DataGridView>(dialog, "dgvVociMenu");
                     var filter = Ui.Find<ComboBox>(dialog, "cmbCategorie");
-                    Assert.True(filter.Items.Count > 1);
+                    categories = filter.Items.Cast<DataRowView>().Select(r => (string)r["COD_CATEGORIA"]).ToArray();
                     filter.SelectedIndex = 1;
                     Assert.All(items.Rows.Cast<DataGridViewRow>(), r => Assert.Equal(filter.SelectedValue, r.Cells["COD_CATEGORIA"].Value));
                     filter.SelectedIndex = 0;
@@ -82,6 +87,7 @@ namespace QuickPriceList.Tests
                         .Invoke(items, new object[] { new DataGridViewCellEventArgs(3, row.Index) });
                 });
                 Assert.Empty(Ui.Messages);
+                Assert.Contains(last, categories);
                 Assert.Equal(new[] { "Soup", "Salad" }, Entries(main).Select(r => (string)r.Cells[4].Value));
                 Assert.Equal(new object[] { 5.5m, 4m }, Entries(main).Select(r => r.Cells[5].Value));
 
