@@ -15,21 +15,17 @@ namespace App
 
         public static byte[] ToPngBytes(Image image)
         {
-            byte[] bytes;
             MemoryStream stream = new MemoryStream();//creating a Stream for saving Image
             image.Save(stream, ImageFormat.Png);//converting Image to Stream
-            bytes = stream.ToArray();//converting stream to byte array
-            return bytes;
+            return stream.ToArray();//converting stream to byte array
         }
 
         public static Image FromBytes(byte[] data)
         {
-            Image image;
             MemoryStream stream = new MemoryStream(data);//converting byte array to Stream
             // Image.FromStream needs its stream open for as long as the image is used, so the
             // stream must not be disposed here.
-            image = Image.FromStream(stream); //creating Image object and return it
-            return image;
+            return Image.FromStream(stream); //creating Image object and return it
         }
 
         /// <summary>

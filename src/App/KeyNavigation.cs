@@ -76,11 +76,7 @@ namespace App
             // separator, numpad Decimal (110) is suppressed too.
             if (e.KeyCode == Keys.OemPeriod | e.KeyCode == Keys.Decimal)
             {
-                string IBCalc2var = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
-                string IBCalc2val = IBCalc2var;
-                string IBCalc2var1 = ".";
-                string IBCalc2val1 = IBCalc2var1;
-                if (IBCalc2val == IBCalc2val1)
+                if (System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator == ".")
                 {
                     // Sender must be a TextBox here, or the cast throws.
                     if (((TextBox)sender).Text.IndexOf(".")== -1)
@@ -89,11 +85,7 @@ namespace App
             }
             if (e.KeyCode == Keys.Oemcomma)
             {
-                string IBCalc2var = System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
-                string IBCalc2val = IBCalc2var;
-                string IBCalc2var1 = ",";
-                string IBCalc2val1 = IBCalc2var1;
-                if (IBCalc2val == IBCalc2val1)
+                if (System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator == ",")
                 {
                     if (((TextBox)sender).Text.IndexOf(",") == -1)
                         return;

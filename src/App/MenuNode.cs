@@ -532,7 +532,7 @@ namespace App
 				cISITEM.Picture = null;
 			}
 
-			int nRetIndex = tclsISITEM.Add(cISITEM);
+			tclsISITEM.Add(cISITEM);
 			return cISITEM;
 		}
 
@@ -586,7 +586,7 @@ namespace App
 			// Ungrouped items go straight to the top level.
 			if (cgroupType == grType.grNoGroups)
 			{
-				int nRetIndex = tclsISITEM.Add(cISITEM);
+				tclsISITEM.Add(cISITEM);
 				return true;
 			}
 
@@ -613,7 +613,7 @@ namespace App
 			// An existing group takes the offset of the item added last.
 			cISITEMGROUP.ScrollOffset = cISITEM.ScrollOffset;
 
-			int nRetIndex2 = cISITEMGROUP.Children.Add(cISITEM);
+			cISITEMGROUP.Children.Add(cISITEM);
 			return true;
 		}
 	}

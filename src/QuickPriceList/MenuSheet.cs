@@ -1207,12 +1207,12 @@ namespace QuickPriceList
                 {
                     foreach (MenuNode temp in xMenuLayoutData.xMenuList)
                     {
-                        int add_result = pageList.Add(temp);
+                        pageList.Add(temp);
                         if (temp.Children != null)
                         {
                             foreach (MenuNode child in temp.Children)
                             {
-                                int child_result = pageList.Add(child);
+                                pageList.Add(child);
                             }
                         }
                     }
@@ -1479,9 +1479,8 @@ namespace QuickPriceList
             glob_MenuMaxPrice = 0;
 
             if (glob_ShowPrice)
-                foreach (MenuNode temp_loopVar in pageList)
+                foreach (MenuNode m_item in pageList)
                 {
-                    MenuNode m_item = temp_loopVar;
                     string t = ControlValueConverter.FormatDecimal(m_item.Price);
                     {
                         // The symbol is placed in front here only for measuring. With one space,
@@ -1585,7 +1584,7 @@ namespace QuickPriceList
                                     basedItem_.Span = myPageNumber;
                                     basedItem_.Level = basedX;
                                     basedItem_.Rank = posY;
-                                    int basedItem_result = menuArray.Add(basedItem_);
+                                    menuArray.Add(basedItem_);
                                     // Moves past the repeated heading. The step adds its height,
                                     // the row gap, the after-category gap and 1. Draw_Category's
                                     // height already includes the after-category gap once.
@@ -1630,7 +1629,7 @@ namespace QuickPriceList
                             itemi.Level = basedX + i_;
                             itemi.Rank = posY;
 
-                            int catg_addresult = menuArray.Add(itemi);
+                            menuArray.Add(itemi);
                         }
 
                         break;
@@ -1648,12 +1647,12 @@ namespace QuickPriceList
                         }
                         else
                         {
-                            float it = DrawItem(G, itemi, index, basedX + i_, posY);
+                            DrawItem(G, itemi, index, basedX + i_, posY);
                             itemi.Span = myPageNumber;
                             itemi.Level = basedX + i_;
                             itemi.Rank = posY;
 
-                            int base_addresult = menuArray.Add(itemi);
+                            menuArray.Add(itemi);
                         }
                         break;
 

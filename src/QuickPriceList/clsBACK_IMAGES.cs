@@ -65,7 +65,7 @@ namespace QuickPriceList
             }
             catch (Exception err)
             {
-                DialogResult dr = MessageBox.Show("Error al obtener lista de imagenes: " + err.Message, "QuickPriceList", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Error al obtener lista de imagenes: " + err.Message, "QuickPriceList", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
         }
@@ -81,12 +81,12 @@ namespace QuickPriceList
 
             try
             {
-                int rAF = delCmd.ExecuteNonQuery();
+                delCmd.ExecuteNonQuery();
                 return true;
             }
             catch (Exception err)
             {
-                DialogResult dr = MessageBox.Show("Error al borrar imagen de fondo: " + err.Message, "QuickPriceList", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Error al borrar imagen de fondo: " + err.Message, "QuickPriceList", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
         }
@@ -101,12 +101,12 @@ namespace QuickPriceList
 
             try
             {
-                int rAF = delCmd.ExecuteNonQuery();
+                delCmd.ExecuteNonQuery();
                 return true;
             }
             catch (Exception err)
             {
-                DialogResult dr = MessageBox.Show("Error al borrar imagen de fondo: " + err.Message, "QuickPriceList", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Error al borrar imagen de fondo: " + err.Message, "QuickPriceList", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
         }
@@ -139,7 +139,7 @@ namespace QuickPriceList
             }
             catch (Exception err)
             {
-                DialogResult dr = MessageBox.Show("Error al obtener imagen en DB: " + err.Message, "QuickPriceList", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Error al obtener imagen en DB: " + err.Message, "QuickPriceList", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return RetCode;
         }
@@ -164,7 +164,7 @@ namespace QuickPriceList
                     // the table.
                     try
                     {
-                        int RetVal = lst.Add(ImageHelper.FromBytes((byte[])dr["BKI_IMAGE"]));
+                        lst.Add(ImageHelper.FromBytes((byte[])dr["BKI_IMAGE"]));
                     }
                     catch
                     { }
@@ -173,7 +173,7 @@ namespace QuickPriceList
             }
             catch (Exception err)
             {
-                DialogResult dr = MessageBox.Show("Error al obtener lista de imagenes : " + err.Message, "QuickPriceList", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Error al obtener lista de imagenes : " + err.Message, "QuickPriceList", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         public static void GetThumbImageList(ArrayList lst)
@@ -194,18 +194,18 @@ namespace QuickPriceList
                         clsImageSelectorItem itm = new clsImageSelectorItem();
                         itm.id = (int)dr["BKI_ID"];
                         itm.image = ImageHelper.FromBytes((byte[])dr["BKI_THUMB_IMAGE"]);
-                        int RetVal = lst.Add(itm);
+                        lst.Add(itm);
                     }
                     catch (Exception err)
                     {
-                        DialogResult dr2 = MessageBox.Show("Error al obtener lista de imagenes : " + err.Message, "QuickPriceList", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show("Error al obtener lista de imagenes : " + err.Message, "QuickPriceList", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
                 dr.Close();
             }
             catch (Exception err)
             {
-                DialogResult dr = MessageBox.Show("Error al obtener lista de imagenes : " + err.Message, "QuickPriceList", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Error al obtener lista de imagenes : " + err.Message, "QuickPriceList", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -219,8 +219,8 @@ namespace QuickPriceList
             // One update command is built up front, and only its parameter values change for each
             // row.
             FbCommand updCmd = new FbCommand("UPDATE BACK_IMAGES SET BKI_THUMB_IMAGE = @thumb WHERE BKI_ID = @id", miravelLibDbFirebird.clsDB.GetConnection());
-            FbParameter pId = updCmd.Parameters.Add("@id", FbDbType.Integer);
-            FbParameter pThumb = updCmd.Parameters.Add("@thumb", FbDbType.Binary);
+            updCmd.Parameters.Add("@id", FbDbType.Integer);
+            updCmd.Parameters.Add("@thumb", FbDbType.Binary);
 
             try
             {
@@ -236,18 +236,18 @@ namespace QuickPriceList
                         updCmd.Parameters["@thumb"].Value = ImageHelper.ToPngBytes(
                             imgOrig.GetThumbnailImage(clsBACK_IMAGES.THUMB_WIDTH, clsBACK_IMAGES.THUMB_HEIGHT, null, IntPtr.Zero));
 
-                        int RetVal = updCmd.ExecuteNonQuery();
+                        updCmd.ExecuteNonQuery();
                     }
                     catch (Exception err)
                     {
-                        DialogResult dr2 = MessageBox.Show("Error al obtener lista de imagenes : " + err.Message, "QuickPriceList", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show("Error al obtener lista de imagenes : " + err.Message, "QuickPriceList", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
                 dr.Close();
             }
             catch (Exception err)
             {
-                DialogResult dr = MessageBox.Show("Error al obtener imagenes sin thumb : " + err.Message, "QuickPriceList", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Error al obtener imagenes sin thumb : " + err.Message, "QuickPriceList", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
     }

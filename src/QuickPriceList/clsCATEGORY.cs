@@ -148,7 +148,7 @@ namespace QuickPriceList
             }
             catch (Exception e)
             {
-                DialogResult lr = MessageBox.Show(e.Message);
+                MessageBox.Show(e.Message);
                 return false;
             }
         }
@@ -269,7 +269,7 @@ namespace QuickPriceList
             }
             catch (Exception e)
             {
-                DialogResult lr = MessageBox.Show("Error Delete Category" + "\n\nError Message: " + e.Message, "Invalid Operation", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Error Delete Category" + "\n\nError Message: " + e.Message, "Invalid Operation", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
         }
@@ -288,7 +288,7 @@ namespace QuickPriceList
             }
             catch (Exception e)
             {
-                DialogResult lr = MessageBox.Show("Error Delete Category" + "\n\nError Message: " + e.Message, "Invalid Operation", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Error Delete Category" + "\n\nError Message: " + e.Message, "Invalid Operation", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
         }
@@ -306,7 +306,7 @@ namespace QuickPriceList
             }
             catch (Exception e)
             {
-                DialogResult lr = MessageBox.Show("Error Delete Category" + "\n\nError Message: " + e.Message, "Invalid Operation", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Error Delete Category" + "\n\nError Message: " + e.Message, "Invalid Operation", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
         }
@@ -331,7 +331,7 @@ namespace QuickPriceList
             }
             catch (Exception e)
             {
-                DialogResult lr = MessageBox.Show("Error Find Category" + "\n\nError Message: " + e.Message, "Invalid Operation", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Error Find Category" + "\n\nError Message: " + e.Message, "Invalid Operation", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return flag;
         }
@@ -354,7 +354,7 @@ namespace QuickPriceList
             }
             catch (Exception e)
             {
-                DialogResult lr = MessageBox.Show("Error Find Category" + "\n\nError Message: " + e.Message, "Invalid Operation", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Error Find Category" + "\n\nError Message: " + e.Message, "Invalid Operation", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return flag;
         }
@@ -415,7 +415,7 @@ namespace QuickPriceList
             }
             catch (Exception e)
             {
-                DialogResult lr = MessageBox.Show("Error Find Category" + "\n\nError Message: " + e.Message, "Invalid Operation", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Error Find Category" + "\n\nError Message: " + e.Message, "Invalid Operation", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return alist;
         }

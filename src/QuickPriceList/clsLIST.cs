@@ -569,7 +569,7 @@ namespace QuickPriceList
             }
             catch (Exception err)
             {
-                DialogResult result = MessageBox.Show("Error saving List: " + err.Message, "Miravel Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Error saving List: " + err.Message, "Miravel Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
         }
@@ -777,12 +777,12 @@ namespace QuickPriceList
 
                 // The value the procedure returns is not read; success depends only on the absence
                 // of an exception.
-                object result = cmdForInsert.ExecuteScalar();
+                cmdForInsert.ExecuteScalar();
                 return true;
             }
             catch (Exception err)
             {
-                DialogResult result = MessageBox.Show("Error updating List: " + err.Message, "Miravel Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Error updating List: " + err.Message, "Miravel Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
         }
@@ -804,12 +804,12 @@ namespace QuickPriceList
             cmdForInsert.Parameters.Add("@LST_ID", FbDbType.Integer).Value = id;
             try
             {
-                int result = cmdForInsert.ExecuteNonQuery();
+                cmdForInsert.ExecuteNonQuery();
                 return true;
             }
             catch (Exception err)
             {
-                DialogResult result = MessageBox.Show("Error deleting List: " + err.Message, "Miravel Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Error deleting List: " + err.Message, "Miravel Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
         }
@@ -1034,7 +1034,7 @@ namespace QuickPriceList
             }
             catch (Exception err)
             {
-                DialogResult result1 = MessageBox.Show("Error retrieving List data: " + err.Message, "Miravel Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Error retrieving List data: " + err.Message, "Miravel Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return result;
         }

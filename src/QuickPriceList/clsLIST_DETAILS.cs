@@ -84,7 +84,7 @@ mLSD_ID = Convert.ToInt32(insertCommand.ExecuteScalar());
 
                 // Errors are shown in a message box and turned into false, never rethrown, so
                 // callers learn of failure only through the return value.
-                DialogResult dlgresult = MessageBox.Show("\n Database Error: \n\n" + ex.Message, "DataBase", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("\n Database Error: \n\n" + ex.Message, "DataBase", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
         }
@@ -126,7 +126,7 @@ if (mLSD_GROUP_XOFFSET == Int32.MinValue)
             }
             catch (Exception ex)
             {
-               DialogResult dlgresult = MessageBox.Show("\n Database Error: \n\n" + ex.Message, "DataBase", MessageBoxButtons.OK, MessageBoxIcon.Error);
+               MessageBox.Show("\n Database Error: \n\n" + ex.Message, "DataBase", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
         }
@@ -148,13 +148,13 @@ if (mLSD_GROUP_XOFFSET == Int32.MinValue)
             {
             // The affected count is not checked, so this returns true even when no row had this
             // ID.
-            int res = deleteCommand.ExecuteNonQuery();
+            deleteCommand.ExecuteNonQuery();
             return true;
          
             }
             catch (Exception ex)
             {
-               DialogResult dlgresult = MessageBox.Show("\n Database Error: \n\n" + ex.Message, "DataBase", MessageBoxButtons.OK, MessageBoxIcon.Error);
+               MessageBox.Show("\n Database Error: \n\n" + ex.Message, "DataBase", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
         }
@@ -176,13 +176,13 @@ if (mLSD_GROUP_XOFFSET == Int32.MinValue)
 
             try
             {
-                int res = deleteCommand.ExecuteNonQuery();
+                deleteCommand.ExecuteNonQuery();
                 return true;
 
             }
             catch (Exception ex)
             {
-                DialogResult dlgresult = MessageBox.Show("\n Database Error: \n\n" + ex.Message, "DataBase", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("\n Database Error: \n\n" + ex.Message, "DataBase", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
         }
@@ -235,7 +235,7 @@ if (Convert.IsDBNull(myReader["LSD_GROUP_XOFFSET"]))
             }
             catch (Exception ex)
             {
-               DialogResult dlgresult = MessageBox.Show("\n Database Error: \n\n" + ex.Message, "DataBase", MessageBoxButtons.OK, MessageBoxIcon.Error);
+               MessageBox.Show("\n Database Error: \n\n" + ex.Message, "DataBase", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
        
         
@@ -272,7 +272,7 @@ myLIST_DETAILS.mLSD_LST_ID= Convert.ToInt32(myReader["LSD_LST_ID"]);
 myLIST_DETAILS.mLSD_ITM_ID= Convert.ToInt32(myReader["LSD_ITM_ID"]);
 myLIST_DETAILS.mLSD_GROUP_XOFFSET= Convert.ToInt32(myReader["LSD_GROUP_XOFFSET"]);
 
-                  int idx = myArrayList.Add(myLIST_DETAILS);
+                  myArrayList.Add(myLIST_DETAILS);
                     
                     
                 }
@@ -281,7 +281,7 @@ myLIST_DETAILS.mLSD_GROUP_XOFFSET= Convert.ToInt32(myReader["LSD_GROUP_XOFFSET"]
             }
             catch (Exception ex)
             {
-               DialogResult dlgresult = MessageBox.Show("\n Database Error: \n\n" + ex.Message, "DataBase", MessageBoxButtons.OK, MessageBoxIcon.Error);
+               MessageBox.Show("\n Database Error: \n\n" + ex.Message, "DataBase", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return myArrayList;
         }

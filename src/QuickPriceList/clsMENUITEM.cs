@@ -154,7 +154,7 @@ namespace QuickPriceList
 			}
 			catch (Exception err)
 			{
-				DialogResult result = MessageBox.Show("ERROR: " + err.Message, "miravelLib", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show("ERROR: " + err.Message, "miravelLib", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			return false;
 		}
@@ -187,7 +187,7 @@ namespace QuickPriceList
 			}
 			catch (Exception err)
 			{
-				DialogResult result = MessageBox.Show("ERROR: " + err.Message, "miravelLib", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show("ERROR: " + err.Message, "miravelLib", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			return false;
 		}
@@ -201,12 +201,12 @@ namespace QuickPriceList
 			try
 			{
 				// The result is true whenever the statement runs, even if no row had that id.
-				int rows = cmd.ExecuteNonQuery();
+				cmd.ExecuteNonQuery();
 				return true;
 			}
 			catch (Exception err)
 			{
-				DialogResult result = MessageBox.Show("SQL ERROR: " + err.Message, "miravelLib", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show("SQL ERROR: " + err.Message, "miravelLib", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			return false;
 		}
@@ -219,12 +219,12 @@ namespace QuickPriceList
 			cmd.CommandText = @"DELETE FROM MENU_ITEMS";
 			try
 			{
-				int rows = cmd.ExecuteNonQuery();
+				cmd.ExecuteNonQuery();
 				return true;
 			}
 			catch (Exception err)
 			{
-				DialogResult result = MessageBox.Show("SQL ERROR: " + err.Message, "miravelLib", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show("SQL ERROR: " + err.Message, "miravelLib", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			return false;
 		}
@@ -249,7 +249,7 @@ namespace QuickPriceList
 			}
 			catch (Exception err)
 			{
-				DialogResult result = MessageBox.Show("SQL ERROR: " + err.Message, "miravelLib", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show("SQL ERROR: " + err.Message, "miravelLib", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			return rValue;
 		}
@@ -276,7 +276,7 @@ namespace QuickPriceList
 			}
 			catch (Exception err)
 			{
-				DialogResult result = MessageBox.Show("SQL ERROR: " + err.Message, "miravelLib", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show("SQL ERROR: " + err.Message, "miravelLib", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			return list;
 		}
@@ -301,7 +301,7 @@ namespace QuickPriceList
 			}
 			catch (Exception err)
 			{
-				DialogResult result = MessageBox.Show("SQL ERROR: " + err.Message, "miravelLib", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show("SQL ERROR: " + err.Message, "miravelLib", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			return list;
 		}
@@ -323,7 +323,7 @@ namespace QuickPriceList
 			}
 			catch (Exception err)
 			{
-				DialogResult result = MessageBox.Show("SQL ERROR: " + err.Message, "miravelLib", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show("SQL ERROR: " + err.Message, "miravelLib", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			return rc;
 		}
@@ -343,7 +343,7 @@ namespace QuickPriceList
 			}
 			catch (Exception err)
 			{
-				DialogResult result = MessageBox.Show("SQL ERROR: " + err.Message, "miravelLib", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show("SQL ERROR: " + err.Message, "miravelLib", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			return rc;
 		}
@@ -363,7 +363,7 @@ namespace QuickPriceList
 			}
 			catch (Exception err)
 			{
-				DialogResult result = MessageBox.Show("SQL ERROR: " + err.Message, "miravelLib", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show("SQL ERROR: " + err.Message, "miravelLib", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			return rc;
 		}
@@ -380,7 +380,7 @@ namespace QuickPriceList
 			}
 			catch (Exception err)
 			{
-				DialogResult result = MessageBox.Show("SQL ERROR: " + err.Message, "miravelLib", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show("SQL ERROR: " + err.Message, "miravelLib", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			return rc;
 		}

@@ -329,7 +329,7 @@ namespace QuickPriceList
 
             else if (frmMessage.Query(App.StringResources.qryDelCategory) == DialogResult.Yes)
             {
-                bool l_ret = clsCATEGORY.DeleteMainCat(p_Definition);
+                clsCATEGORY.DeleteMainCat(p_Definition);
                 // The grid is reloaded after the delete so it shows the database's current state.
                 Load_Category();
                 m_Changed = true;
@@ -348,7 +348,7 @@ namespace QuickPriceList
                 // Fill adds to the rows already in the table, so the table is cleared first to
                 // drop categories that no longer exist.
                 dastCategory.Clear();
-                int iret = adapter.Fill(dastCategory.CATEGORY);
+                adapter.Fill(dastCategory.CATEGORY);
                 adapter.Dispose();
 
             }

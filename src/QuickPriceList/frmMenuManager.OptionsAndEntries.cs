@@ -180,7 +180,7 @@ namespace QuickPriceList
         private void OpenMenuItemSelector(object sender, EventArgs e)
         {
             frmSelectVoceMenu frmSelectVoceMenu = new frmSelectVoceMenu(this);
-            DialogResult dr = frmSelectVoceMenu.ShowDialog();
+            frmSelectVoceMenu.ShowDialog();
             frmSelectVoceMenu.Dispose();
         }
 
@@ -339,7 +339,7 @@ namespace QuickPriceList
                                                 RowData.Name, 
                                                 RowData.Price };
                 
-                int iRow = menuGrid.Rows.Add(RowValues);
+                menuGrid.Rows.Add(RowValues);
 
                 // Children may be null. A root then adds only its own row, and otherwise its
                 // children follow it directly, one level deep.
@@ -354,7 +354,7 @@ namespace QuickPriceList
                                                     ChildRowData.CategoryId,
                                                     ChildRowData.Name, 
                                                     ChildRowData.Price };
-                        int iChildRow = menuGrid.Rows.Add(ChildRowValues);
+                        menuGrid.Rows.Add(ChildRowValues);
                     }
 
                 }

@@ -19,7 +19,6 @@ namespace QuickPriceList
 		bool LoadPriceList(int pPriceListID)
 		{
 			clsLIST					oPriceList	= new clsLIST();
-			clsLIST_DETAILS			oPLDetail;
 			clsMENUITEM				oMenuItem;
 
 			if (oPriceList.FindByID(pPriceListID))
@@ -131,7 +130,7 @@ namespace QuickPriceList
 					case 3: dPrice = oMenuItem.MNU_PREZZO3; break;
 					case 4: dPrice = oMenuItem.MNU_PREZZO4; break;
 					}
-					bool bAddOK = MenuNode.AddItem(
+					MenuNode.AddItem(
 						oMenuItem.MNU_ID,
 						oMenuItem.MNU_CAT_ID,
 						oMenuItem.MNU_DESCRIZIONE,
@@ -230,7 +229,7 @@ namespace QuickPriceList
 						if (!oLIST.Update())
 							return false;
 						//Elimina i dettagli
-						bool bDelOK =clsLIST_DETAILS.DeletePriceList(oLIST.LST_ID);
+						clsLIST_DETAILS.DeletePriceList(oLIST.LST_ID);
 					}
 
 					//Aggiunge i dettagli
@@ -246,7 +245,7 @@ namespace QuickPriceList
 								oPLDetail.LSD_LST_ID = oLIST.LST_ID;
 								oPLDetail.LSD_ITM_ID = oRec.Id;
 								oPLDetail.LSD_GROUP_XOFFSET = oRec.ScrollOffset;
-								bool bAddOK = oPLDetail.Insert();
+								oPLDetail.Insert();
 							}
 						}
 						if (oRec.Children!=null)
@@ -260,7 +259,7 @@ namespace QuickPriceList
 										oPLDetail.LSD_LST_ID = oLIST.LST_ID;
 										oPLDetail.LSD_ITM_ID = oRec2.Id;
 										oPLDetail.LSD_GROUP_XOFFSET = oRec2.ScrollOffset;
-										bool bAddOK = oPLDetail.Insert();
+										oPLDetail.Insert();
 									}
 
 								}
@@ -292,7 +291,7 @@ namespace QuickPriceList
 			if (oFrmEdit.ShowDialog() == DialogResult.OK)
 			{
 				labelListName.Text = oFrmEdit.parPriceListName;
-				bool bRes = SavePriceList(currentListId);
+				SavePriceList(currentListId);
 			}
 			oFrmEdit.Dispose();
 		}
@@ -307,8 +306,8 @@ namespace QuickPriceList
 			if (frmMessage.Query(StringResources.qryDelSelectedItem + TablesDescription.PRICE_LIST.plur + ": \'" + comboPriceLists.Text) == DialogResult.Yes)
 			{
 				int id = Convert.ToInt32(comboPriceLists.SelectedValue);
-				bool bLstDel = clsLIST.Delete(id);
-				bool bLstDetDel = clsLIST_DETAILS.DeletePriceList(id);
+				clsLIST.Delete(id);
+				clsLIST_DETAILS.DeletePriceList(id);
 				// Clearing the editor and the pending flag when the open list is deleted keeps the
 				// save prompt from offering to write it back.
 				if (id == currentListId)
@@ -365,7 +364,7 @@ namespace QuickPriceList
 			{
 				// A current id of 0 means the list was never saved, so it is inserted as a new
 				// list.
-				bool bRes = SavePriceList(currentListId);
+				SavePriceList(currentListId);
 			}
 		}
 

@@ -296,8 +296,7 @@ namespace QuickPriceList
 
         private void PageButtonClick(object sender, EventArgs e)
         {
-            int c = (int)((Button)sender).Tag;
-            menuSheet.CurrentPage = c;
+            menuSheet.CurrentPage = (int)((Button)sender).Tag;
         }
 
 

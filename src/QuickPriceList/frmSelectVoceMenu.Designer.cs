@@ -355,9 +355,8 @@ namespace QuickPriceList
             try
             {
                 FirebirdSql.Data.FirebirdClient.FbDataAdapter queryAdapter = new FirebirdSql.Data.FirebirdClient.FbDataAdapter(coCategorie,miravelLibDbFirebird.clsDB.GetConnection());
-                dsCATEGORY.CATEGORYRow valutaRow;
-                valutaRow = dsTempCategorie.CATEGORY.AddCATEGORYRow("", "TUTTE le categorie", 0, 0, null, null);
-                int intResult = queryAdapter.Fill(dsTempCategorie.CATEGORY);
+                dsTempCategorie.CATEGORY.AddCATEGORYRow("", "TUTTE le categorie", 0, 0, null, null);
+                queryAdapter.Fill(dsTempCategorie.CATEGORY);
                 queryAdapter.Dispose();
             }
             catch (Exception ex)
@@ -400,7 +399,7 @@ namespace QuickPriceList
                 if (codCategoriaParameter != null)
                     queryAdapter.SelectCommand.Parameters.AddWithValue("@codCategoria", codCategoriaParameter);
                 this.dsViewMenuList1.VIEWMENULIST.Clear();
-                int intResult = queryAdapter.Fill(this.dsViewMenuList1.VIEWMENULIST);
+                queryAdapter.Fill(this.dsViewMenuList1.VIEWMENULIST);
                 queryAdapter.Dispose();
             }
             catch (Exception ex)
@@ -447,7 +446,7 @@ namespace QuickPriceList
             }
             catch (System.Exception ex2)
             {
-                DialogResult res = System.Windows.Forms.MessageBox.Show(("Errore in lettura dati: " + ex2.Message));
+                System.Windows.Forms.MessageBox.Show(("Errore in lettura dati: " + ex2.Message));
             }
         }
         

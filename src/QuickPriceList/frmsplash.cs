@@ -38,7 +38,7 @@ namespace QuickPriceList
 			
 			// The link spans the whole text and carries the same string as LinkData, which
 			// lnkHome_LinkClicked passes to Process.Start.
-			LinkLabel.Link ad = this.lnkHome.Links.Add(0, clsGlobal.m_uHom.Length, clsGlobal.m_uHom);
+			this.lnkHome.Links.Add(0, clsGlobal.m_uHom.Length, clsGlobal.m_uHom);
 		}
 
 		private void tmrClose_Tick(object sender, System.EventArgs e)
@@ -56,7 +56,7 @@ namespace QuickPriceList
 		{
 			try
 			{
-				Process ad = System.Diagnostics.Process.Start(e.Link.LinkData.ToString());
+				System.Diagnostics.Process.Start(e.Link.LinkData.ToString());
 			}
 			catch 
 			{

@@ -51,33 +51,33 @@ namespace lanraVo
             {
                 // The operator value indexes arrOperator, so the enum order must match the array.
                 // Single quotes are doubled, so O'Neil becomes O''Neil inside a SQL literal.
-                int i = arrCLAUSE.Add(string.Format(arrOperator[(int)o], field, value.Replace("'", "''")));
+                arrCLAUSE.Add(string.Format(arrOperator[(int)o], field, value.Replace("'", "''")));
             }
         }
         //Add a filter clauseV
         public void AddParam(string field, System.DateTime value, clsFilter.Operator o)
         {
             // string.Format without a provider formats dates and numbers with the current culture.
-            int i = arrCLAUSE.Add(string.Format(arrOperator[(int)o], field, value));
+            arrCLAUSE.Add(string.Format(arrOperator[(int)o], field, value));
         }
 
         //Add a filter clauseV
         public void AddParam(string field, decimal value, clsFilter.Operator o)
         {
             // SQL takes a point as its decimal separator, whatever the culture.
-            int i = arrCLAUSE.Add(string.Format(System.Globalization.CultureInfo.InvariantCulture, arrOperator[(int)o], field, value));
+            arrCLAUSE.Add(string.Format(System.Globalization.CultureInfo.InvariantCulture, arrOperator[(int)o], field, value));
         }
 
         //Add a filter clauseV
         public void AddParam(string field, short value, clsFilter.Operator o)
         {
-            int i = arrCLAUSE.Add(string.Format(arrOperator[(int)o], field, value));
+            arrCLAUSE.Add(string.Format(arrOperator[(int)o], field, value));
         }
 
         //Add a filter clauseV
         public void AddParam(string field, int value, clsFilter.Operator o)
         {
-            int i = arrCLAUSE.Add(string.Format(arrOperator[(int)o], field, value));
+            arrCLAUSE.Add(string.Format(arrOperator[(int)o], field, value));
         }
 
         //Empty the filter clause

@@ -211,7 +211,7 @@ namespace zaldaRex
 
         private void imageSelector_MouseMove(object sender, MouseEventArgs e)
         {
-            int res = GetCurrentItem(e.Location);
+            GetCurrentItem(e.Location);
             Refresh(); 
         }
 
