@@ -62,7 +62,7 @@ namespace App
                     // 48 to 57 are the top-row digit keys D0 to D9. The operator and F1–F3 cases
                     // above arrive with codes 106 to 114, so they are suppressed. With Shift the
                     // digit keys type symbols, so they are suppressed too.
-                    if ((e.KeyValue >= 48) & (e.KeyValue <= 57) & !e.Shift) return;
+                    if ((e.KeyValue >= (int)Keys.D0) & (e.KeyValue <= (int)Keys.D9) & !e.Shift) return;
                     break;
             }
             // Also reached after focus moves, so Enter, Tab and the arrows are not delivered to
@@ -129,7 +129,7 @@ namespace App
                 case Keys.F3:
                 default:
                     if (char.IsControl((char) e.KeyValue)) return;
-                    if ((e.KeyValue >= 48) & (e.KeyValue <= 57) & !e.Shift) return;
+                    if ((e.KeyValue >= (int)Keys.D0) & (e.KeyValue <= (int)Keys.D9) & !e.Shift) return;
                     break;
             }
             e.SuppressKeyPress = true;

@@ -704,9 +704,9 @@ namespace QuickPriceList
             firstByDraw = true;
             basedFirstRectangle = null;
             PageSettings mpageSettings = printDocument1.DefaultPageSettings;
-            // RawKind 9 selects A4 in PaperKind. Margins of zero let drawing start at the
+            // The paper is A4. Margins of zero let drawing start at the
             // printable area's origin.
-            mpageSettings.PaperSize.RawKind = 9;
+            mpageSettings.PaperSize.RawKind = (int)PaperKind.A4;
             if (glob_MenuLayout == MenuLayoutType.SingleSheet)
             {
                 mpageSettings.Landscape = false;
@@ -761,7 +761,7 @@ namespace QuickPriceList
         {
             // PrintableArea is in hundredths of an inch and is truncated to whole units here.
             PageSettings ps = printDocument1.DefaultPageSettings;
-            ps.PaperSize.RawKind = 9;
+            ps.PaperSize.RawKind = (int)PaperKind.A4;
             if (glob_MenuLayout == MenuLayoutType.SingleSheet)
             {
                 ps.Landscape = false;
@@ -1010,7 +1010,7 @@ namespace QuickPriceList
                     // Centres the category text against the image. For an image 32 high and a font
                     // 19 high, the offset is 6. It is clamped to 0 when the font is taller than
                     // the image.
-                    int cheightOffset = (int)(m_FItem.Measure.imgH - glob_MenuCategoryFont.Height) / 2;
+                    int cheightOffset = (m_FItem.Measure.imgH - glob_MenuCategoryFont.Height) / 2;
                     if (cheightOffset < 0) cheightOffset = 0;
 
                     switch (glob_PhotoPosition)
@@ -1051,12 +1051,12 @@ namespace QuickPriceList
                             break;
                     }
                 }
-            m_FItem.Measure.textRect = new RectangleF(m_FItem.Measure.txtX, m_FItem.Measure.txtY, (float)txtW, (float)glob_MenuCategoryFont.Height);
+            m_FItem.Measure.textRect = new RectangleF(m_FItem.Measure.txtX, m_FItem.Measure.txtY, txtW, glob_MenuCategoryFont.Height);
 
             // Height is the taller of text and image plus both gaps. For font 19, image 32 and
             // gaps of 24, that is 80.
             if (m_FItem.Measure.imgShow)
-                m_FItem.Measure.itemHeight = (int)Math.Max(glob_MenuCategoryFont.Height + LayoutCategoryDistanceAfter + cateOffestY, m_FItem.Measure.imgH + LayoutCategoryDistanceAfter + cateOffestY);
+                m_FItem.Measure.itemHeight = Math.Max(glob_MenuCategoryFont.Height + LayoutCategoryDistanceAfter + cateOffestY, m_FItem.Measure.imgH + LayoutCategoryDistanceAfter + cateOffestY);
             else
                 m_FItem.Measure.itemHeight = glob_MenuCategoryFont.Height + LayoutCategoryDistanceAfter + cateOffestY;
             return m_FItem.Measure;
@@ -1100,7 +1100,7 @@ namespace QuickPriceList
                 if ((myPageNumber == glob_PaintPage) || glob_firstInGroup)
                 {
                     // Far alignment right-aligns the price on the right edge of column ri.
-                    G.DrawString(itemPrice, glob_MenuTextFont, MenuTextBrush, (float)(glob_Layout_TextRect[ri].X + glob_Layout_TextRect[ri].Width), m_FItem.Measure.textRect.Top, glob_MenuFarRightAlignmentStringFormat);
+                    G.DrawString(itemPrice, glob_MenuTextFont, MenuTextBrush, glob_Layout_TextRect[ri].X + glob_Layout_TextRect[ri].Width, m_FItem.Measure.textRect.Top, glob_MenuFarRightAlignmentStringFormat);
                 }
             }
 
@@ -1111,8 +1111,8 @@ namespace QuickPriceList
                     {
                         // Leader runs from the end of the measured name to 2 units left of the
                         // widest price.
-                        G.DrawLine(glob_MenuLayoutPen, m_FItem.Measure.txtX + m_FItem.PreferredSize.Width, (float)m_FItem.Measure.dashY,
-                            (float)(glob_Layout_TextRect[ri].X + glob_Layout_TextRect[ri].Width - (glob_MenuMaxPrice + 2)), (float)m_FItem.Measure.dashY);
+                        G.DrawLine(glob_MenuLayoutPen, m_FItem.Measure.txtX + m_FItem.PreferredSize.Width, m_FItem.Measure.dashY,
+                            glob_Layout_TextRect[ri].X + glob_Layout_TextRect[ri].Width - (glob_MenuMaxPrice + 2), m_FItem.Measure.dashY);
                     }
                 }
 
@@ -1123,8 +1123,8 @@ namespace QuickPriceList
         {
             // Both widths use column 0. All columns are built with the same width, so this holds
             // for any column.
-            int txtWidth = (int)glob_Layout_TextRect[0].Width - m_FItem.ScrollOffset - 2;
-            int descWidth = (int)glob_Layout_TextRect[0].Width - m_FItem.ScrollOffset - 2;
+            int txtWidth = glob_Layout_TextRect[0].Width - m_FItem.ScrollOffset - 2;
+            int descWidth = glob_Layout_TextRect[0].Width - m_FItem.ScrollOffset - 2;
             m_FItem.Measure.txtX = xPosition;
             m_FItem.Measure.txtY = yPosition;
             m_FItem.Measure.descX = xPosition;
@@ -1174,14 +1174,14 @@ namespace QuickPriceList
             else
                 m_FItem.MinimumSize = SizeF.Empty;
 
-            m_FItem.Measure.textRect = new RectangleF(m_FItem.Measure.txtX, m_FItem.Measure.txtY, (float)txtWidth, m_FItem.PreferredSize.Height);
+            m_FItem.Measure.textRect = new RectangleF(m_FItem.Measure.txtX, m_FItem.Measure.txtY, txtWidth, m_FItem.PreferredSize.Height);
             if (glob_MenuShowSubTextType == eMenuShowSubTextType.Description)
             {
                 // Description starts 1 unit below the name's measured height.
                 m_FItem.Measure.descRect = new RectangleF(m_FItem.Measure.descX, m_FItem.Measure.descY + m_FItem.PreferredSize.Height + 1, descWidth, m_FItem.MinimumSize.Height);
             }
             if (glob_MenuTratteggio != MenuTratteggioType.None)
-                m_FItem.Measure.dashY = yPosition + glob_MenuTextFont.Height - (int)glob_MenuTextFont.Height / 4;
+                m_FItem.Measure.dashY = yPosition + glob_MenuTextFont.Height - glob_MenuTextFont.Height / 4;
 
             // Name 20 high, description 16 high and row gap 22 give 20 + 16 + 22 + 2 = 60.
             m_FItem.Measure.itemHeight = (int)(m_FItem.PreferredSize.Height + m_FItem.MinimumSize.Height + LayoutRowsDistance + 2);
@@ -1314,14 +1314,14 @@ namespace QuickPriceList
             {
                 // Column width is half the worksheet less 1, or a third less 2 for three columns.
                 // This leaves room for the 2-unit gap added per column below.
-                glob_LayoutSheetWidth = (int)glob_LayoutWorksheet.Width / 2 - 1;
+                glob_LayoutSheetWidth = glob_LayoutWorksheet.Width / 2 - 1;
                 glob_LayoutSheetTextWidth = glob_LayoutSheetWidth - glob_LayoutSheetMarginRight;
                 hScrollBar1.Maximum = glob_PageRect.Height;
                 vScrollBar1.Maximum = glob_PageRect.Width;
             }
             else
             {
-                glob_LayoutSheetWidth = (int)glob_LayoutWorksheet.Width / 3 - 2;
+                glob_LayoutSheetWidth = glob_LayoutWorksheet.Width / 3 - 2;
                 glob_LayoutSheetTextWidth = glob_LayoutSheetWidth - glob_LayoutSheetMarginRight;
                 hScrollBar1.Maximum = glob_PageRect.Height;
                 vScrollBar1.Maximum = glob_PageRect.Width;
@@ -1562,8 +1562,8 @@ namespace QuickPriceList
                 if (basedFirstRectangle != null)
                     if (posY == glob_Layout_TextRect[index].Y)
                         if ((i < pageList.Count))
-                            if (((MenuNode)pageList[i]).Key != basedFirstRectangle.Key)
-                                if (((MenuNode)pageList[i]).Kind != meType.eSeparator)
+                            if (itemi.Key != basedFirstRectangle.Key)
+                                if (itemi.Kind != meType.eSeparator)
                                 {
                                     itemHeight = DrawGroup(G, basedFirstRectangle, basedX, posY);
                                     MenuNode basedItem_ = new MenuNode();

@@ -56,7 +56,7 @@ namespace QuickPriceList
                 manager.StartPosition = FormStartPosition.CenterParent;
                 manager.ShowDialog(this);
                 if (manager.IsChanged)
-                    ((IPriceListObserver)menuManager).CategoryChanged();
+                    menuManager.CategoryChanged();
             }
         }
     }

@@ -150,7 +150,7 @@ namespace QuickPriceList
 			lnkHome.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkHome_LinkClicked);
 
 			// picLogo
-			picLogo.Image = ((System.Drawing.Image) (App.ImageResources.QuickPriceListLogo));
+			picLogo.Image = App.ImageResources.QuickPriceListLogo;
 			picLogo.Location = new System.Drawing.Point(22, 23);
 			picLogo.Name = "93f4aa5d84a30b555a339c27e12a1c2c";
 			picLogo.Size = new System.Drawing.Size(352, 164);

@@ -296,13 +296,13 @@ namespace zaldaRex {
                 if (this.shape == miravelIconLabel.ShapeType.Rectagle) {
                     // The shadow outline is the body outline shifted right and down by
                     // ShadowThickness.
-                    shadowPath.AddArc(this.ShadowThickness, this.ShadowThickness, this.RoundCorners, this.RoundCorners, 180f, 90f);
-                    shadowPath.AddArc(arcRight + this.ShadowThickness, this.ShadowThickness, this.RoundCorners, this.RoundCorners, 270f, 90f);
-                    shadowPath.AddArc(arcRight + this.ShadowThickness, arcBottom + this.ShadowThickness, this.RoundCorners, this.RoundCorners, 360f, 90f);
-                    shadowPath.AddArc(this.ShadowThickness, arcBottom + this.ShadowThickness, this.RoundCorners, this.RoundCorners, 90f, 90f);
+                    shadowPath.AddArc(this.ShadowThickness, this.ShadowThickness, this.RoundCorners, this.RoundCorners, 180f, SweepAngle);
+                    shadowPath.AddArc(arcRight + this.ShadowThickness, this.ShadowThickness, this.RoundCorners, this.RoundCorners, 270f, SweepAngle);
+                    shadowPath.AddArc(arcRight + this.ShadowThickness, arcBottom + this.ShadowThickness, this.RoundCorners, this.RoundCorners, 360f, SweepAngle);
+                    shadowPath.AddArc(this.ShadowThickness, arcBottom + this.ShadowThickness, this.RoundCorners, this.RoundCorners, 90f, SweepAngle);
                 } else if (this.shape == miravelIconLabel.ShapeType.TopRound) {
-                    shadowPath.AddArc(this.ShadowThickness, this.ShadowThickness, this.RoundCorners, this.RoundCorners, 180f, 90f);
-                    shadowPath.AddArc(arcRight + this.ShadowThickness, this.ShadowThickness, this.RoundCorners, this.RoundCorners, 270f, 90f);
+                    shadowPath.AddArc(this.ShadowThickness, this.ShadowThickness, this.RoundCorners, this.RoundCorners, 180f, SweepAngle);
+                    shadowPath.AddArc(arcRight + this.ShadowThickness, this.ShadowThickness, this.RoundCorners, this.RoundCorners, 270f, SweepAngle);
                     shadowPath.AddLine(this.Width, this.Height - 1, this.ShadowThickness, this.Height - 1);
                 } else if (this.shape == miravelIconLabel.ShapeType.Circle) {
                     shadowPath.AddEllipse(this.ShadowThickness, this.ShadowThickness, innerWidth, innerHeight);
@@ -315,14 +315,14 @@ namespace zaldaRex {
             }
             System.Drawing.Drawing2D.GraphicsPath graphicsPath = new System.Drawing.Drawing2D.GraphicsPath();
             if (this.shape == miravelIconLabel.ShapeType.Rectagle) {
-                graphicsPath.AddArc(0, 0, this.RoundCorners, this.RoundCorners, 180f, 90f);
-                graphicsPath.AddArc(arcRight, 0, this.RoundCorners, this.RoundCorners, 270f, 90f);
-                graphicsPath.AddArc(arcRight, arcBottom, this.RoundCorners, this.RoundCorners, 360f, 90f);
-                graphicsPath.AddArc(0, arcBottom, this.RoundCorners, this.RoundCorners, 90f, 90f);
+                graphicsPath.AddArc(0, 0, this.RoundCorners, this.RoundCorners, 180f, SweepAngle);
+                graphicsPath.AddArc(arcRight, 0, this.RoundCorners, this.RoundCorners, 270f, SweepAngle);
+                graphicsPath.AddArc(arcRight, arcBottom, this.RoundCorners, this.RoundCorners, 360f, SweepAngle);
+                graphicsPath.AddArc(0, arcBottom, this.RoundCorners, this.RoundCorners, 90f, SweepAngle);
                 graphicsPath.CloseFigure();
             } else if (this.shape == miravelIconLabel.ShapeType.TopRound) {
-                graphicsPath.AddArc(0, 0, this.RoundCorners, this.RoundCorners, 180f, 90f);
-                graphicsPath.AddArc(arcRight, 0, this.RoundCorners, this.RoundCorners, 270f, 90f);
+                graphicsPath.AddArc(0, 0, this.RoundCorners, this.RoundCorners, 180f, SweepAngle);
+                graphicsPath.AddArc(arcRight, 0, this.RoundCorners, this.RoundCorners, 270f, SweepAngle);
                 graphicsPath.AddLine(innerWidth, this.Height - 1, 0, this.Height - 1);
                 graphicsPath.CloseFigure();
             } else if (this.shape == miravelIconLabel.ShapeType.Circle) {
