@@ -144,48 +144,48 @@ namespace QuickPriceList
                 activePanel.Visible = false;
             }
             switch (section) {
-                case frmMenuManager.MenuSection.Unset:
-                    applyLabelState(firstTabLabel, true);
-                    activePanel = bodyPanel;
+                case frmMenuManager.MenuSection.Margins:
+                    applyLabelState(marginsTabLabel, true);
+                    activePanel = marginsPanel;
                     break;
-                case frmMenuManager.MenuSection.Opening:
-                    applyLabelState(footerIconLabel, true);
-                    activePanel = secondPanel;
+                case frmMenuManager.MenuSection.Fonts:
+                    applyLabelState(fontsTabLabel, true);
+                    activePanel = fontsPanel;
                     break;
-                case frmMenuManager.MenuSection.Open:
-                    applyLabelState(headerIconLabel, true);
-                    activePanel = footerPanel;
+                case frmMenuManager.MenuSection.Spacing:
+                    applyLabelState(spacingTabLabel, true);
+                    activePanel = spacingPanel;
                     break;
-                case frmMenuManager.MenuSection.Closing:
-                    applyLabelState(captionIconLabel, true);
-                    activePanel = contentPanel;
+                case frmMenuManager.MenuSection.ItemLayout:
+                    applyLabelState(itemLayoutTabLabel, true);
+                    activePanel = itemLayoutPanel;
                     break;
-                case frmMenuManager.MenuSection.Closed:
-                    applyLabelState(fifthTabLabel, true);
-                    activePanel = fifthPanel;
+                case frmMenuManager.MenuSection.Background:
+                    applyLabelState(backgroundTabLabel, true);
+                    activePanel = backgroundPanel;
                     break;
             }
             activePanel.Visible = true;
         }
         
-        private void firstTabClicked(object sender, System.EventArgs e) {
-            showSection(frmMenuManager.MenuSection.Unset);
+        private void marginsTabClicked(object sender, System.EventArgs e) {
+            showSection(frmMenuManager.MenuSection.Margins);
         }
         
-        private void secondTabClicked(object sender, System.EventArgs e) {
-            showSection(frmMenuManager.MenuSection.Opening);
+        private void fontsTabClicked(object sender, System.EventArgs e) {
+            showSection(frmMenuManager.MenuSection.Fonts);
         }
         
-        private void thirdTabClicked(object sender, System.EventArgs e) {
-            showSection(frmMenuManager.MenuSection.Open);
+        private void spacingTabClicked(object sender, System.EventArgs e) {
+            showSection(frmMenuManager.MenuSection.Spacing);
         }
         
-        private void fourthTabClicked(object sender, System.EventArgs e) {
-            showSection(frmMenuManager.MenuSection.Closing);
+        private void itemLayoutTabClicked(object sender, System.EventArgs e) {
+            showSection(frmMenuManager.MenuSection.ItemLayout);
         }
         
-        private void fifthTabClicked(object sender, System.EventArgs e) {
-            showSection(frmMenuManager.MenuSection.Closed);
+        private void backgroundTabClicked(object sender, System.EventArgs e) {
+            showSection(frmMenuManager.MenuSection.Background);
         }
         
         private void currencySymbolNoneClicked(object sender, System.EventArgs e) {
@@ -247,7 +247,7 @@ namespace QuickPriceList
         /// Unsaved edits are offered for saving before the next list replaces them. Once loaded,
         /// the list counts as unmodified.
         /// </summary>
-        private void priceListChanged(object sender, System.EventArgs e) {
+        private void loadListClicked(object sender, System.EventArgs e) {
             if ((comboPriceLists.Items.Count == 0)) {
                 return;
             }
@@ -262,7 +262,7 @@ namespace QuickPriceList
         /// An id of 0 means the current list has never been stored, so it goes through the rename
         /// path instead of a save. A stored list is reloaded only when the save succeeds.
         /// </summary>
-        private void pageIndexChanged(object sender, System.EventArgs e) {
+        private void applyClicked(object sender, System.EventArgs e) {
             if ((currentListId == 0)) {
                 RenamePriceList();
                 LoadPriceList();
@@ -273,20 +273,20 @@ namespace QuickPriceList
             }
         }
         
-        private void refreshAll(object sender, System.EventArgs e) {
+        private void renameListClicked(object sender, System.EventArgs e) {
             RenamePriceList();
             LoadPriceList();
         }
         
-        private void firstActionClicked(object sender, System.EventArgs e) {
+        private void deleteListClicked(object sender, System.EventArgs e) {
             DeleteSelectedPriceList();
         }
         
-        private void secondActionClicked(object sender, System.EventArgs e) {
+        private void newListClicked(object sender, System.EventArgs e) {
             ResetPriceList();
         }
         
-        private void moveSelectedRowUp(object sender, System.EventArgs e) {
+        private void indentLessClicked(object sender, System.EventArgs e) {
             string key = GetSelectedKey();
             if ((key != null)) {
                 if (MenuNode.ScrollUp(key)) {
@@ -300,7 +300,7 @@ namespace QuickPriceList
             } 
         }
         
-        private void moveSelectedRowDown(object sender, System.EventArgs e) {
+        private void indentMoreClicked(object sender, System.EventArgs e) {
             string key = GetSelectedKey();
             if ((key != null)) {
                 if (MenuNode.ScrollDown(key, menuSheet.LayoutWorksheetWidth)) {
@@ -325,14 +325,14 @@ namespace QuickPriceList
         /// </summary>
         private void updateGroupingLayout() {
             if (chkGroup.Checked) {
-                groupHeaderPanel.Visible = true;
-                groupSeparatorPanel.Visible = true;
+                photoLayoutPanel.Visible = true;
+                categorySpacingPanel.Visible = true;
                 groupType = grType.grByCategory;
                 MenuNode.RegroupItems(grType.grByCategory);
             }
             else {
-                groupHeaderPanel.Visible = false;
-                groupSeparatorPanel.Visible = false;
+                photoLayoutPanel.Visible = false;
+                categorySpacingPanel.Visible = false;
                 groupType = grType.grNoGroups;
                 MenuNode.FlattenMenuItems();
             }
@@ -451,19 +451,19 @@ namespace QuickPriceList
         }
         
         /// <summary>
-        /// Delete and edit are enabled only when the first selected row is a category. With no
+        /// The indent buttons are enabled only when the first selected row is a category. With no
         /// selection or an item row, both are disabled.
         /// </summary>
         private void updateButtonStates(object sender, System.EventArgs e) {
             if ((menuGrid.SelectedRows.Count > 0)) {
                 if ((((meType)(menuGrid.SelectedRows[0].Cells[0].Value)) == meType.eCategory)) {
-                    deleteButton.Enabled = true;
-                    editButton.Enabled = true;
+                    indentLessButton.Enabled = true;
+                    indentMoreButton.Enabled = true;
                     return;
                 }
             }
-            deleteButton.Enabled = false;
-            editButton.Enabled = false;
+            indentLessButton.Enabled = false;
+            indentMoreButton.Enabled = false;
         }
     }
 }

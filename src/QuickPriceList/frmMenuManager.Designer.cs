@@ -16,11 +16,11 @@ namespace QuickPriceList
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.layoutGroup = new zaldaRex.miravelGroup();
+            this.previewGroup = new zaldaRex.miravelGroup();
             this.imageSelector = new zaldaRex.miravelImageSelector();
-            this.clearImagesButton = new System.Windows.Forms.Button();
-            this.backImageButton = new System.Windows.Forms.Button();
-            this.fieldLabel = new System.Windows.Forms.Label();
+            this.zoomOutButton = new System.Windows.Forms.Button();
+            this.zoomInButton = new System.Windows.Forms.Button();
+            this.zoomLabel = new System.Windows.Forms.Label();
             this.pageButtonsPanel = new System.Windows.Forms.Panel();
             this.menuSheet = new MenuSheet();
             this.marginPaper = new App.LayoutValueBox();
@@ -29,93 +29,93 @@ namespace QuickPriceList
             this.marginRight = new App.LayoutValueBox();
             this.marginTop = new App.LayoutValueBox();
             this.categoryDistanceAfterValue = new App.LayoutValueBox();
-            this.rowsLabel = new System.Windows.Forms.Label();
+            this.categoryDistanceAfterLabel = new System.Windows.Forms.Label();
             this.categoryDistanceBeforeValue = new App.LayoutValueBox();
             this.categoryDistanceBeforeLabel = new System.Windows.Forms.Label();
             this.offsetRows = new App.LayoutValueBox();
             this.rowsDistanceLabel = new System.Windows.Forms.Label();
             this.comboDashStyle = new System.Windows.Forms.ComboBox();
-            this.pageLabel = new System.Windows.Forms.Label();
+            this.dashStyleLabel = new System.Windows.Forms.Label();
             this.labelSubText = new System.Windows.Forms.Label();
             this.categoryLabel = new System.Windows.Forms.Label();
             this.labelText = new System.Windows.Forms.Label();
             this.imageInflateValue = new App.LayoutValueBox();
-            this.captionLabel = new System.Windows.Forms.Label();
-            this.dividerShapeSix = new Microsoft.VisualBasic.PowerPacks.RectangleShape();
-            this.dividerShapeOne = new Microsoft.VisualBasic.PowerPacks.RectangleShape();
-            this.dividerShapeTwo = new Microsoft.VisualBasic.PowerPacks.RectangleShape();
-            this.infoLabel = new System.Windows.Forms.Label();
-            this.zoomLabel = new System.Windows.Forms.Label();
-            this.styleGroup = new zaldaRex.miravelGroup();
+            this.photoSizeLabel = new System.Windows.Forms.Label();
+            this.photoNoneShape = new Microsoft.VisualBasic.PowerPacks.RectangleShape();
+            this.photoLayout2Shape = new Microsoft.VisualBasic.PowerPacks.RectangleShape();
+            this.photoLayout1Shape = new Microsoft.VisualBasic.PowerPacks.RectangleShape();
+            this.photoPositionLabel = new System.Windows.Forms.Label();
+            this.backgroundImageLabel = new System.Windows.Forms.Label();
+            this.priceListGroup = new zaldaRex.miravelGroup();
             this.radioPrice4 = new System.Windows.Forms.RadioButton();
             this.radioPrice3 = new System.Windows.Forms.RadioButton();
             this.radioPrice2 = new System.Windows.Forms.RadioButton();
             this.radioPrice1 = new System.Windows.Forms.RadioButton();
             this.chkGroup = new zaldaRex.miravelCheckBox();
             this.menuGrid = new App.MenuDataGrid();
-            this.codeColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.kindColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.keyColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.idColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.categoryIdColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.nameColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.priceColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.descriptionColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.categoryColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.orderColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.labelListName = new System.Windows.Forms.Label();
-            this.sheetLabel = new System.Windows.Forms.Label();
-            this.photoButtonOne = new System.Windows.Forms.Button();
-            this.closeButton = new System.Windows.Forms.Button();
+            this.priceListsLabel = new System.Windows.Forms.Label();
+            this.deleteListButton = new System.Windows.Forms.Button();
+            this.renameListButton = new System.Windows.Forms.Button();
             this.applyButton = new System.Windows.Forms.Button();
-            this.saveButton = new System.Windows.Forms.Button();
-            this.cancelButton = new System.Windows.Forms.Button();
+            this.newListButton = new System.Windows.Forms.Button();
+            this.loadListButton = new System.Windows.Forms.Button();
             this.comboPriceLists = new System.Windows.Forms.ComboBox();
             this.priceListDataSet = new dsPriceList();
-            this.fourthButton = new System.Windows.Forms.Button();
-            this.editButton = new System.Windows.Forms.Button();
-            this.deleteButton = new System.Windows.Forms.Button();
-            this.seventhButton = new System.Windows.Forms.Button();
-            this.sixthButton = new System.Windows.Forms.Button();
-            this.fifthButton = new System.Windows.Forms.Button();
-            this.bodyPanel = new System.Windows.Forms.Panel();
-            this.imageBoxTwo = new System.Windows.Forms.PictureBox();
-            this.imageBoxThree = new System.Windows.Forms.PictureBox();
-            this.imageBoxFour = new System.Windows.Forms.PictureBox();
-            this.imageBoxFive = new System.Windows.Forms.PictureBox();
-            this.imageBoxOne = new System.Windows.Forms.PictureBox();
-            this.backgroundLabel = new System.Windows.Forms.Label();
+            this.removeButton = new System.Windows.Forms.Button();
+            this.indentMoreButton = new System.Windows.Forms.Button();
+            this.indentLessButton = new System.Windows.Forms.Button();
+            this.moveUpButton = new System.Windows.Forms.Button();
+            this.moveDownButton = new System.Windows.Forms.Button();
+            this.addButton = new System.Windows.Forms.Button();
+            this.marginsPanel = new System.Windows.Forms.Panel();
+            this.bottomMarginImage = new System.Windows.Forms.PictureBox();
+            this.rightMarginImage = new System.Windows.Forms.PictureBox();
+            this.topMarginImage = new System.Windows.Forms.PictureBox();
+            this.leftMarginImage = new System.Windows.Forms.PictureBox();
+            this.paperMarginImage = new System.Windows.Forms.PictureBox();
+            this.marginsLabel = new System.Windows.Forms.Label();
             this.dividerShapeSeven = new Microsoft.VisualBasic.PowerPacks.RectangleShape();
             this.menuBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.menuDataSet = new dsViewMenuList();
-            this.fifthPanel = new System.Windows.Forms.Panel();
+            this.backgroundPanel = new System.Windows.Forms.Panel();
             this.backImageCheckBox = new zaldaRex.miravelCheckBox();
             this.backgroundOnlyFirstPageCheckBox = new zaldaRex.miravelCheckBox();
             this.chkStretchBackground = new zaldaRex.miravelCheckBox();
             this.chkAlignBackground = new zaldaRex.miravelCheckBox();
-            this.contentPanel = new System.Windows.Forms.Panel();
-            this.groupHeaderPanel = new System.Windows.Forms.Panel();
-            this.shapeContainerTwo = new Microsoft.VisualBasic.PowerPacks.ShapeContainer();
-            this.dividerShapeEight = new Microsoft.VisualBasic.PowerPacks.RectangleShape();
-            this.dividerShapeNine = new Microsoft.VisualBasic.PowerPacks.RectangleShape();
-            this.imageLabel = new System.Windows.Forms.Label();
+            this.itemLayoutPanel = new System.Windows.Forms.Panel();
+            this.photoLayoutPanel = new System.Windows.Forms.Panel();
+            this.photoShapeContainer = new Microsoft.VisualBasic.PowerPacks.ShapeContainer();
+            this.photoLayout4Shape = new Microsoft.VisualBasic.PowerPacks.RectangleShape();
+            this.photoLayout3Shape = new Microsoft.VisualBasic.PowerPacks.RectangleShape();
+            this.currencySymbolLabel = new System.Windows.Forms.Label();
             this.chkExtendedDescription = new zaldaRex.miravelCheckBox();
             this.chkShowPrice = new zaldaRex.miravelCheckBox();
-            this.shapeContainerOne = new Microsoft.VisualBasic.PowerPacks.ShapeContainer();
-            this.dividerShapeFour = new Microsoft.VisualBasic.PowerPacks.RectangleShape();
-            this.dividerShapeFive = new Microsoft.VisualBasic.PowerPacks.RectangleShape();
-            this.dividerShapeThree = new Microsoft.VisualBasic.PowerPacks.RectangleShape();
-            this.secondPanel = new System.Windows.Forms.Panel();
-            this.firstButton = new System.Windows.Forms.Button();
-            this.pageSettingsButton = new System.Windows.Forms.Button();
-            this.secondButton = new System.Windows.Forms.Button();
-            this.paperLabel = new System.Windows.Forms.Label();
-            this.footerPanel = new System.Windows.Forms.Panel();
-            this.groupSeparatorPanel = new System.Windows.Forms.Panel();
-            this.alignLabel = new System.Windows.Forms.Label();
-            this.thirdButton = new System.Windows.Forms.Button();
-            this.fifthTabLabel = new zaldaRex.miravelIconLabel();
-            this.captionIconLabel = new zaldaRex.miravelIconLabel();
-            this.headerIconLabel = new zaldaRex.miravelIconLabel();
-            this.footerIconLabel = new zaldaRex.miravelIconLabel();
-            this.firstTabLabel = new zaldaRex.miravelIconLabel();
-            this.layoutGroup.SuspendLayout();
+            this.currencyShapeContainer = new Microsoft.VisualBasic.PowerPacks.ShapeContainer();
+            this.currencyAfterShape = new Microsoft.VisualBasic.PowerPacks.RectangleShape();
+            this.currencyBeforeShape = new Microsoft.VisualBasic.PowerPacks.RectangleShape();
+            this.currencyNoneShape = new Microsoft.VisualBasic.PowerPacks.RectangleShape();
+            this.fontsPanel = new System.Windows.Forms.Panel();
+            this.subTextFontButton = new System.Windows.Forms.Button();
+            this.categoryFontButton = new System.Windows.Forms.Button();
+            this.textFontButton = new System.Windows.Forms.Button();
+            this.fontsLabel = new System.Windows.Forms.Label();
+            this.spacingPanel = new System.Windows.Forms.Panel();
+            this.categorySpacingPanel = new System.Windows.Forms.Panel();
+            this.spacingLabel = new System.Windows.Forms.Label();
+            this.printButton = new System.Windows.Forms.Button();
+            this.backgroundTabLabel = new zaldaRex.miravelIconLabel();
+            this.itemLayoutTabLabel = new zaldaRex.miravelIconLabel();
+            this.spacingTabLabel = new zaldaRex.miravelIconLabel();
+            this.fontsTabLabel = new zaldaRex.miravelIconLabel();
+            this.marginsTabLabel = new zaldaRex.miravelIconLabel();
+            this.previewGroup.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.marginPaper)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.marginLeft)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.marginBottom)).BeginInit();
@@ -125,52 +125,52 @@ namespace QuickPriceList
             ((System.ComponentModel.ISupportInitialize)(this.categoryDistanceBeforeValue)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.offsetRows)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.imageInflateValue)).BeginInit();
-            this.styleGroup.SuspendLayout();
+            this.priceListGroup.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.menuGrid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.priceListDataSet)).BeginInit();
-            this.bodyPanel.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.imageBoxTwo)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.imageBoxThree)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.imageBoxFour)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.imageBoxFive)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.imageBoxOne)).BeginInit();
+            this.marginsPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.bottomMarginImage)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rightMarginImage)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.topMarginImage)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.leftMarginImage)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.paperMarginImage)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.menuBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.menuDataSet)).BeginInit();
-            this.fifthPanel.SuspendLayout();
-            this.contentPanel.SuspendLayout();
-            this.groupHeaderPanel.SuspendLayout();
-            this.secondPanel.SuspendLayout();
-            this.footerPanel.SuspendLayout();
-            this.groupSeparatorPanel.SuspendLayout();
+            this.backgroundPanel.SuspendLayout();
+            this.itemLayoutPanel.SuspendLayout();
+            this.photoLayoutPanel.SuspendLayout();
+            this.fontsPanel.SuspendLayout();
+            this.spacingPanel.SuspendLayout();
+            this.categorySpacingPanel.SuspendLayout();
             this.SuspendLayout();
             // 
-            // layoutGroup
+            // previewGroup
             // 
-            resources.ApplyResources(this.layoutGroup, "miravelGroup3");
-            this.layoutGroup.BackgroundColor = System.Drawing.Color.Firebrick;
-            this.layoutGroup.BackgroundGradientColor = System.Drawing.Color.DarkRed;
-            this.layoutGroup.BackgroundGradientMode = zaldaRex.miravelGroup.GroupBoxGradientMode.Vertical;
-            this.layoutGroup.BorderColor = System.Drawing.Color.Black;
-            this.layoutGroup.BorderThickness = 1F;
-            this.layoutGroup.Controls.Add(this.imageSelector);
-            this.layoutGroup.Controls.Add(this.clearImagesButton);
-            this.layoutGroup.Controls.Add(this.backImageButton);
-            this.layoutGroup.Controls.Add(this.fieldLabel);
-            this.layoutGroup.Controls.Add(this.pageButtonsPanel);
-            this.layoutGroup.Controls.Add(this.menuSheet);
-            this.layoutGroup.CustomGroupBoxColor = System.Drawing.Color.Orange;
-            this.layoutGroup.CustomGroupBoxGradientColor = System.Drawing.Color.Gold;
-            this.layoutGroup.GroupImage = null;
-            this.layoutGroup.GroupImageSize = zaldaRex.miravelGroup.GroupTitleImageSize.Size16x16;
-            this.layoutGroup.GroupTitleRoundCorners = 16;
-            this.layoutGroup.GroupTitleShadowControl = false;
-            this.layoutGroup.Name = "miravelGroup3";
-            this.layoutGroup.PaintGroupBox = false;
-            this.layoutGroup.RoundCorners = 5;
-            this.layoutGroup.ShadowColor = System.Drawing.Color.DarkGray;
-            this.layoutGroup.ShadowControl = false;
-            this.layoutGroup.ShadowThickness = 3;
-            this.layoutGroup.Style = zaldaRex.miravelGroup.GroupBoxStyle.FormBackColor;
+            resources.ApplyResources(this.previewGroup, "miravelGroup3");
+            this.previewGroup.BackgroundColor = System.Drawing.Color.Firebrick;
+            this.previewGroup.BackgroundGradientColor = System.Drawing.Color.DarkRed;
+            this.previewGroup.BackgroundGradientMode = zaldaRex.miravelGroup.GroupBoxGradientMode.Vertical;
+            this.previewGroup.BorderColor = System.Drawing.Color.Black;
+            this.previewGroup.BorderThickness = 1F;
+            this.previewGroup.Controls.Add(this.imageSelector);
+            this.previewGroup.Controls.Add(this.zoomOutButton);
+            this.previewGroup.Controls.Add(this.zoomInButton);
+            this.previewGroup.Controls.Add(this.zoomLabel);
+            this.previewGroup.Controls.Add(this.pageButtonsPanel);
+            this.previewGroup.Controls.Add(this.menuSheet);
+            this.previewGroup.CustomGroupBoxColor = System.Drawing.Color.Orange;
+            this.previewGroup.CustomGroupBoxGradientColor = System.Drawing.Color.Gold;
+            this.previewGroup.GroupImage = null;
+            this.previewGroup.GroupImageSize = zaldaRex.miravelGroup.GroupTitleImageSize.Size16x16;
+            this.previewGroup.GroupTitleRoundCorners = 16;
+            this.previewGroup.GroupTitleShadowControl = false;
+            this.previewGroup.Name = "miravelGroup3";
+            this.previewGroup.PaintGroupBox = false;
+            this.previewGroup.RoundCorners = 5;
+            this.previewGroup.ShadowColor = System.Drawing.Color.DarkGray;
+            this.previewGroup.ShadowControl = false;
+            this.previewGroup.ShadowThickness = 3;
+            this.previewGroup.Style = zaldaRex.miravelGroup.GroupBoxStyle.FormBackColor;
             // 
             // imageSelector
             // 
@@ -180,39 +180,39 @@ namespace QuickPriceList
             this.imageSelector.Name = "imageMenuSel";
             this.imageSelector.ImageSelectedEvent += new zaldaRex.miravelImageSelector.ImageSelectedEventDelegate(this.BackImageSelected);
             // 
-            // clearImagesButton
+            // zoomOutButton
             // 
-            resources.ApplyResources(this.clearImagesButton, "btnMinus1");
-            this.clearImagesButton.BackColor = System.Drawing.Color.Transparent;
-            this.clearImagesButton.FlatAppearance.BorderColor = System.Drawing.Color.Maroon;
-            this.clearImagesButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
-            this.clearImagesButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.clearImagesButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Maroon;
-            this.clearImagesButton.ForeColor = System.Drawing.Color.Black;
-            this.clearImagesButton.Image = global::App.ImageResources.zoom_out;
-            this.clearImagesButton.Name = "btnMinus1";
-            this.clearImagesButton.UseVisualStyleBackColor = false;
-            this.clearImagesButton.Click += new System.EventHandler(this.zoomOutClicked);
+            resources.ApplyResources(this.zoomOutButton, "btnMinus1");
+            this.zoomOutButton.BackColor = System.Drawing.Color.Transparent;
+            this.zoomOutButton.FlatAppearance.BorderColor = System.Drawing.Color.Maroon;
+            this.zoomOutButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
+            this.zoomOutButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.zoomOutButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Maroon;
+            this.zoomOutButton.ForeColor = System.Drawing.Color.Black;
+            this.zoomOutButton.Image = global::App.ImageResources.zoom_out;
+            this.zoomOutButton.Name = "btnMinus1";
+            this.zoomOutButton.UseVisualStyleBackColor = false;
+            this.zoomOutButton.Click += new System.EventHandler(this.zoomOutClicked);
             // 
-            // backImageButton
+            // zoomInButton
             // 
-            resources.ApplyResources(this.backImageButton, "btnPlus1");
-            this.backImageButton.BackColor = System.Drawing.Color.Transparent;
-            this.backImageButton.FlatAppearance.BorderColor = System.Drawing.Color.Maroon;
-            this.backImageButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
-            this.backImageButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.backImageButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Maroon;
-            this.backImageButton.ForeColor = System.Drawing.Color.Black;
-            this.backImageButton.Image = global::App.ImageResources.zoom_in;
-            this.backImageButton.Name = "btnPlus1";
-            this.backImageButton.UseVisualStyleBackColor = false;
-            this.backImageButton.Click += new System.EventHandler(this.zoomInClicked);
+            resources.ApplyResources(this.zoomInButton, "btnPlus1");
+            this.zoomInButton.BackColor = System.Drawing.Color.Transparent;
+            this.zoomInButton.FlatAppearance.BorderColor = System.Drawing.Color.Maroon;
+            this.zoomInButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
+            this.zoomInButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.zoomInButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Maroon;
+            this.zoomInButton.ForeColor = System.Drawing.Color.Black;
+            this.zoomInButton.Image = global::App.ImageResources.zoom_in;
+            this.zoomInButton.Name = "btnPlus1";
+            this.zoomInButton.UseVisualStyleBackColor = false;
+            this.zoomInButton.Click += new System.EventHandler(this.zoomInClicked);
             // 
-            // fieldLabel
+            // zoomLabel
             // 
-            resources.ApplyResources(this.fieldLabel, "lblZoom");
-            this.fieldLabel.ForeColor = System.Drawing.Color.Khaki;
-            this.fieldLabel.Name = "lblZoom";
+            resources.ApplyResources(this.zoomLabel, "lblZoom");
+            this.zoomLabel.ForeColor = System.Drawing.Color.Khaki;
+            this.zoomLabel.Name = "lblZoom";
             // 
             // pageButtonsPanel
             // 
@@ -421,11 +421,11 @@ namespace QuickPriceList
             this.categoryDistanceAfterValue.ValueToDisplay = 16;
             this.categoryDistanceAfterValue.ValueChanged += new System.EventHandler(this.CategoryDistanceAfterChanged);
             // 
-            // rowsLabel
+            // categoryDistanceAfterLabel
             // 
-            resources.ApplyResources(this.rowsLabel, "label18");
-            this.rowsLabel.ForeColor = System.Drawing.Color.PowderBlue;
-            this.rowsLabel.Name = "label18";
+            resources.ApplyResources(this.categoryDistanceAfterLabel, "label18");
+            this.categoryDistanceAfterLabel.ForeColor = System.Drawing.Color.PowderBlue;
+            this.categoryDistanceAfterLabel.Name = "label18";
             // 
             // categoryDistanceBeforeValue
             // 
@@ -505,11 +505,11 @@ namespace QuickPriceList
             this.comboDashStyle.Name = "cmbMenu";
             this.comboDashStyle.SelectedIndexChanged += new System.EventHandler(this.TratteggioChanged);
             // 
-            // pageLabel
+            // dashStyleLabel
             // 
-            resources.ApplyResources(this.pageLabel, "label10");
-            this.pageLabel.ForeColor = System.Drawing.Color.PowderBlue;
-            this.pageLabel.Name = "label10";
+            resources.ApplyResources(this.dashStyleLabel, "label10");
+            this.dashStyleLabel.ForeColor = System.Drawing.Color.PowderBlue;
+            this.dashStyleLabel.Name = "label10";
             // 
             // labelSubText
             // 
@@ -557,90 +557,90 @@ namespace QuickPriceList
             this.imageInflateValue.ValueToDisplay = 16;
             this.imageInflateValue.ValueChanged += new System.EventHandler(this.OnInflateSizeChanged);
             // 
-            // captionLabel
+            // photoSizeLabel
             // 
-            resources.ApplyResources(this.captionLabel, "label4");
-            this.captionLabel.ForeColor = System.Drawing.Color.PowderBlue;
-            this.captionLabel.Name = "label4";
+            resources.ApplyResources(this.photoSizeLabel, "label4");
+            this.photoSizeLabel.ForeColor = System.Drawing.Color.PowderBlue;
+            this.photoSizeLabel.Name = "label4";
             // 
-            // dividerShapeSix
+            // photoNoneShape
             // 
-            resources.ApplyResources(this.dividerShapeSix, "shlCategoryField");
-            this.dividerShapeSix.BackColor = System.Drawing.Color.Transparent;
-            this.dividerShapeSix.BackgroundImage = global::App.ImageResources.Layout1;
-            this.dividerShapeSix.Name = "shlCategoryField";
-            this.dividerShapeSix.Click += new System.EventHandler(this.photoLayoutNoneClicked);
+            resources.ApplyResources(this.photoNoneShape, "shlCategoryField");
+            this.photoNoneShape.BackColor = System.Drawing.Color.Transparent;
+            this.photoNoneShape.BackgroundImage = global::App.ImageResources.Layout1;
+            this.photoNoneShape.Name = "shlCategoryField";
+            this.photoNoneShape.Click += new System.EventHandler(this.photoLayoutNoneClicked);
             // 
-            // dividerShapeOne
+            // photoLayout2Shape
             // 
-            resources.ApplyResources(this.dividerShapeOne, "shlMenuField");
-            this.dividerShapeOne.BackColor = System.Drawing.Color.Transparent;
-            this.dividerShapeOne.BackgroundImage = global::App.ImageResources.Layout3;
-            this.dividerShapeOne.Name = "shlMenuField";
-            this.dividerShapeOne.Click += new System.EventHandler(this.photoLayout2Clicked);
+            resources.ApplyResources(this.photoLayout2Shape, "shlMenuField");
+            this.photoLayout2Shape.BackColor = System.Drawing.Color.Transparent;
+            this.photoLayout2Shape.BackgroundImage = global::App.ImageResources.Layout3;
+            this.photoLayout2Shape.Name = "shlMenuField";
+            this.photoLayout2Shape.Click += new System.EventHandler(this.photoLayout2Clicked);
             // 
-            // dividerShapeTwo
+            // photoLayout1Shape
             // 
-            resources.ApplyResources(this.dividerShapeTwo, "shlPriceField");
-            this.dividerShapeTwo.BackColor = System.Drawing.Color.Transparent;
-            this.dividerShapeTwo.BackgroundImage = global::App.ImageResources.Layout2;
-            this.dividerShapeTwo.Name = "shlPriceField";
-            this.dividerShapeTwo.Click += new System.EventHandler(this.photoLayout1Clicked);
+            resources.ApplyResources(this.photoLayout1Shape, "shlPriceField");
+            this.photoLayout1Shape.BackColor = System.Drawing.Color.Transparent;
+            this.photoLayout1Shape.BackgroundImage = global::App.ImageResources.Layout2;
+            this.photoLayout1Shape.Name = "shlPriceField";
+            this.photoLayout1Shape.Click += new System.EventHandler(this.photoLayout1Clicked);
             // 
-            // infoLabel
+            // photoPositionLabel
             // 
-            resources.ApplyResources(this.infoLabel, "label1");
-            this.infoLabel.ForeColor = System.Drawing.Color.PowderBlue;
-            this.infoLabel.Name = "label1";
+            resources.ApplyResources(this.photoPositionLabel, "label1");
+            this.photoPositionLabel.ForeColor = System.Drawing.Color.PowderBlue;
+            this.photoPositionLabel.Name = "label1";
             // 
-            // zoomLabel
+            // backgroundImageLabel
             // 
-            resources.ApplyResources(this.zoomLabel, "label2");
-            this.zoomLabel.ForeColor = System.Drawing.Color.White;
-            this.zoomLabel.Name = "label2";
+            resources.ApplyResources(this.backgroundImageLabel, "label2");
+            this.backgroundImageLabel.ForeColor = System.Drawing.Color.White;
+            this.backgroundImageLabel.Name = "label2";
             // 
-            // styleGroup
+            // priceListGroup
             // 
-            resources.ApplyResources(this.styleGroup, "grpPriceRoundType");
-            this.styleGroup.BackgroundColor = System.Drawing.Color.Maroon;
-            this.styleGroup.BackgroundGradientColor = System.Drawing.Color.Firebrick;
-            this.styleGroup.BackgroundGradientMode = zaldaRex.miravelGroup.GroupBoxGradientMode.Vertical;
-            this.styleGroup.BorderColor = System.Drawing.Color.Black;
-            this.styleGroup.BorderThickness = 1F;
-            this.styleGroup.Controls.Add(this.radioPrice4);
-            this.styleGroup.Controls.Add(this.radioPrice3);
-            this.styleGroup.Controls.Add(this.radioPrice2);
-            this.styleGroup.Controls.Add(this.radioPrice1);
-            this.styleGroup.Controls.Add(this.chkGroup);
-            this.styleGroup.Controls.Add(this.menuGrid);
-            this.styleGroup.Controls.Add(this.labelListName);
-            this.styleGroup.Controls.Add(this.sheetLabel);
-            this.styleGroup.Controls.Add(this.photoButtonOne);
-            this.styleGroup.Controls.Add(this.closeButton);
-            this.styleGroup.Controls.Add(this.applyButton);
-            this.styleGroup.Controls.Add(this.saveButton);
-            this.styleGroup.Controls.Add(this.cancelButton);
-            this.styleGroup.Controls.Add(this.comboPriceLists);
-            this.styleGroup.Controls.Add(this.fourthButton);
-            this.styleGroup.Controls.Add(this.editButton);
-            this.styleGroup.Controls.Add(this.deleteButton);
-            this.styleGroup.Controls.Add(this.seventhButton);
-            this.styleGroup.Controls.Add(this.sixthButton);
-            this.styleGroup.Controls.Add(this.fifthButton);
-            this.styleGroup.CustomGroupBoxColor = System.Drawing.Color.Transparent;
-            this.styleGroup.CustomGroupBoxGradientColor = System.Drawing.Color.Transparent;
-            this.styleGroup.ForeColor = System.Drawing.Color.White;
-            this.styleGroup.GroupImage = null;
-            this.styleGroup.GroupImageSize = zaldaRex.miravelGroup.GroupTitleImageSize.Size16x16;
-            this.styleGroup.GroupTitleRoundCorners = 10;
-            this.styleGroup.GroupTitleShadowControl = false;
-            this.styleGroup.Name = "grpPriceRoundType";
-            this.styleGroup.PaintGroupBox = false;
-            this.styleGroup.RoundCorners = 5;
-            this.styleGroup.ShadowColor = System.Drawing.Color.DarkGray;
-            this.styleGroup.ShadowControl = false;
-            this.styleGroup.ShadowThickness = 3;
-            this.styleGroup.Style = zaldaRex.miravelGroup.GroupBoxStyle.MdiContainer;
+            resources.ApplyResources(this.priceListGroup, "grpPriceRoundType");
+            this.priceListGroup.BackgroundColor = System.Drawing.Color.Maroon;
+            this.priceListGroup.BackgroundGradientColor = System.Drawing.Color.Firebrick;
+            this.priceListGroup.BackgroundGradientMode = zaldaRex.miravelGroup.GroupBoxGradientMode.Vertical;
+            this.priceListGroup.BorderColor = System.Drawing.Color.Black;
+            this.priceListGroup.BorderThickness = 1F;
+            this.priceListGroup.Controls.Add(this.radioPrice4);
+            this.priceListGroup.Controls.Add(this.radioPrice3);
+            this.priceListGroup.Controls.Add(this.radioPrice2);
+            this.priceListGroup.Controls.Add(this.radioPrice1);
+            this.priceListGroup.Controls.Add(this.chkGroup);
+            this.priceListGroup.Controls.Add(this.menuGrid);
+            this.priceListGroup.Controls.Add(this.labelListName);
+            this.priceListGroup.Controls.Add(this.priceListsLabel);
+            this.priceListGroup.Controls.Add(this.deleteListButton);
+            this.priceListGroup.Controls.Add(this.renameListButton);
+            this.priceListGroup.Controls.Add(this.applyButton);
+            this.priceListGroup.Controls.Add(this.newListButton);
+            this.priceListGroup.Controls.Add(this.loadListButton);
+            this.priceListGroup.Controls.Add(this.comboPriceLists);
+            this.priceListGroup.Controls.Add(this.removeButton);
+            this.priceListGroup.Controls.Add(this.indentMoreButton);
+            this.priceListGroup.Controls.Add(this.indentLessButton);
+            this.priceListGroup.Controls.Add(this.moveUpButton);
+            this.priceListGroup.Controls.Add(this.moveDownButton);
+            this.priceListGroup.Controls.Add(this.addButton);
+            this.priceListGroup.CustomGroupBoxColor = System.Drawing.Color.Transparent;
+            this.priceListGroup.CustomGroupBoxGradientColor = System.Drawing.Color.Transparent;
+            this.priceListGroup.ForeColor = System.Drawing.Color.White;
+            this.priceListGroup.GroupImage = null;
+            this.priceListGroup.GroupImageSize = zaldaRex.miravelGroup.GroupTitleImageSize.Size16x16;
+            this.priceListGroup.GroupTitleRoundCorners = 10;
+            this.priceListGroup.GroupTitleShadowControl = false;
+            this.priceListGroup.Name = "grpPriceRoundType";
+            this.priceListGroup.PaintGroupBox = false;
+            this.priceListGroup.RoundCorners = 5;
+            this.priceListGroup.ShadowColor = System.Drawing.Color.DarkGray;
+            this.priceListGroup.ShadowControl = false;
+            this.priceListGroup.ShadowThickness = 3;
+            this.priceListGroup.Style = zaldaRex.miravelGroup.GroupBoxStyle.MdiContainer;
             // 
             // radioPrice4
             // 
@@ -696,12 +696,12 @@ namespace QuickPriceList
             this.menuGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.menuGrid.ColumnHeadersVisible = false;
             this.menuGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.codeColumn,
+            this.kindColumn,
+            this.keyColumn,
+            this.idColumn,
+            this.categoryIdColumn,
             this.nameColumn,
-            this.priceColumn,
-            this.descriptionColumn,
-            this.categoryColumn,
-            this.orderColumn});
+            this.priceColumn});
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle1.BackColor = System.Drawing.Color.SteelBlue;
             dataGridViewCellStyle1.Font = new System.Drawing.Font("Segoe UI", 11.25F, System.Drawing.FontStyle.Bold);
@@ -726,48 +726,48 @@ namespace QuickPriceList
             this.menuGrid.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.OnRowsAdded);
             this.menuGrid.SelectionChanged += new System.EventHandler(this.updateButtonStates);
             // 
-            // codeColumn
+            // kindColumn
             // 
-            this.codeColumn.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            this.kindColumn.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
             dataGridViewCellStyle3.BackColor = System.Drawing.Color.Transparent;
-            this.codeColumn.DefaultCellStyle = dataGridViewCellStyle3;
-            resources.ApplyResources(this.codeColumn, "dgMenu_pageID");
-            this.codeColumn.Name = "dgMenu_pageID";
-            this.codeColumn.ReadOnly = true;
+            this.kindColumn.DefaultCellStyle = dataGridViewCellStyle3;
+            resources.ApplyResources(this.kindColumn, "dgMenu_pageID");
+            this.kindColumn.Name = "dgMenu_pageID";
+            this.kindColumn.ReadOnly = true;
+            // 
+            // keyColumn
+            // 
+            resources.ApplyResources(this.keyColumn, "dgMenu_codice");
+            this.keyColumn.Name = "dgMenu_codice";
+            this.keyColumn.ReadOnly = true;
+            // 
+            // idColumn
+            // 
+            resources.ApplyResources(this.idColumn, "dgMenu_productName");
+            this.idColumn.Name = "dgMenu_productName";
+            this.idColumn.ReadOnly = true;
+            // 
+            // categoryIdColumn
+            // 
+            resources.ApplyResources(this.categoryIdColumn, "dgMenu_description");
+            this.categoryIdColumn.Name = "dgMenu_description";
+            this.categoryIdColumn.ReadOnly = true;
             // 
             // nameColumn
             // 
-            resources.ApplyResources(this.nameColumn, "dgMenu_codice");
-            this.nameColumn.Name = "dgMenu_codice";
+            resources.ApplyResources(this.nameColumn, "dgMenu_categoria");
+            this.nameColumn.Name = "dgMenu_categoria";
             this.nameColumn.ReadOnly = true;
             // 
             // priceColumn
             // 
-            resources.ApplyResources(this.priceColumn, "dgMenu_productName");
-            this.priceColumn.Name = "dgMenu_productName";
-            this.priceColumn.ReadOnly = true;
-            // 
-            // descriptionColumn
-            // 
-            resources.ApplyResources(this.descriptionColumn, "dgMenu_description");
-            this.descriptionColumn.Name = "dgMenu_description";
-            this.descriptionColumn.ReadOnly = true;
-            // 
-            // categoryColumn
-            // 
-            resources.ApplyResources(this.categoryColumn, "dgMenu_categoria");
-            this.categoryColumn.Name = "dgMenu_categoria";
-            this.categoryColumn.ReadOnly = true;
-            // 
-            // orderColumn
-            // 
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle4.Format = "0";
             dataGridViewCellStyle4.NullValue = null;
-            this.orderColumn.DefaultCellStyle = dataGridViewCellStyle4;
-            resources.ApplyResources(this.orderColumn, "dgMenu_prezzo");
-            this.orderColumn.Name = "dgMenu_prezzo";
-            this.orderColumn.ReadOnly = true;
+            this.priceColumn.DefaultCellStyle = dataGridViewCellStyle4;
+            resources.ApplyResources(this.priceColumn, "dgMenu_prezzo");
+            this.priceColumn.Name = "dgMenu_prezzo";
+            this.priceColumn.ReadOnly = true;
             // 
             // labelListName
             // 
@@ -775,36 +775,36 @@ namespace QuickPriceList
             this.labelListName.ForeColor = System.Drawing.Color.PowderBlue;
             this.labelListName.Name = "label19";
             // 
-            // sheetLabel
+            // priceListsLabel
             // 
-            resources.ApplyResources(this.sheetLabel, "label16");
-            this.sheetLabel.Name = "label16";
+            resources.ApplyResources(this.priceListsLabel, "label16");
+            this.priceListsLabel.Name = "label16";
             // 
-            // photoButtonOne
+            // deleteListButton
             // 
-            resources.ApplyResources(this.photoButtonOne, "btnDelete");
-            this.photoButtonOne.FlatAppearance.BorderSize = 0;
-            this.photoButtonOne.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
-            this.photoButtonOne.FlatAppearance.MouseDownBackColor = System.Drawing.Color.IndianRed;
-            this.photoButtonOne.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Firebrick;
-            this.photoButtonOne.ForeColor = System.Drawing.Color.Black;
-            this.photoButtonOne.Image = global::App.ImageResources.delete;
-            this.photoButtonOne.Name = "btnDelete";
-            this.photoButtonOne.UseVisualStyleBackColor = true;
-            this.photoButtonOne.Click += new System.EventHandler(this.firstActionClicked);
+            resources.ApplyResources(this.deleteListButton, "btnDelete");
+            this.deleteListButton.FlatAppearance.BorderSize = 0;
+            this.deleteListButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
+            this.deleteListButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.IndianRed;
+            this.deleteListButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Firebrick;
+            this.deleteListButton.ForeColor = System.Drawing.Color.Black;
+            this.deleteListButton.Image = global::App.ImageResources.delete;
+            this.deleteListButton.Name = "btnDelete";
+            this.deleteListButton.UseVisualStyleBackColor = true;
+            this.deleteListButton.Click += new System.EventHandler(this.deleteListClicked);
             // 
-            // closeButton
+            // renameListButton
             // 
-            resources.ApplyResources(this.closeButton, "btnSave");
-            this.closeButton.FlatAppearance.BorderSize = 0;
-            this.closeButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
-            this.closeButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.IndianRed;
-            this.closeButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Firebrick;
-            this.closeButton.ForeColor = System.Drawing.Color.Black;
-            this.closeButton.Image = global::App.ImageResources.disks;
-            this.closeButton.Name = "btnSave";
-            this.closeButton.UseVisualStyleBackColor = true;
-            this.closeButton.Click += new System.EventHandler(this.refreshAll);
+            resources.ApplyResources(this.renameListButton, "btnSave");
+            this.renameListButton.FlatAppearance.BorderSize = 0;
+            this.renameListButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
+            this.renameListButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.IndianRed;
+            this.renameListButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Firebrick;
+            this.renameListButton.ForeColor = System.Drawing.Color.Black;
+            this.renameListButton.Image = global::App.ImageResources.disks;
+            this.renameListButton.Name = "btnSave";
+            this.renameListButton.UseVisualStyleBackColor = true;
+            this.renameListButton.Click += new System.EventHandler(this.renameListClicked);
             // 
             // applyButton
             // 
@@ -817,33 +817,33 @@ namespace QuickPriceList
             this.applyButton.Image = global::App.ImageResources.disk_blue;
             this.applyButton.Name = "btnDup";
             this.applyButton.UseVisualStyleBackColor = true;
-            this.applyButton.Click += new System.EventHandler(this.pageIndexChanged);
+            this.applyButton.Click += new System.EventHandler(this.applyClicked);
             // 
-            // saveButton
+            // newListButton
             // 
-            resources.ApplyResources(this.saveButton, "btnLoad");
-            this.saveButton.FlatAppearance.BorderSize = 0;
-            this.saveButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
-            this.saveButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.IndianRed;
-            this.saveButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Firebrick;
-            this.saveButton.ForeColor = System.Drawing.Color.Black;
-            this.saveButton.Image = global::App.ImageResources.GtkNew;
-            this.saveButton.Name = "btnLoad";
-            this.saveButton.UseVisualStyleBackColor = true;
-            this.saveButton.Click += new System.EventHandler(this.secondActionClicked);
+            resources.ApplyResources(this.newListButton, "btnLoad");
+            this.newListButton.FlatAppearance.BorderSize = 0;
+            this.newListButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
+            this.newListButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.IndianRed;
+            this.newListButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Firebrick;
+            this.newListButton.ForeColor = System.Drawing.Color.Black;
+            this.newListButton.Image = global::App.ImageResources.GtkNew;
+            this.newListButton.Name = "btnLoad";
+            this.newListButton.UseVisualStyleBackColor = true;
+            this.newListButton.Click += new System.EventHandler(this.newListClicked);
             // 
-            // cancelButton
+            // loadListButton
             // 
-            resources.ApplyResources(this.cancelButton, "btnExport");
-            this.cancelButton.FlatAppearance.BorderSize = 0;
-            this.cancelButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
-            this.cancelButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.IndianRed;
-            this.cancelButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Firebrick;
-            this.cancelButton.ForeColor = System.Drawing.Color.Black;
-            this.cancelButton.Image = global::App.ImageResources.load;
-            this.cancelButton.Name = "btnExport";
-            this.cancelButton.UseVisualStyleBackColor = true;
-            this.cancelButton.Click += new System.EventHandler(this.priceListChanged);
+            resources.ApplyResources(this.loadListButton, "btnExport");
+            this.loadListButton.FlatAppearance.BorderSize = 0;
+            this.loadListButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
+            this.loadListButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.IndianRed;
+            this.loadListButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Firebrick;
+            this.loadListButton.ForeColor = System.Drawing.Color.Black;
+            this.loadListButton.Image = global::App.ImageResources.load;
+            this.loadListButton.Name = "btnExport";
+            this.loadListButton.UseVisualStyleBackColor = true;
+            this.loadListButton.Click += new System.EventHandler(this.loadListClicked);
             // 
             // comboPriceLists
             // 
@@ -860,149 +860,149 @@ namespace QuickPriceList
             this.priceListDataSet.DataSetName = "dsPriceList";
             this.priceListDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
             // 
-            // fourthButton
+            // removeButton
             // 
-            resources.ApplyResources(this.fourthButton, "btnFirstPage");
-            this.fourthButton.BackColor = System.Drawing.Color.Transparent;
-            this.fourthButton.FlatAppearance.BorderSize = 0;
-            this.fourthButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
-            this.fourthButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.fourthButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Maroon;
-            this.fourthButton.ForeColor = System.Drawing.Color.Black;
-            this.fourthButton.Image = global::App.ImageResources.delete;
-            this.fourthButton.Name = "btnFirstPage";
-            this.fourthButton.UseVisualStyleBackColor = false;
-            this.fourthButton.Click += new System.EventHandler(this.OnAddClicked);
+            resources.ApplyResources(this.removeButton, "btnFirstPage");
+            this.removeButton.BackColor = System.Drawing.Color.Transparent;
+            this.removeButton.FlatAppearance.BorderSize = 0;
+            this.removeButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
+            this.removeButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.removeButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Maroon;
+            this.removeButton.ForeColor = System.Drawing.Color.Black;
+            this.removeButton.Image = global::App.ImageResources.delete;
+            this.removeButton.Name = "btnFirstPage";
+            this.removeButton.UseVisualStyleBackColor = false;
+            this.removeButton.Click += new System.EventHandler(this.OnRemoveClicked);
             // 
-            // editButton
+            // indentMoreButton
             // 
-            resources.ApplyResources(this.editButton, "btnPrevPage");
-            this.editButton.BackColor = System.Drawing.Color.Transparent;
-            this.editButton.FlatAppearance.BorderSize = 0;
-            this.editButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
-            this.editButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.editButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Maroon;
-            this.editButton.ForeColor = System.Drawing.Color.Black;
-            this.editButton.Image = global::App.ImageResources.media_fast_forward;
-            this.editButton.Name = "btnPrevPage";
-            this.editButton.UseVisualStyleBackColor = false;
-            this.editButton.Click += new System.EventHandler(this.moveSelectedRowDown);
+            resources.ApplyResources(this.indentMoreButton, "btnPrevPage");
+            this.indentMoreButton.BackColor = System.Drawing.Color.Transparent;
+            this.indentMoreButton.FlatAppearance.BorderSize = 0;
+            this.indentMoreButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
+            this.indentMoreButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.indentMoreButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Maroon;
+            this.indentMoreButton.ForeColor = System.Drawing.Color.Black;
+            this.indentMoreButton.Image = global::App.ImageResources.media_fast_forward;
+            this.indentMoreButton.Name = "btnPrevPage";
+            this.indentMoreButton.UseVisualStyleBackColor = false;
+            this.indentMoreButton.Click += new System.EventHandler(this.indentMoreClicked);
             // 
-            // deleteButton
+            // indentLessButton
             // 
-            resources.ApplyResources(this.deleteButton, "btnNextPage");
-            this.deleteButton.BackColor = System.Drawing.Color.Transparent;
-            this.deleteButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
-            this.deleteButton.FlatAppearance.BorderSize = 0;
-            this.deleteButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
-            this.deleteButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.deleteButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Maroon;
-            this.deleteButton.ForeColor = System.Drawing.Color.Black;
-            this.deleteButton.Image = global::App.ImageResources.media_rewind;
-            this.deleteButton.Name = "btnNextPage";
-            this.deleteButton.UseVisualStyleBackColor = false;
-            this.deleteButton.Click += new System.EventHandler(this.moveSelectedRowUp);
+            resources.ApplyResources(this.indentLessButton, "btnNextPage");
+            this.indentLessButton.BackColor = System.Drawing.Color.Transparent;
+            this.indentLessButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))));
+            this.indentLessButton.FlatAppearance.BorderSize = 0;
+            this.indentLessButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
+            this.indentLessButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.indentLessButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Maroon;
+            this.indentLessButton.ForeColor = System.Drawing.Color.Black;
+            this.indentLessButton.Image = global::App.ImageResources.media_rewind;
+            this.indentLessButton.Name = "btnNextPage";
+            this.indentLessButton.UseVisualStyleBackColor = false;
+            this.indentLessButton.Click += new System.EventHandler(this.indentLessClicked);
             // 
-            // seventhButton
+            // moveUpButton
             // 
-            resources.ApplyResources(this.seventhButton, "btnLastPage");
-            this.seventhButton.BackColor = System.Drawing.Color.Transparent;
-            this.seventhButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
-            this.seventhButton.FlatAppearance.BorderSize = 0;
-            this.seventhButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
-            this.seventhButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.seventhButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Maroon;
-            this.seventhButton.ForeColor = System.Drawing.Color.Black;
-            this.seventhButton.Image = global::App.ImageResources.Button_Upload_icon;
-            this.seventhButton.Name = "btnLastPage";
-            this.seventhButton.UseVisualStyleBackColor = false;
-            this.seventhButton.Click += new System.EventHandler(this.OnItemRemoved);
+            resources.ApplyResources(this.moveUpButton, "btnLastPage");
+            this.moveUpButton.BackColor = System.Drawing.Color.Transparent;
+            this.moveUpButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
+            this.moveUpButton.FlatAppearance.BorderSize = 0;
+            this.moveUpButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
+            this.moveUpButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.moveUpButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Maroon;
+            this.moveUpButton.ForeColor = System.Drawing.Color.Black;
+            this.moveUpButton.Image = global::App.ImageResources.Button_Upload_icon;
+            this.moveUpButton.Name = "btnLastPage";
+            this.moveUpButton.UseVisualStyleBackColor = false;
+            this.moveUpButton.Click += new System.EventHandler(this.OnMoveUpClicked);
             // 
-            // sixthButton
+            // moveDownButton
             // 
-            resources.ApplyResources(this.sixthButton, "btnDelPage");
-            this.sixthButton.BackColor = System.Drawing.Color.Transparent;
-            this.sixthButton.FlatAppearance.BorderSize = 0;
-            this.sixthButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
-            this.sixthButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.sixthButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Maroon;
-            this.sixthButton.ForeColor = System.Drawing.Color.Black;
-            this.sixthButton.Image = global::App.ImageResources.Button_Download_icon;
-            this.sixthButton.Name = "btnDelPage";
-            this.sixthButton.UseVisualStyleBackColor = false;
-            this.sixthButton.Click += new System.EventHandler(this.OnItemMovedUp);
+            resources.ApplyResources(this.moveDownButton, "btnDelPage");
+            this.moveDownButton.BackColor = System.Drawing.Color.Transparent;
+            this.moveDownButton.FlatAppearance.BorderSize = 0;
+            this.moveDownButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
+            this.moveDownButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.moveDownButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Maroon;
+            this.moveDownButton.ForeColor = System.Drawing.Color.Black;
+            this.moveDownButton.Image = global::App.ImageResources.Button_Download_icon;
+            this.moveDownButton.Name = "btnDelPage";
+            this.moveDownButton.UseVisualStyleBackColor = false;
+            this.moveDownButton.Click += new System.EventHandler(this.OnMoveDownClicked);
             // 
-            // fifthButton
+            // addButton
             // 
-            resources.ApplyResources(this.fifthButton, "btnAddPage");
-            this.fifthButton.BackColor = System.Drawing.Color.Transparent;
-            this.fifthButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
-            this.fifthButton.FlatAppearance.BorderSize = 0;
-            this.fifthButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
-            this.fifthButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.fifthButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Maroon;
-            this.fifthButton.ForeColor = System.Drawing.Color.Black;
-            this.fifthButton.Image = global::App.ImageResources.Add;
-            this.fifthButton.Name = "btnAddPage";
-            this.fifthButton.UseVisualStyleBackColor = false;
-            this.fifthButton.Click += new System.EventHandler(this.OpenMenuItemSelector);
+            resources.ApplyResources(this.addButton, "btnAddPage");
+            this.addButton.BackColor = System.Drawing.Color.Transparent;
+            this.addButton.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(192)))), ((int)(((byte)(192)))));
+            this.addButton.FlatAppearance.BorderSize = 0;
+            this.addButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
+            this.addButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.addButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Maroon;
+            this.addButton.ForeColor = System.Drawing.Color.Black;
+            this.addButton.Image = global::App.ImageResources.Add;
+            this.addButton.Name = "btnAddPage";
+            this.addButton.UseVisualStyleBackColor = false;
+            this.addButton.Click += new System.EventHandler(this.OpenMenuItemSelector);
             // 
-            // bodyPanel
+            // marginsPanel
             // 
-            resources.ApplyResources(this.bodyPanel, "pnlCombos");
-            this.bodyPanel.Controls.Add(this.imageBoxTwo);
-            this.bodyPanel.Controls.Add(this.imageBoxThree);
-            this.bodyPanel.Controls.Add(this.marginTop);
-            this.bodyPanel.Controls.Add(this.imageBoxFour);
-            this.bodyPanel.Controls.Add(this.marginRight);
-            this.bodyPanel.Controls.Add(this.imageBoxFive);
-            this.bodyPanel.Controls.Add(this.marginBottom);
-            this.bodyPanel.Controls.Add(this.imageBoxOne);
-            this.bodyPanel.Controls.Add(this.marginLeft);
-            this.bodyPanel.Controls.Add(this.marginPaper);
-            this.bodyPanel.Controls.Add(this.backgroundLabel);
-            this.bodyPanel.Name = "pnlCombos";
+            resources.ApplyResources(this.marginsPanel, "pnlCombos");
+            this.marginsPanel.Controls.Add(this.bottomMarginImage);
+            this.marginsPanel.Controls.Add(this.rightMarginImage);
+            this.marginsPanel.Controls.Add(this.marginTop);
+            this.marginsPanel.Controls.Add(this.topMarginImage);
+            this.marginsPanel.Controls.Add(this.marginRight);
+            this.marginsPanel.Controls.Add(this.leftMarginImage);
+            this.marginsPanel.Controls.Add(this.marginBottom);
+            this.marginsPanel.Controls.Add(this.paperMarginImage);
+            this.marginsPanel.Controls.Add(this.marginLeft);
+            this.marginsPanel.Controls.Add(this.marginPaper);
+            this.marginsPanel.Controls.Add(this.marginsLabel);
+            this.marginsPanel.Name = "pnlCombos";
             // 
-            // imageBoxTwo
+            // bottomMarginImage
             // 
-            resources.ApplyResources(this.imageBoxTwo, "pbMarginBottom");
-            this.imageBoxTwo.Image = global::App.ImageResources.margin_bottom;
-            this.imageBoxTwo.Name = "pbMarginBottom";
-            this.imageBoxTwo.TabStop = false;
+            resources.ApplyResources(this.bottomMarginImage, "pbMarginBottom");
+            this.bottomMarginImage.Image = global::App.ImageResources.margin_bottom;
+            this.bottomMarginImage.Name = "pbMarginBottom";
+            this.bottomMarginImage.TabStop = false;
             // 
-            // imageBoxThree
+            // rightMarginImage
             // 
-            resources.ApplyResources(this.imageBoxThree, "pbMarginRight");
-            this.imageBoxThree.Image = global::App.ImageResources.margin_right;
-            this.imageBoxThree.Name = "pbMarginRight";
-            this.imageBoxThree.TabStop = false;
+            resources.ApplyResources(this.rightMarginImage, "pbMarginRight");
+            this.rightMarginImage.Image = global::App.ImageResources.margin_right;
+            this.rightMarginImage.Name = "pbMarginRight";
+            this.rightMarginImage.TabStop = false;
             // 
-            // imageBoxFour
+            // topMarginImage
             // 
-            resources.ApplyResources(this.imageBoxFour, "pbMarginTop");
-            this.imageBoxFour.Image = global::App.ImageResources.margin_top;
-            this.imageBoxFour.Name = "pbMarginTop";
-            this.imageBoxFour.TabStop = false;
+            resources.ApplyResources(this.topMarginImage, "pbMarginTop");
+            this.topMarginImage.Image = global::App.ImageResources.margin_top;
+            this.topMarginImage.Name = "pbMarginTop";
+            this.topMarginImage.TabStop = false;
             // 
-            // imageBoxFive
+            // leftMarginImage
             // 
-            resources.ApplyResources(this.imageBoxFive, "pbMarginLeft");
-            this.imageBoxFive.Image = global::App.ImageResources.margin_left;
-            this.imageBoxFive.Name = "pbMarginLeft";
-            this.imageBoxFive.TabStop = false;
+            resources.ApplyResources(this.leftMarginImage, "pbMarginLeft");
+            this.leftMarginImage.Image = global::App.ImageResources.margin_left;
+            this.leftMarginImage.Name = "pbMarginLeft";
+            this.leftMarginImage.TabStop = false;
             // 
-            // imageBoxOne
+            // paperMarginImage
             // 
-            resources.ApplyResources(this.imageBoxOne, "pbMargintAll");
-            this.imageBoxOne.Image = global::App.ImageResources.margins_all;
-            this.imageBoxOne.Name = "pbMargintAll";
-            this.imageBoxOne.TabStop = false;
+            resources.ApplyResources(this.paperMarginImage, "pbMargintAll");
+            this.paperMarginImage.Image = global::App.ImageResources.margins_all;
+            this.paperMarginImage.Name = "pbMargintAll";
+            this.paperMarginImage.TabStop = false;
             // 
-            // backgroundLabel
+            // marginsLabel
             // 
-            resources.ApplyResources(this.backgroundLabel, "label3");
-            this.backgroundLabel.ForeColor = System.Drawing.Color.White;
-            this.backgroundLabel.Name = "label3";
+            resources.ApplyResources(this.marginsLabel, "label3");
+            this.marginsLabel.ForeColor = System.Drawing.Color.White;
+            this.marginsLabel.Name = "label3";
             // 
             // dividerShapeSeven
             // 
@@ -1021,15 +1021,15 @@ namespace QuickPriceList
             this.menuDataSet.DataSetName = "dsViewMenuList";
             this.menuDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
             // 
-            // fifthPanel
+            // backgroundPanel
             // 
-            resources.ApplyResources(this.fifthPanel, "pnlLayout");
-            this.fifthPanel.Controls.Add(this.backImageCheckBox);
-            this.fifthPanel.Controls.Add(this.backgroundOnlyFirstPageCheckBox);
-            this.fifthPanel.Controls.Add(this.chkStretchBackground);
-            this.fifthPanel.Controls.Add(this.chkAlignBackground);
-            this.fifthPanel.Controls.Add(this.zoomLabel);
-            this.fifthPanel.Name = "pnlLayout";
+            resources.ApplyResources(this.backgroundPanel, "pnlLayout");
+            this.backgroundPanel.Controls.Add(this.backImageCheckBox);
+            this.backgroundPanel.Controls.Add(this.backgroundOnlyFirstPageCheckBox);
+            this.backgroundPanel.Controls.Add(this.chkStretchBackground);
+            this.backgroundPanel.Controls.Add(this.chkAlignBackground);
+            this.backgroundPanel.Controls.Add(this.backgroundImageLabel);
+            this.backgroundPanel.Name = "pnlLayout";
             // 
             // backImageCheckBox
             // 
@@ -1075,60 +1075,60 @@ namespace QuickPriceList
             this.chkAlignBackground.Name = "btnLayout0";
             this.chkAlignBackground.CheckedChanged += new System.EventHandler(this.OnAlignBackgroundChanged);
             // 
-            // contentPanel
+            // itemLayoutPanel
             // 
-            resources.ApplyResources(this.contentPanel, "pnlValuta");
-            this.contentPanel.Controls.Add(this.groupHeaderPanel);
-            this.contentPanel.Controls.Add(this.comboDashStyle);
-            this.contentPanel.Controls.Add(this.pageLabel);
-            this.contentPanel.Controls.Add(this.imageLabel);
-            this.contentPanel.Controls.Add(this.chkExtendedDescription);
-            this.contentPanel.Controls.Add(this.chkShowPrice);
-            this.contentPanel.Controls.Add(this.shapeContainerOne);
-            this.contentPanel.Name = "pnlValuta";
+            resources.ApplyResources(this.itemLayoutPanel, "pnlValuta");
+            this.itemLayoutPanel.Controls.Add(this.photoLayoutPanel);
+            this.itemLayoutPanel.Controls.Add(this.comboDashStyle);
+            this.itemLayoutPanel.Controls.Add(this.dashStyleLabel);
+            this.itemLayoutPanel.Controls.Add(this.currencySymbolLabel);
+            this.itemLayoutPanel.Controls.Add(this.chkExtendedDescription);
+            this.itemLayoutPanel.Controls.Add(this.chkShowPrice);
+            this.itemLayoutPanel.Controls.Add(this.currencyShapeContainer);
+            this.itemLayoutPanel.Name = "pnlValuta";
             // 
-            // groupHeaderPanel
+            // photoLayoutPanel
             // 
-            resources.ApplyResources(this.groupHeaderPanel, "pnlValutaPositions");
-            this.groupHeaderPanel.Controls.Add(this.imageInflateValue);
-            this.groupHeaderPanel.Controls.Add(this.captionLabel);
-            this.groupHeaderPanel.Controls.Add(this.infoLabel);
-            this.groupHeaderPanel.Controls.Add(this.shapeContainerTwo);
-            this.groupHeaderPanel.Name = "pnlValutaPositions";
+            resources.ApplyResources(this.photoLayoutPanel, "pnlValutaPositions");
+            this.photoLayoutPanel.Controls.Add(this.imageInflateValue);
+            this.photoLayoutPanel.Controls.Add(this.photoSizeLabel);
+            this.photoLayoutPanel.Controls.Add(this.photoPositionLabel);
+            this.photoLayoutPanel.Controls.Add(this.photoShapeContainer);
+            this.photoLayoutPanel.Name = "pnlValutaPositions";
             // 
-            // shapeContainerTwo
+            // photoShapeContainer
             // 
-            resources.ApplyResources(this.shapeContainerTwo, "shapeContainer3");
-            this.shapeContainerTwo.Name = "shapeContainer3";
-            this.shapeContainerTwo.Shapes.AddRange(new Microsoft.VisualBasic.PowerPacks.Shape[] {
-            this.dividerShapeEight,
-            this.dividerShapeNine,
-            this.dividerShapeSix,
-            this.dividerShapeOne,
-            this.dividerShapeTwo});
-            this.shapeContainerTwo.TabStop = false;
+            resources.ApplyResources(this.photoShapeContainer, "shapeContainer3");
+            this.photoShapeContainer.Name = "shapeContainer3";
+            this.photoShapeContainer.Shapes.AddRange(new Microsoft.VisualBasic.PowerPacks.Shape[] {
+            this.photoLayout4Shape,
+            this.photoLayout3Shape,
+            this.photoNoneShape,
+            this.photoLayout2Shape,
+            this.photoLayout1Shape});
+            this.photoShapeContainer.TabStop = false;
             // 
-            // dividerShapeEight
+            // photoLayout4Shape
             // 
-            resources.ApplyResources(this.dividerShapeEight, "shlValutaLeft");
-            this.dividerShapeEight.BackColor = System.Drawing.Color.Transparent;
-            this.dividerShapeEight.BackgroundImage = global::App.ImageResources.Layout5;
-            this.dividerShapeEight.Name = "shlValutaLeft";
-            this.dividerShapeEight.Click += new System.EventHandler(this.photoLayout4Clicked);
+            resources.ApplyResources(this.photoLayout4Shape, "shlValutaLeft");
+            this.photoLayout4Shape.BackColor = System.Drawing.Color.Transparent;
+            this.photoLayout4Shape.BackgroundImage = global::App.ImageResources.Layout5;
+            this.photoLayout4Shape.Name = "shlValutaLeft";
+            this.photoLayout4Shape.Click += new System.EventHandler(this.photoLayout4Clicked);
             // 
-            // dividerShapeNine
+            // photoLayout3Shape
             // 
-            resources.ApplyResources(this.dividerShapeNine, "shlValutaRight");
-            this.dividerShapeNine.BackColor = System.Drawing.Color.Transparent;
-            this.dividerShapeNine.BackgroundImage = global::App.ImageResources.Layout4;
-            this.dividerShapeNine.Name = "shlValutaRight";
-            this.dividerShapeNine.Click += new System.EventHandler(this.photoLayout3Clicked);
+            resources.ApplyResources(this.photoLayout3Shape, "shlValutaRight");
+            this.photoLayout3Shape.BackColor = System.Drawing.Color.Transparent;
+            this.photoLayout3Shape.BackgroundImage = global::App.ImageResources.Layout4;
+            this.photoLayout3Shape.Name = "shlValutaRight";
+            this.photoLayout3Shape.Click += new System.EventHandler(this.photoLayout3Clicked);
             // 
-            // imageLabel
+            // currencySymbolLabel
             // 
-            resources.ApplyResources(this.imageLabel, "label13");
-            this.imageLabel.ForeColor = System.Drawing.Color.White;
-            this.imageLabel.Name = "label13";
+            resources.ApplyResources(this.currencySymbolLabel, "label13");
+            this.currencySymbolLabel.ForeColor = System.Drawing.Color.White;
+            this.currencySymbolLabel.Name = "label13";
             // 
             // chkExtendedDescription
             // 
@@ -1152,260 +1152,260 @@ namespace QuickPriceList
             this.chkShowPrice.Name = "cmbSelEuro";
             this.chkShowPrice.CheckedChanged += new System.EventHandler(this.OnShowPriceChanged);
             // 
-            // shapeContainerOne
+            // currencyShapeContainer
             // 
-            resources.ApplyResources(this.shapeContainerOne, "shapeContainer2");
-            this.shapeContainerOne.Name = "shapeContainer2";
-            this.shapeContainerOne.Shapes.AddRange(new Microsoft.VisualBasic.PowerPacks.Shape[] {
-            this.dividerShapeFour,
-            this.dividerShapeFive,
-            this.dividerShapeThree});
-            this.shapeContainerOne.TabStop = false;
+            resources.ApplyResources(this.currencyShapeContainer, "shapeContainer2");
+            this.currencyShapeContainer.Name = "shapeContainer2";
+            this.currencyShapeContainer.Shapes.AddRange(new Microsoft.VisualBasic.PowerPacks.Shape[] {
+            this.currencyAfterShape,
+            this.currencyBeforeShape,
+            this.currencyNoneShape});
+            this.currencyShapeContainer.TabStop = false;
             // 
-            // dividerShapeFour
+            // currencyAfterShape
             // 
-            resources.ApplyResources(this.dividerShapeFour, "shlPriceCategory");
-            this.dividerShapeFour.BackColor = System.Drawing.Color.Transparent;
-            this.dividerShapeFour.BackgroundImage = global::App.ImageResources.price_type3;
-            this.dividerShapeFour.Name = "shlPriceCategory";
-            this.dividerShapeFour.Click += new System.EventHandler(this.currencySymbolAfterClicked);
+            resources.ApplyResources(this.currencyAfterShape, "shlPriceCategory");
+            this.currencyAfterShape.BackColor = System.Drawing.Color.Transparent;
+            this.currencyAfterShape.BackgroundImage = global::App.ImageResources.price_type3;
+            this.currencyAfterShape.Name = "shlPriceCategory";
+            this.currencyAfterShape.Click += new System.EventHandler(this.currencySymbolAfterClicked);
             // 
-            // dividerShapeFive
+            // currencyBeforeShape
             // 
-            resources.ApplyResources(this.dividerShapeFive, "shlPriceCenter");
-            this.dividerShapeFive.BackColor = System.Drawing.Color.Transparent;
-            this.dividerShapeFive.BackgroundImage = global::App.ImageResources.price_type2;
-            this.dividerShapeFive.Name = "shlPriceCenter";
-            this.dividerShapeFive.Click += new System.EventHandler(this.currencySymbolBeforeClicked);
+            resources.ApplyResources(this.currencyBeforeShape, "shlPriceCenter");
+            this.currencyBeforeShape.BackColor = System.Drawing.Color.Transparent;
+            this.currencyBeforeShape.BackgroundImage = global::App.ImageResources.price_type2;
+            this.currencyBeforeShape.Name = "shlPriceCenter";
+            this.currencyBeforeShape.Click += new System.EventHandler(this.currencySymbolBeforeClicked);
             // 
-            // dividerShapeThree
+            // currencyNoneShape
             // 
-            resources.ApplyResources(this.dividerShapeThree, "shlPriceLeft");
-            this.dividerShapeThree.BackColor = System.Drawing.Color.Transparent;
-            this.dividerShapeThree.BackgroundImage = global::App.ImageResources.price_type1;
-            this.dividerShapeThree.Name = "shlPriceLeft";
-            this.dividerShapeThree.Click += new System.EventHandler(this.currencySymbolNoneClicked);
+            resources.ApplyResources(this.currencyNoneShape, "shlPriceLeft");
+            this.currencyNoneShape.BackColor = System.Drawing.Color.Transparent;
+            this.currencyNoneShape.BackgroundImage = global::App.ImageResources.price_type1;
+            this.currencyNoneShape.Name = "shlPriceLeft";
+            this.currencyNoneShape.Click += new System.EventHandler(this.currencySymbolNoneClicked);
             // 
-            // secondPanel
+            // fontsPanel
             // 
-            resources.ApplyResources(this.secondPanel, "pnlCarattere");
-            this.secondPanel.Controls.Add(this.categoryLabel);
-            this.secondPanel.Controls.Add(this.labelSubText);
-            this.secondPanel.Controls.Add(this.firstButton);
-            this.secondPanel.Controls.Add(this.pageSettingsButton);
-            this.secondPanel.Controls.Add(this.labelText);
-            this.secondPanel.Controls.Add(this.secondButton);
-            this.secondPanel.Controls.Add(this.paperLabel);
-            this.secondPanel.Name = "pnlCarattere";
+            resources.ApplyResources(this.fontsPanel, "pnlCarattere");
+            this.fontsPanel.Controls.Add(this.categoryLabel);
+            this.fontsPanel.Controls.Add(this.labelSubText);
+            this.fontsPanel.Controls.Add(this.subTextFontButton);
+            this.fontsPanel.Controls.Add(this.categoryFontButton);
+            this.fontsPanel.Controls.Add(this.labelText);
+            this.fontsPanel.Controls.Add(this.textFontButton);
+            this.fontsPanel.Controls.Add(this.fontsLabel);
+            this.fontsPanel.Name = "pnlCarattere";
             // 
-            // firstButton
+            // subTextFontButton
             // 
-            resources.ApplyResources(this.firstButton, "btnAddFont");
-            this.firstButton.ForeColor = System.Drawing.Color.Black;
-            this.firstButton.Name = "btnAddFont";
-            this.firstButton.UseVisualStyleBackColor = true;
-            this.firstButton.Click += new System.EventHandler(this.ChooseSubTextFont);
+            resources.ApplyResources(this.subTextFontButton, "btnAddFont");
+            this.subTextFontButton.ForeColor = System.Drawing.Color.Black;
+            this.subTextFontButton.Name = "btnAddFont";
+            this.subTextFontButton.UseVisualStyleBackColor = true;
+            this.subTextFontButton.Click += new System.EventHandler(this.ChooseSubTextFont);
             // 
-            // pageSettingsButton
+            // categoryFontButton
             // 
-            resources.ApplyResources(this.pageSettingsButton, "btnDelFont");
-            this.pageSettingsButton.ForeColor = System.Drawing.Color.Black;
-            this.pageSettingsButton.Image = global::App.ImageResources.fonts;
-            this.pageSettingsButton.Name = "btnDelFont";
-            this.pageSettingsButton.UseVisualStyleBackColor = true;
-            this.pageSettingsButton.Click += new System.EventHandler(this.ChooseCategoryFont);
+            resources.ApplyResources(this.categoryFontButton, "btnDelFont");
+            this.categoryFontButton.ForeColor = System.Drawing.Color.Black;
+            this.categoryFontButton.Image = global::App.ImageResources.fonts;
+            this.categoryFontButton.Name = "btnDelFont";
+            this.categoryFontButton.UseVisualStyleBackColor = true;
+            this.categoryFontButton.Click += new System.EventHandler(this.ChooseCategoryFont);
             // 
-            // secondButton
+            // textFontButton
             // 
-            resources.ApplyResources(this.secondButton, "btnSortFont");
-            this.secondButton.ForeColor = System.Drawing.Color.Black;
-            this.secondButton.Name = "btnSortFont";
-            this.secondButton.UseVisualStyleBackColor = true;
-            this.secondButton.Click += new System.EventHandler(this.ChooseTextFont);
+            resources.ApplyResources(this.textFontButton, "btnSortFont");
+            this.textFontButton.ForeColor = System.Drawing.Color.Black;
+            this.textFontButton.Name = "btnSortFont";
+            this.textFontButton.UseVisualStyleBackColor = true;
+            this.textFontButton.Click += new System.EventHandler(this.ChooseTextFont);
             // 
-            // paperLabel
+            // fontsLabel
             // 
-            resources.ApplyResources(this.paperLabel, "label15");
-            this.paperLabel.ForeColor = System.Drawing.Color.White;
-            this.paperLabel.Name = "label15";
+            resources.ApplyResources(this.fontsLabel, "label15");
+            this.fontsLabel.ForeColor = System.Drawing.Color.White;
+            this.fontsLabel.Name = "label15";
             // 
-            // footerPanel
+            // spacingPanel
             // 
-            resources.ApplyResources(this.footerPanel, "pnlColore");
-            this.footerPanel.Controls.Add(this.groupSeparatorPanel);
-            this.footerPanel.Controls.Add(this.offsetRows);
-            this.footerPanel.Controls.Add(this.rowsDistanceLabel);
-            this.footerPanel.Controls.Add(this.alignLabel);
-            this.footerPanel.Name = "pnlColore";
+            resources.ApplyResources(this.spacingPanel, "pnlColore");
+            this.spacingPanel.Controls.Add(this.categorySpacingPanel);
+            this.spacingPanel.Controls.Add(this.offsetRows);
+            this.spacingPanel.Controls.Add(this.rowsDistanceLabel);
+            this.spacingPanel.Controls.Add(this.spacingLabel);
+            this.spacingPanel.Name = "pnlColore";
             // 
-            // groupSeparatorPanel
+            // categorySpacingPanel
             // 
-            resources.ApplyResources(this.groupSeparatorPanel, "pnGraphics");
-            this.groupSeparatorPanel.Controls.Add(this.categoryDistanceBeforeValue);
-            this.groupSeparatorPanel.Controls.Add(this.categoryDistanceAfterValue);
-            this.groupSeparatorPanel.Controls.Add(this.rowsLabel);
-            this.groupSeparatorPanel.Controls.Add(this.categoryDistanceBeforeLabel);
-            this.groupSeparatorPanel.Name = "pnGraphics";
+            resources.ApplyResources(this.categorySpacingPanel, "pnGraphics");
+            this.categorySpacingPanel.Controls.Add(this.categoryDistanceBeforeValue);
+            this.categorySpacingPanel.Controls.Add(this.categoryDistanceAfterValue);
+            this.categorySpacingPanel.Controls.Add(this.categoryDistanceAfterLabel);
+            this.categorySpacingPanel.Controls.Add(this.categoryDistanceBeforeLabel);
+            this.categorySpacingPanel.Name = "pnGraphics";
             // 
-            // alignLabel
+            // spacingLabel
             // 
-            resources.ApplyResources(this.alignLabel, "label8");
-            this.alignLabel.ForeColor = System.Drawing.Color.White;
-            this.alignLabel.Name = "label8";
+            resources.ApplyResources(this.spacingLabel, "label8");
+            this.spacingLabel.ForeColor = System.Drawing.Color.White;
+            this.spacingLabel.Name = "label8";
             // 
-            // thirdButton
+            // printButton
             // 
-            resources.ApplyResources(this.thirdButton, "btnPrintPreview");
-            this.thirdButton.Image = global::App.ImageResources.printer_48;
-            this.thirdButton.Name = "btnPrintPreview";
-            this.thirdButton.UseVisualStyleBackColor = true;
-            this.thirdButton.Click += new System.EventHandler(this.OnPrintClicked);
+            resources.ApplyResources(this.printButton, "btnPrintPreview");
+            this.printButton.Image = global::App.ImageResources.printer_48;
+            this.printButton.Name = "btnPrintPreview";
+            this.printButton.UseVisualStyleBackColor = true;
+            this.printButton.Click += new System.EventHandler(this.OnPrintClicked);
             // 
-            // fifthTabLabel
+            // backgroundTabLabel
             // 
-            resources.ApplyResources(this.fifthTabLabel, "lblDataInfo");
-            this.fifthTabLabel.BackColor = System.Drawing.Color.Transparent;
-            this.fifthTabLabel.BackgroundColor = System.Drawing.Color.Black;
-            this.fifthTabLabel.BackgroundGradientMode = zaldaRex.miravelIconLabel.GroupBoxGradientMode.TopToBottom;
-            this.fifthTabLabel.BorderColor = System.Drawing.Color.OrangeRed;
-            this.fifthTabLabel.ForeColor = System.Drawing.Color.White;
-            this.fifthTabLabel.GradientColor = System.Drawing.Color.Crimson;
-            this.fifthTabLabel.ImageAlign = zaldaRex.miravelIconLabel.ImageAlignMode.Left;
-            this.fifthTabLabel.LabelImage = global::App.ImageResources.StockPlaceholderPicture;
-            this.fifthTabLabel.Name = "lblDataInfo";
-            this.fifthTabLabel.RoundCorners = 5;
-            this.fifthTabLabel.ShadowColor = System.Drawing.Color.Tomato;
-            this.fifthTabLabel.ShadowThickness = 0;
-            this.fifthTabLabel.Shape = zaldaRex.miravelIconLabel.ShapeType.Rectagle;
-            this.fifthTabLabel.ShowBorder = true;
-            this.fifthTabLabel.TabStop = false;
-            this.fifthTabLabel.Text3D = false;
-            this.fifthTabLabel.TextAlign = System.Drawing.StringAlignment.Near;
-            this.fifthTabLabel.TextDirection = zaldaRex.miravelIconLabel.TextDirectionMode.Horizontal;
-            this.fifthTabLabel.TextShadowColor = System.Drawing.Color.White;
-            this.fifthTabLabel.Click += new System.EventHandler(this.fifthTabClicked);
+            resources.ApplyResources(this.backgroundTabLabel, "lblDataInfo");
+            this.backgroundTabLabel.BackColor = System.Drawing.Color.Transparent;
+            this.backgroundTabLabel.BackgroundColor = System.Drawing.Color.Black;
+            this.backgroundTabLabel.BackgroundGradientMode = zaldaRex.miravelIconLabel.GroupBoxGradientMode.TopToBottom;
+            this.backgroundTabLabel.BorderColor = System.Drawing.Color.OrangeRed;
+            this.backgroundTabLabel.ForeColor = System.Drawing.Color.White;
+            this.backgroundTabLabel.GradientColor = System.Drawing.Color.Crimson;
+            this.backgroundTabLabel.ImageAlign = zaldaRex.miravelIconLabel.ImageAlignMode.Left;
+            this.backgroundTabLabel.LabelImage = global::App.ImageResources.StockPlaceholderPicture;
+            this.backgroundTabLabel.Name = "lblDataInfo";
+            this.backgroundTabLabel.RoundCorners = 5;
+            this.backgroundTabLabel.ShadowColor = System.Drawing.Color.Tomato;
+            this.backgroundTabLabel.ShadowThickness = 0;
+            this.backgroundTabLabel.Shape = zaldaRex.miravelIconLabel.ShapeType.Rectagle;
+            this.backgroundTabLabel.ShowBorder = true;
+            this.backgroundTabLabel.TabStop = false;
+            this.backgroundTabLabel.Text3D = false;
+            this.backgroundTabLabel.TextAlign = System.Drawing.StringAlignment.Near;
+            this.backgroundTabLabel.TextDirection = zaldaRex.miravelIconLabel.TextDirectionMode.Horizontal;
+            this.backgroundTabLabel.TextShadowColor = System.Drawing.Color.White;
+            this.backgroundTabLabel.Click += new System.EventHandler(this.backgroundTabClicked);
             // 
-            // captionIconLabel
+            // itemLayoutTabLabel
             // 
-            resources.ApplyResources(this.captionIconLabel, "lblLayoutInfo");
-            this.captionIconLabel.BackColor = System.Drawing.Color.Transparent;
-            this.captionIconLabel.BackgroundColor = System.Drawing.Color.Black;
-            this.captionIconLabel.BackgroundGradientMode = zaldaRex.miravelIconLabel.GroupBoxGradientMode.TopToBottom;
-            this.captionIconLabel.BorderColor = System.Drawing.Color.OrangeRed;
-            this.captionIconLabel.ForeColor = System.Drawing.Color.White;
-            this.captionIconLabel.GradientColor = System.Drawing.Color.Crimson;
-            this.captionIconLabel.ImageAlign = zaldaRex.miravelIconLabel.ImageAlignMode.Left;
-            this.captionIconLabel.LabelImage = global::App.ImageResources.objects;
-            this.captionIconLabel.Name = "lblLayoutInfo";
-            this.captionIconLabel.RoundCorners = 5;
-            this.captionIconLabel.ShadowColor = System.Drawing.Color.Tomato;
-            this.captionIconLabel.ShadowThickness = 0;
-            this.captionIconLabel.Shape = zaldaRex.miravelIconLabel.ShapeType.Rectagle;
-            this.captionIconLabel.ShowBorder = true;
-            this.captionIconLabel.TabStop = false;
-            this.captionIconLabel.Text3D = false;
-            this.captionIconLabel.TextAlign = System.Drawing.StringAlignment.Near;
-            this.captionIconLabel.TextDirection = zaldaRex.miravelIconLabel.TextDirectionMode.Horizontal;
-            this.captionIconLabel.TextShadowColor = System.Drawing.Color.White;
-            this.captionIconLabel.Click += new System.EventHandler(this.fourthTabClicked);
+            resources.ApplyResources(this.itemLayoutTabLabel, "lblLayoutInfo");
+            this.itemLayoutTabLabel.BackColor = System.Drawing.Color.Transparent;
+            this.itemLayoutTabLabel.BackgroundColor = System.Drawing.Color.Black;
+            this.itemLayoutTabLabel.BackgroundGradientMode = zaldaRex.miravelIconLabel.GroupBoxGradientMode.TopToBottom;
+            this.itemLayoutTabLabel.BorderColor = System.Drawing.Color.OrangeRed;
+            this.itemLayoutTabLabel.ForeColor = System.Drawing.Color.White;
+            this.itemLayoutTabLabel.GradientColor = System.Drawing.Color.Crimson;
+            this.itemLayoutTabLabel.ImageAlign = zaldaRex.miravelIconLabel.ImageAlignMode.Left;
+            this.itemLayoutTabLabel.LabelImage = global::App.ImageResources.objects;
+            this.itemLayoutTabLabel.Name = "lblLayoutInfo";
+            this.itemLayoutTabLabel.RoundCorners = 5;
+            this.itemLayoutTabLabel.ShadowColor = System.Drawing.Color.Tomato;
+            this.itemLayoutTabLabel.ShadowThickness = 0;
+            this.itemLayoutTabLabel.Shape = zaldaRex.miravelIconLabel.ShapeType.Rectagle;
+            this.itemLayoutTabLabel.ShowBorder = true;
+            this.itemLayoutTabLabel.TabStop = false;
+            this.itemLayoutTabLabel.Text3D = false;
+            this.itemLayoutTabLabel.TextAlign = System.Drawing.StringAlignment.Near;
+            this.itemLayoutTabLabel.TextDirection = zaldaRex.miravelIconLabel.TextDirectionMode.Horizontal;
+            this.itemLayoutTabLabel.TextShadowColor = System.Drawing.Color.White;
+            this.itemLayoutTabLabel.Click += new System.EventHandler(this.itemLayoutTabClicked);
             // 
-            // headerIconLabel
+            // spacingTabLabel
             // 
-            resources.ApplyResources(this.headerIconLabel, "lblZoomInfo");
-            this.headerIconLabel.BackColor = System.Drawing.Color.Transparent;
-            this.headerIconLabel.BackgroundColor = System.Drawing.Color.Black;
-            this.headerIconLabel.BackgroundGradientMode = zaldaRex.miravelIconLabel.GroupBoxGradientMode.TopToBottom;
-            this.headerIconLabel.BorderColor = System.Drawing.Color.OrangeRed;
-            this.headerIconLabel.ForeColor = System.Drawing.Color.White;
-            this.headerIconLabel.GradientColor = System.Drawing.Color.Crimson;
-            this.headerIconLabel.ImageAlign = zaldaRex.miravelIconLabel.ImageAlignMode.Left;
-            this.headerIconLabel.LabelImage = global::App.ImageResources.layout;
-            this.headerIconLabel.Name = "lblZoomInfo";
-            this.headerIconLabel.RoundCorners = 5;
-            this.headerIconLabel.ShadowColor = System.Drawing.Color.Tomato;
-            this.headerIconLabel.ShadowThickness = 0;
-            this.headerIconLabel.Shape = zaldaRex.miravelIconLabel.ShapeType.Rectagle;
-            this.headerIconLabel.ShowBorder = true;
-            this.headerIconLabel.TabStop = false;
-            this.headerIconLabel.Text3D = false;
-            this.headerIconLabel.TextAlign = System.Drawing.StringAlignment.Near;
-            this.headerIconLabel.TextDirection = zaldaRex.miravelIconLabel.TextDirectionMode.Horizontal;
-            this.headerIconLabel.TextShadowColor = System.Drawing.Color.White;
-            this.headerIconLabel.Click += new System.EventHandler(this.thirdTabClicked);
+            resources.ApplyResources(this.spacingTabLabel, "lblZoomInfo");
+            this.spacingTabLabel.BackColor = System.Drawing.Color.Transparent;
+            this.spacingTabLabel.BackgroundColor = System.Drawing.Color.Black;
+            this.spacingTabLabel.BackgroundGradientMode = zaldaRex.miravelIconLabel.GroupBoxGradientMode.TopToBottom;
+            this.spacingTabLabel.BorderColor = System.Drawing.Color.OrangeRed;
+            this.spacingTabLabel.ForeColor = System.Drawing.Color.White;
+            this.spacingTabLabel.GradientColor = System.Drawing.Color.Crimson;
+            this.spacingTabLabel.ImageAlign = zaldaRex.miravelIconLabel.ImageAlignMode.Left;
+            this.spacingTabLabel.LabelImage = global::App.ImageResources.layout;
+            this.spacingTabLabel.Name = "lblZoomInfo";
+            this.spacingTabLabel.RoundCorners = 5;
+            this.spacingTabLabel.ShadowColor = System.Drawing.Color.Tomato;
+            this.spacingTabLabel.ShadowThickness = 0;
+            this.spacingTabLabel.Shape = zaldaRex.miravelIconLabel.ShapeType.Rectagle;
+            this.spacingTabLabel.ShowBorder = true;
+            this.spacingTabLabel.TabStop = false;
+            this.spacingTabLabel.Text3D = false;
+            this.spacingTabLabel.TextAlign = System.Drawing.StringAlignment.Near;
+            this.spacingTabLabel.TextDirection = zaldaRex.miravelIconLabel.TextDirectionMode.Horizontal;
+            this.spacingTabLabel.TextShadowColor = System.Drawing.Color.White;
+            this.spacingTabLabel.Click += new System.EventHandler(this.spacingTabClicked);
             // 
-            // footerIconLabel
+            // fontsTabLabel
             // 
-            resources.ApplyResources(this.footerIconLabel, "lblBackImageInfo");
-            this.footerIconLabel.BackColor = System.Drawing.Color.Transparent;
-            this.footerIconLabel.BackgroundColor = System.Drawing.Color.Black;
-            this.footerIconLabel.BackgroundGradientMode = zaldaRex.miravelIconLabel.GroupBoxGradientMode.TopToBottom;
-            this.footerIconLabel.BorderColor = System.Drawing.Color.OrangeRed;
-            this.footerIconLabel.ForeColor = System.Drawing.Color.White;
-            this.footerIconLabel.GradientColor = System.Drawing.Color.Crimson;
-            this.footerIconLabel.ImageAlign = zaldaRex.miravelIconLabel.ImageAlignMode.Left;
-            this.footerIconLabel.LabelImage = global::App.ImageResources.fonts;
-            this.footerIconLabel.Name = "lblBackImageInfo";
-            this.footerIconLabel.RoundCorners = 5;
-            this.footerIconLabel.ShadowColor = System.Drawing.Color.Tomato;
-            this.footerIconLabel.ShadowThickness = 0;
-            this.footerIconLabel.Shape = zaldaRex.miravelIconLabel.ShapeType.Rectagle;
-            this.footerIconLabel.ShowBorder = true;
-            this.footerIconLabel.TabStop = false;
-            this.footerIconLabel.Text3D = false;
-            this.footerIconLabel.TextAlign = System.Drawing.StringAlignment.Near;
-            this.footerIconLabel.TextDirection = zaldaRex.miravelIconLabel.TextDirectionMode.Horizontal;
-            this.footerIconLabel.TextShadowColor = System.Drawing.Color.White;
-            this.footerIconLabel.Click += new System.EventHandler(this.secondTabClicked);
+            resources.ApplyResources(this.fontsTabLabel, "lblBackImageInfo");
+            this.fontsTabLabel.BackColor = System.Drawing.Color.Transparent;
+            this.fontsTabLabel.BackgroundColor = System.Drawing.Color.Black;
+            this.fontsTabLabel.BackgroundGradientMode = zaldaRex.miravelIconLabel.GroupBoxGradientMode.TopToBottom;
+            this.fontsTabLabel.BorderColor = System.Drawing.Color.OrangeRed;
+            this.fontsTabLabel.ForeColor = System.Drawing.Color.White;
+            this.fontsTabLabel.GradientColor = System.Drawing.Color.Crimson;
+            this.fontsTabLabel.ImageAlign = zaldaRex.miravelIconLabel.ImageAlignMode.Left;
+            this.fontsTabLabel.LabelImage = global::App.ImageResources.fonts;
+            this.fontsTabLabel.Name = "lblBackImageInfo";
+            this.fontsTabLabel.RoundCorners = 5;
+            this.fontsTabLabel.ShadowColor = System.Drawing.Color.Tomato;
+            this.fontsTabLabel.ShadowThickness = 0;
+            this.fontsTabLabel.Shape = zaldaRex.miravelIconLabel.ShapeType.Rectagle;
+            this.fontsTabLabel.ShowBorder = true;
+            this.fontsTabLabel.TabStop = false;
+            this.fontsTabLabel.Text3D = false;
+            this.fontsTabLabel.TextAlign = System.Drawing.StringAlignment.Near;
+            this.fontsTabLabel.TextDirection = zaldaRex.miravelIconLabel.TextDirectionMode.Horizontal;
+            this.fontsTabLabel.TextShadowColor = System.Drawing.Color.White;
+            this.fontsTabLabel.Click += new System.EventHandler(this.fontsTabClicked);
             // 
-            // firstTabLabel
+            // marginsTabLabel
             // 
-            resources.ApplyResources(this.firstTabLabel, "lblColorInfo");
-            this.firstTabLabel.BackColor = System.Drawing.Color.Transparent;
-            this.firstTabLabel.BackgroundColor = System.Drawing.Color.Black;
-            this.firstTabLabel.BackgroundGradientMode = zaldaRex.miravelIconLabel.GroupBoxGradientMode.TopToBottom;
-            this.firstTabLabel.BorderColor = System.Drawing.Color.OrangeRed;
-            this.firstTabLabel.ForeColor = System.Drawing.Color.White;
-            this.firstTabLabel.GradientColor = System.Drawing.Color.Crimson;
-            this.firstTabLabel.ImageAlign = zaldaRex.miravelIconLabel.ImageAlignMode.Left;
-            this.firstTabLabel.LabelImage = global::App.ImageResources.margins;
-            this.firstTabLabel.Name = "lblColorInfo";
-            this.firstTabLabel.RoundCorners = 5;
-            this.firstTabLabel.ShadowColor = System.Drawing.Color.Tomato;
-            this.firstTabLabel.ShadowThickness = 1;
-            this.firstTabLabel.Shape = zaldaRex.miravelIconLabel.ShapeType.Rectagle;
-            this.firstTabLabel.ShowBorder = true;
-            this.firstTabLabel.TabStop = false;
-            this.firstTabLabel.Text3D = false;
-            this.firstTabLabel.TextAlign = System.Drawing.StringAlignment.Near;
-            this.firstTabLabel.TextDirection = zaldaRex.miravelIconLabel.TextDirectionMode.Horizontal;
-            this.firstTabLabel.TextShadowColor = System.Drawing.Color.White;
-            this.firstTabLabel.Click += new System.EventHandler(this.firstTabClicked);
+            resources.ApplyResources(this.marginsTabLabel, "lblColorInfo");
+            this.marginsTabLabel.BackColor = System.Drawing.Color.Transparent;
+            this.marginsTabLabel.BackgroundColor = System.Drawing.Color.Black;
+            this.marginsTabLabel.BackgroundGradientMode = zaldaRex.miravelIconLabel.GroupBoxGradientMode.TopToBottom;
+            this.marginsTabLabel.BorderColor = System.Drawing.Color.OrangeRed;
+            this.marginsTabLabel.ForeColor = System.Drawing.Color.White;
+            this.marginsTabLabel.GradientColor = System.Drawing.Color.Crimson;
+            this.marginsTabLabel.ImageAlign = zaldaRex.miravelIconLabel.ImageAlignMode.Left;
+            this.marginsTabLabel.LabelImage = global::App.ImageResources.margins;
+            this.marginsTabLabel.Name = "lblColorInfo";
+            this.marginsTabLabel.RoundCorners = 5;
+            this.marginsTabLabel.ShadowColor = System.Drawing.Color.Tomato;
+            this.marginsTabLabel.ShadowThickness = 1;
+            this.marginsTabLabel.Shape = zaldaRex.miravelIconLabel.ShapeType.Rectagle;
+            this.marginsTabLabel.ShowBorder = true;
+            this.marginsTabLabel.TabStop = false;
+            this.marginsTabLabel.Text3D = false;
+            this.marginsTabLabel.TextAlign = System.Drawing.StringAlignment.Near;
+            this.marginsTabLabel.TextDirection = zaldaRex.miravelIconLabel.TextDirectionMode.Horizontal;
+            this.marginsTabLabel.TextShadowColor = System.Drawing.Color.White;
+            this.marginsTabLabel.Click += new System.EventHandler(this.marginsTabClicked);
             // 
             // frmMenuManager
             // 
             resources.ApplyResources(this, "$this");
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.Maroon;
-            this.Controls.Add(this.thirdButton);
-            this.Controls.Add(this.fifthTabLabel);
-            this.Controls.Add(this.captionIconLabel);
-            this.Controls.Add(this.styleGroup);
-            this.Controls.Add(this.headerIconLabel);
-            this.Controls.Add(this.layoutGroup);
-            this.Controls.Add(this.footerIconLabel);
-            this.Controls.Add(this.firstTabLabel);
-            this.Controls.Add(this.contentPanel);
-            this.Controls.Add(this.secondPanel);
-            this.Controls.Add(this.footerPanel);
-            this.Controls.Add(this.fifthPanel);
-            this.Controls.Add(this.bodyPanel);
+            this.Controls.Add(this.printButton);
+            this.Controls.Add(this.backgroundTabLabel);
+            this.Controls.Add(this.itemLayoutTabLabel);
+            this.Controls.Add(this.priceListGroup);
+            this.Controls.Add(this.spacingTabLabel);
+            this.Controls.Add(this.previewGroup);
+            this.Controls.Add(this.fontsTabLabel);
+            this.Controls.Add(this.marginsTabLabel);
+            this.Controls.Add(this.itemLayoutPanel);
+            this.Controls.Add(this.fontsPanel);
+            this.Controls.Add(this.spacingPanel);
+            this.Controls.Add(this.backgroundPanel);
+            this.Controls.Add(this.marginsPanel);
             this.DoubleBuffered = true;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "frmMenuManager";
             this.ShowInTaskbar = false;
             this.Load += new System.EventHandler(this.InitializeSheetSettings);
-            this.layoutGroup.ResumeLayout(false);
-            this.layoutGroup.PerformLayout();
+            this.previewGroup.ResumeLayout(false);
+            this.previewGroup.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.marginPaper)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.marginLeft)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.marginBottom)).EndInit();
@@ -1415,28 +1415,28 @@ namespace QuickPriceList
             ((System.ComponentModel.ISupportInitialize)(this.categoryDistanceBeforeValue)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.offsetRows)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.imageInflateValue)).EndInit();
-            this.styleGroup.ResumeLayout(false);
-            this.styleGroup.PerformLayout();
+            this.priceListGroup.ResumeLayout(false);
+            this.priceListGroup.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.menuGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.priceListDataSet)).EndInit();
-            this.bodyPanel.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.imageBoxTwo)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.imageBoxThree)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.imageBoxFour)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.imageBoxFive)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.imageBoxOne)).EndInit();
+            this.marginsPanel.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.bottomMarginImage)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.rightMarginImage)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.topMarginImage)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.leftMarginImage)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.paperMarginImage)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.menuBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.menuDataSet)).EndInit();
-            this.fifthPanel.ResumeLayout(false);
-            this.contentPanel.ResumeLayout(false);
-            this.contentPanel.PerformLayout();
-            this.groupHeaderPanel.ResumeLayout(false);
-            this.groupHeaderPanel.PerformLayout();
-            this.secondPanel.ResumeLayout(false);
-            this.footerPanel.ResumeLayout(false);
-            this.footerPanel.PerformLayout();
-            this.groupSeparatorPanel.ResumeLayout(false);
-            this.groupSeparatorPanel.PerformLayout();
+            this.backgroundPanel.ResumeLayout(false);
+            this.itemLayoutPanel.ResumeLayout(false);
+            this.itemLayoutPanel.PerformLayout();
+            this.photoLayoutPanel.ResumeLayout(false);
+            this.photoLayoutPanel.PerformLayout();
+            this.fontsPanel.ResumeLayout(false);
+            this.spacingPanel.ResumeLayout(false);
+            this.spacingPanel.PerformLayout();
+            this.categorySpacingPanel.ResumeLayout(false);
+            this.categorySpacingPanel.PerformLayout();
             this.ResumeLayout(false);
 
     }

@@ -5,13 +5,13 @@ namespace QuickPriceList
     private enum MenuSection : int
     {
       /// <summary>
-      /// Zero, so an unassigned field defaults to Unset.
+      /// Zero, so an unassigned field defaults to Margins.
       /// </summary>
-      Unset = 0,
-      Opening = 1,
-      Open = 2,
-      Closing = 3,
-      Closed = 4,
+      Margins = 0,
+      Fonts = 1,
+      Spacing = 2,
+      ItemLayout = 3,
+      Background = 4,
     }
     
     private enum MenuAction : int

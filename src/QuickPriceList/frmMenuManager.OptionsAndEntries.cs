@@ -37,9 +37,9 @@ namespace QuickPriceList
             menuSheet.ShowPrice = chkShowPrice.Checked;
             // With prices off, the three symbol-position shapes are hidden as well, since they
             // only matter when a price is printed.
-            dividerShapeThree.Visible = chkShowPrice.Checked;
-            dividerShapeFive.Visible = chkShowPrice.Checked;
-            dividerShapeFour.Visible = chkShowPrice.Checked;
+            currencyNoneShape.Visible = chkShowPrice.Checked;
+            currencyBeforeShape.Visible = chkShowPrice.Checked;
+            currencyAfterShape.Visible = chkShowPrice.Checked;
         }
         private void OnInflateSizeChanged(object sender, EventArgs e)
         {
@@ -57,74 +57,74 @@ namespace QuickPriceList
             switch (ePhotoPosition)
             {
                 case MenuSheet.ePhotoPositions.ppNone:
-                    dividerShapeSix.BorderWidth = 3;
-                    dividerShapeSix.BorderColor = Color.Crimson;
-                    dividerShapeTwo.BorderWidth = 1;
-                    dividerShapeTwo.BorderColor = Color.LightBlue;
-                    dividerShapeOne.BorderWidth = 1;
-                    dividerShapeOne.BorderColor = Color.LightBlue;
-                    dividerShapeNine.BorderWidth = 1;
-                    dividerShapeNine.BorderColor = Color.Crimson;
-                    dividerShapeEight.BorderWidth = 1;
-                    dividerShapeEight.BorderColor = Color.Crimson;
+                    photoNoneShape.BorderWidth = 3;
+                    photoNoneShape.BorderColor = Color.Crimson;
+                    photoLayout1Shape.BorderWidth = 1;
+                    photoLayout1Shape.BorderColor = Color.LightBlue;
+                    photoLayout2Shape.BorderWidth = 1;
+                    photoLayout2Shape.BorderColor = Color.LightBlue;
+                    photoLayout3Shape.BorderWidth = 1;
+                    photoLayout3Shape.BorderColor = Color.Crimson;
+                    photoLayout4Shape.BorderWidth = 1;
+                    photoLayout4Shape.BorderColor = Color.Crimson;
                     imageInflateValue.Visible = false;
-                    captionLabel.Visible = false;
+                    photoSizeLabel.Visible = false;
                     break;
                 case MenuSheet.ePhotoPositions.ppLayout1:
-                    dividerShapeSix.BorderWidth = 1;
-                    dividerShapeSix.BorderColor = Color.LightBlue;
-                    dividerShapeTwo.BorderWidth = 3;
-                    dividerShapeTwo.BorderColor = Color.Crimson;
-                    dividerShapeOne.BorderWidth = 1;
-                    dividerShapeOne.BorderColor = Color.LightBlue;
-                    dividerShapeNine.BorderWidth = 1;
-                    dividerShapeNine.BorderColor = Color.Crimson;
-                    dividerShapeEight.BorderWidth = 1;
-                    dividerShapeEight.BorderColor = Color.Crimson;
+                    photoNoneShape.BorderWidth = 1;
+                    photoNoneShape.BorderColor = Color.LightBlue;
+                    photoLayout1Shape.BorderWidth = 3;
+                    photoLayout1Shape.BorderColor = Color.Crimson;
+                    photoLayout2Shape.BorderWidth = 1;
+                    photoLayout2Shape.BorderColor = Color.LightBlue;
+                    photoLayout3Shape.BorderWidth = 1;
+                    photoLayout3Shape.BorderColor = Color.Crimson;
+                    photoLayout4Shape.BorderWidth = 1;
+                    photoLayout4Shape.BorderColor = Color.Crimson;
                     imageInflateValue.Visible = true;
-                    captionLabel.Visible = true;
+                    photoSizeLabel.Visible = true;
                     break;
                 case MenuSheet.ePhotoPositions.ppLayout2:
-                    dividerShapeSix.BorderWidth = 1;
-                    dividerShapeSix.BorderColor = Color.LightBlue;
-                    dividerShapeTwo.BorderWidth = 1;
-                    dividerShapeTwo.BorderColor = Color.LightBlue;
-                    dividerShapeOne.BorderWidth = 3;
-                    dividerShapeOne.BorderColor = Color.Crimson;
-                    dividerShapeNine.BorderWidth = 1;
-                    dividerShapeNine.BorderColor = Color.LightBlue;
-                    dividerShapeEight.BorderWidth = 1;
-                    dividerShapeEight.BorderColor = Color.LightBlue;
+                    photoNoneShape.BorderWidth = 1;
+                    photoNoneShape.BorderColor = Color.LightBlue;
+                    photoLayout1Shape.BorderWidth = 1;
+                    photoLayout1Shape.BorderColor = Color.LightBlue;
+                    photoLayout2Shape.BorderWidth = 3;
+                    photoLayout2Shape.BorderColor = Color.Crimson;
+                    photoLayout3Shape.BorderWidth = 1;
+                    photoLayout3Shape.BorderColor = Color.LightBlue;
+                    photoLayout4Shape.BorderWidth = 1;
+                    photoLayout4Shape.BorderColor = Color.LightBlue;
                     imageInflateValue.Visible = true;
-                    captionLabel.Visible = true;
+                    photoSizeLabel.Visible = true;
                     break;
                 case MenuSheet.ePhotoPositions.ppLayout3:
-                    dividerShapeSix.BorderWidth = 1;
-                    dividerShapeSix.BorderColor = Color.LightBlue;
-                    dividerShapeTwo.BorderWidth = 1;
-                    dividerShapeTwo.BorderColor = Color.LightBlue;
-                    dividerShapeOne.BorderWidth = 1;
-                    dividerShapeOne.BorderColor = Color.LightBlue;
-                    dividerShapeNine.BorderWidth = 3;
-                    dividerShapeNine.BorderColor = Color.Crimson;
-                    dividerShapeEight.BorderWidth = 1;
-                    dividerShapeEight.BorderColor = Color.LightBlue;
+                    photoNoneShape.BorderWidth = 1;
+                    photoNoneShape.BorderColor = Color.LightBlue;
+                    photoLayout1Shape.BorderWidth = 1;
+                    photoLayout1Shape.BorderColor = Color.LightBlue;
+                    photoLayout2Shape.BorderWidth = 1;
+                    photoLayout2Shape.BorderColor = Color.LightBlue;
+                    photoLayout3Shape.BorderWidth = 3;
+                    photoLayout3Shape.BorderColor = Color.Crimson;
+                    photoLayout4Shape.BorderWidth = 1;
+                    photoLayout4Shape.BorderColor = Color.LightBlue;
                     imageInflateValue.Visible = true;
-                    captionLabel.Visible = true;
+                    photoSizeLabel.Visible = true;
                     break;
                 case MenuSheet.ePhotoPositions.ppLayout4:
-                    dividerShapeSix.BorderWidth = 1;
-                    dividerShapeSix.BorderColor = Color.LightBlue;
-                    dividerShapeTwo.BorderWidth = 1;
-                    dividerShapeTwo.BorderColor = Color.LightBlue;
-                    dividerShapeOne.BorderWidth = 1;
-                    dividerShapeOne.BorderColor = Color.LightBlue;
-                    dividerShapeNine.BorderWidth = 1;
-                    dividerShapeNine.BorderColor = Color.LightBlue;
-                    dividerShapeEight.BorderWidth = 3;
-                    dividerShapeEight.BorderColor = Color.Crimson;
+                    photoNoneShape.BorderWidth = 1;
+                    photoNoneShape.BorderColor = Color.LightBlue;
+                    photoLayout1Shape.BorderWidth = 1;
+                    photoLayout1Shape.BorderColor = Color.LightBlue;
+                    photoLayout2Shape.BorderWidth = 1;
+                    photoLayout2Shape.BorderColor = Color.LightBlue;
+                    photoLayout3Shape.BorderWidth = 1;
+                    photoLayout3Shape.BorderColor = Color.LightBlue;
+                    photoLayout4Shape.BorderWidth = 3;
+                    photoLayout4Shape.BorderColor = Color.Crimson;
                     imageInflateValue.Visible = true;
-                    captionLabel.Visible = true;
+                    photoSizeLabel.Visible = true;
                     break;
             }
 
@@ -141,28 +141,28 @@ namespace QuickPriceList
             switch (eSymbolPosition)
             {
                 case MenuSheet.eValutaSymbolPosition.vspSymbolNone:
-                    dividerShapeThree.BorderWidth = 3;
-                    dividerShapeThree.BorderColor = Color.Crimson;
-                    dividerShapeFive.BorderWidth = 1;
-                    dividerShapeFive.BorderColor = Color.LightBlue;
-                    dividerShapeFour.BorderWidth = 1;
-                    dividerShapeFour.BorderColor = Color.LightBlue;
+                    currencyNoneShape.BorderWidth = 3;
+                    currencyNoneShape.BorderColor = Color.Crimson;
+                    currencyBeforeShape.BorderWidth = 1;
+                    currencyBeforeShape.BorderColor = Color.LightBlue;
+                    currencyAfterShape.BorderWidth = 1;
+                    currencyAfterShape.BorderColor = Color.LightBlue;
                     break;
                 case MenuSheet.eValutaSymbolPosition.vspSymbolBeforePrice:
-                    dividerShapeThree.BorderWidth = 1;
-                    dividerShapeThree.BorderColor = Color.LightBlue;
-                    dividerShapeFive.BorderWidth = 3;
-                    dividerShapeFive.BorderColor = Color.Crimson;
-                    dividerShapeFour.BorderWidth = 1;
-                    dividerShapeFour.BorderColor = Color.LightBlue;
+                    currencyNoneShape.BorderWidth = 1;
+                    currencyNoneShape.BorderColor = Color.LightBlue;
+                    currencyBeforeShape.BorderWidth = 3;
+                    currencyBeforeShape.BorderColor = Color.Crimson;
+                    currencyAfterShape.BorderWidth = 1;
+                    currencyAfterShape.BorderColor = Color.LightBlue;
                     break;
                 case MenuSheet.eValutaSymbolPosition.vspSymbolAfterPrice:
-                    dividerShapeThree.BorderWidth = 1;
-                    dividerShapeThree.BorderColor = Color.LightBlue;
-                    dividerShapeFive.BorderWidth = 1;
-                    dividerShapeFive.BorderColor = Color.LightBlue;
-                    dividerShapeFour.BorderWidth = 3;
-                    dividerShapeFour.BorderColor = Color.Crimson;
+                    currencyNoneShape.BorderWidth = 1;
+                    currencyNoneShape.BorderColor = Color.LightBlue;
+                    currencyBeforeShape.BorderWidth = 1;
+                    currencyBeforeShape.BorderColor = Color.LightBlue;
+                    currencyAfterShape.BorderWidth = 3;
+                    currencyAfterShape.BorderColor = Color.Crimson;
                     break;
             }
         }
@@ -206,25 +206,25 @@ namespace QuickPriceList
                 }
             }
         }
-        private void OnAddClicked(object sender, EventArgs e)
+        private void OnRemoveClicked(object sender, EventArgs e)
         {
             // Both keys are read before the grid is rebuilt, because refreshMenuGrid clears every
             // row and the selection with them.
-            string param1 = GetSelectedKey();
+            string selectedKey = GetSelectedKey();
             // This names a neighbour of the selected row, so focus can land on a row that is still
             // there after the change.
-            string param2 = GetAdjacentKey();
-            if (param1 != null)
+            string reselectKey = GetAdjacentKey();
+            if (selectedKey != null)
             {
                 SetChangesPending(true);
-                App.MenuNode.RemoveByKey(param1);
+                App.MenuNode.RemoveByKey(selectedKey);
                 refreshMenuGrid();
 
                 ReloadLayoutData();
             }
 
-            if (param2 != null)
-                SelectRowByKey(param2);
+            if (reselectKey != null)
+                SelectRowByKey(reselectKey);
         }
 
         private string GetSelectedKey()
@@ -288,34 +288,34 @@ namespace QuickPriceList
             menuSheet.RefreshData();
 
         }
-        private void OnItemMovedUp(object sender, EventArgs e)
+        private void OnMoveDownClicked(object sender, EventArgs e)
         {
-            string param1 = GetSelectedKey();
-            // param1 is the Key passed to App.MenuNode. param2 is the display key used to reselect
+            string selectedKey = GetSelectedKey();
+            // selectedKey is the Key passed to App.MenuNode. reselectKey is the display key used to reselect
             // the row after the rebuild.
-            string param2 = GetCurrentKey();
+            string reselectKey = GetCurrentKey();
 
-            if (param1 != null)
+            if (selectedKey != null)
             {
                 SetChangesPending(true);
-                App.MenuNode.MoveDown(param1);
+                App.MenuNode.MoveDown(selectedKey);
                 refreshMenuGrid();
-                SelectRowByKey(param2);
+                SelectRowByKey(reselectKey);
 
                 ReloadLayoutData();
             }
         }
-        private void OnItemRemoved(object sender, EventArgs e)
+        private void OnMoveUpClicked(object sender, EventArgs e)
         {
-            string param1 = GetSelectedKey();
-            string param2 = GetCurrentKey();
+            string selectedKey = GetSelectedKey();
+            string reselectKey = GetCurrentKey();
 
-            if (param1 != null)
+            if (selectedKey != null)
             {
                 SetChangesPending(true);
-                App.MenuNode.MoveUp(param1);
+                App.MenuNode.MoveUp(selectedKey);
                 refreshMenuGrid();
-                SelectRowByKey(param2);
+                SelectRowByKey(reselectKey);
                 ReloadLayoutData();
             }
         }
