@@ -23,12 +23,12 @@ namespace App
 		public ArrayList Children;
 		public Image Picture;
 		public Rectangle Bounds;
-		public int Span;
-		public SizeF PreferredSize;
-		public SizeF MinimumSize;
-		public int ScrollOffset;
-		public int Level;
-		public int Rank;
+		public int Page;
+		public SizeF TextSize;
+		public SizeF DescriptionSize;
+		public int Indent;
+		public int X;
+		public int Y;
 		public ItemMeasure Measure = new ItemMeasure();
 
 		/// <summary>
@@ -46,10 +46,10 @@ namespace App
 			Picture = null;
 			Children = null;
 			Bounds = Rectangle.Empty;
-			Span = 1;
-			ScrollOffset = 0;
-			Level = 0;
-			Rank = 0;
+			Page = 1;
+			Indent = 0;
+			X = 0;
+			Y = 0;
 		}
 
 		/// <summary>
@@ -69,22 +69,22 @@ namespace App
 			// is a group".
 			Children = new ArrayList();
 			Bounds = Rectangle.Empty;
-			Span = 1;
-			ScrollOffset = 0;
-			Level = 0;
-			Rank = 0;
+			Page = 1;
+			Indent = 0;
+			X = 0;
+			Y = 0;
 		}
 
 		/// <summary>
 		/// Create a menu item
 		/// </summary>
-		public MenuNode(int nId, string cCAT_ID, string cITM_CODE, string cITM_DESC, decimal cITM_PRICE, byte[] cITM_IMAGE)
+		public MenuNode(int nId, string cCAT_ID, string cITM_NAME, string cITM_DESC, decimal cITM_PRICE, byte[] cITM_IMAGE)
 		{
 			Key = NextKey();
 			Id = nId;
 			Kind = meType.eMenuItem;
 			CategoryId = cCAT_ID;
-			Name = cITM_CODE;
+			Name = cITM_NAME;
 			Description = cITM_DESC;
 			Price = cITM_PRICE;
 			if (cITM_IMAGE != null)
@@ -97,10 +97,10 @@ namespace App
 			}
 			Children = null;
 			Bounds = Rectangle.Empty;
-			Span = 1;
-			ScrollOffset = 0;
-			Level = 0;
-			Rank = 0;
+			Page = 1;
+			Indent = 0;
+			X = 0;
+			Y = 0;
 		}
 
 		/// <summary>
@@ -118,16 +118,16 @@ namespace App
 			Picture = null;
 			Children = null;
 			Bounds = Rectangle.Empty;
-			Span = 1;
-			ScrollOffset = 0;
-			Level = 0;
-			Rank = 0;
+			Page = 1;
+			Indent = 0;
+			X = 0;
+			Y = 0;
 		}
 
 		static private int cnIS_ID = 0;											// Last assigned key
 		static private ArrayList tclsISITEM = new ArrayList();						// Top level entries of the list
 		public static bool Modified = false;									// Flag indicating that the entries have changed
-		static private int nIS_Shift = 8;										// Scroll offset step
+		static private int nIS_Shift = 8;										// Indent step
 
 		public static ArrayList GetRoots()
 		{
@@ -254,7 +254,7 @@ namespace App
 			}
 		}
 
-		public static bool ScrollUp(string cIS_ID)
+		public static bool DecreaseIndent(string cIS_ID)
 		{
 			Modified = true;
 
@@ -265,19 +265,19 @@ namespace App
 				{
 					// Steps down by 8 and stops at 0. For example, an offset of 12 becomes 4, and
 					// 5 becomes 0.
-					if (IS.ScrollOffset > nIS_Shift)
+					if (IS.Indent > nIS_Shift)
 					{
-						IS.ScrollOffset = IS.ScrollOffset - nIS_Shift;
+						IS.Indent = IS.Indent - nIS_Shift;
 					}
 					else
 					{
-						IS.ScrollOffset = 0;
+						IS.Indent = 0;
 					}
 
 					// Children share the group's offset, so they are updated together with it.
 					foreach (MenuNode ISS in IS.Children)
 					{
-						ISS.ScrollOffset = IS.ScrollOffset;
+						ISS.Indent = IS.Indent;
 					}
 					return true;
 				}
@@ -286,7 +286,7 @@ namespace App
 			return false;
 		}
 
-		public static bool ScrollDown(string cIS_ID, int nMaxShift)
+		public static bool IncreaseIndent(string cIS_ID, int nMaxIndent)
 		{
 			Modified = true;
 
@@ -295,21 +295,21 @@ namespace App
 				MenuNode IS = (MenuNode)tclsISITEM[I];
 				if ((IS.Key == cIS_ID) && (IS.Kind == meType.eCategory))
 				{
-					// While the offset is below nMaxShift it grows by 8, so it can exceed
-					// nMaxShift by up to 7 before wrapping to 0. For example, with a maximum of
+					// While the offset is below nMaxIndent it grows by 8, so it can exceed
+					// nMaxIndent by up to 7 before wrapping to 0. For example, with a maximum of
 					// 20: 0, 8, 16, 24, then 0.
-					if (IS.ScrollOffset < nMaxShift)
+					if (IS.Indent < nMaxIndent)
 					{
-						IS.ScrollOffset = IS.ScrollOffset + nIS_Shift;
+						IS.Indent = IS.Indent + nIS_Shift;
 					}
 					else
 					{
-						IS.ScrollOffset = 0;
+						IS.Indent = 0;
 					}
 
 					foreach (MenuNode ISS in IS.Children)
 					{
-						ISS.ScrollOffset = IS.ScrollOffset;
+						ISS.Indent = IS.Indent;
 					}
 					return true;
 				}
@@ -536,11 +536,11 @@ namespace App
 			return cISITEM;
 		}
 
-		public static bool AddItem(int nId, string cCAT_ID, string cITM_CODE, string cITM_DESC, decimal cITM_PRICE, byte[] cITM_IMAGE, grType cgroupType, bool bShowAlreadyExistsMsg)
+		public static bool AddItem(int nId, string cCAT_ID, string cITM_NAME, string cITM_DESC, decimal cITM_PRICE, byte[] cITM_IMAGE, grType cgroupType, bool bShowAlreadyExistsMsg)
 		{
 			Modified = true;
 
-			MenuNode cISITEM = new MenuNode(nId, cCAT_ID, cITM_CODE, cITM_DESC, cITM_PRICE, cITM_IMAGE);
+			MenuNode cISITEM = new MenuNode(nId, cCAT_ID, cITM_NAME, cITM_DESC, cITM_PRICE, cITM_IMAGE);
 
 			return AddItem(cISITEM, cgroupType, bShowAlreadyExistsMsg);
 		}
@@ -548,12 +548,12 @@ namespace App
 		/// <summary>
 		/// This overload always shows its warnings.
 		/// </summary>
-		public static bool AddItem(int nId, string cCAT_ID, string cITM_CODE, string cITM_DESC, decimal cITM_PRICE, byte[] cITM_IMAGE,  int nScrollOffset, grType cgroupType)
+		public static bool AddItem(int nId, string cCAT_ID, string cITM_NAME, string cITM_DESC, decimal cITM_PRICE, byte[] cITM_IMAGE,  int nIndent, grType cgroupType)
 		{
 			Modified = true;
 
-			MenuNode cISITEM = new MenuNode(nId, cCAT_ID, cITM_CODE, cITM_DESC, cITM_PRICE, cITM_IMAGE);
-			cISITEM.ScrollOffset = nScrollOffset;
+			MenuNode cISITEM = new MenuNode(nId, cCAT_ID, cITM_NAME, cITM_DESC, cITM_PRICE, cITM_IMAGE);
+			cISITEM.Indent = nIndent;
 
 			return AddItem(cISITEM, cgroupType, true);
 		}
@@ -598,7 +598,7 @@ namespace App
 				if (cISITEMGROUP == null)
 				{
 					cISITEMGROUP = CreateCategory(cCATEGORY.CAT_ID, cCATEGORY.CAT_NAME, cCATEGORY.CAT_IMAGE);
-					cISITEMGROUP.ScrollOffset = cISITEM.ScrollOffset;
+					cISITEMGROUP.Indent = cISITEM.Indent;
 				}
 			}
 
@@ -611,7 +611,7 @@ namespace App
 			}
 
 			// An existing group takes the offset of the item added last.
-			cISITEMGROUP.ScrollOffset = cISITEM.ScrollOffset;
+			cISITEMGROUP.Indent = cISITEM.Indent;
 
 			cISITEMGROUP.Children.Add(cISITEM);
 			return true;

@@ -112,7 +112,7 @@ namespace QuickPriceList
         private int myPageNumber;
         private int glob_PrintPageNumber;
         private int glob_myCurrentItemIndexInArray;
-        private bool glob_firstInGroup;
+        private bool glob_Printing;
 
         private bool glob_init = true;
 
@@ -696,13 +696,13 @@ namespace QuickPriceList
 
         private void printDocument1_BeginPrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            // glob_firstInGroup tells DrawItem and DrawGroup to draw every node passed in,
+            // glob_Printing tells DrawItem and DrawGroup to draw every node passed in,
             // whatever the preview page.
-            glob_firstInGroup = true;
+            glob_Printing = true;
             glob_PrintPageNumber = 1;
             glob_myCurrentItemIndexInArray = 0;
-            firstByDraw = true;
-            basedFirstRectangle = null;
+            firstPrintPage = true;
+            openCategory = null;
             PageSettings mpageSettings = printDocument1.DefaultPageSettings;
             // The paper is A4. Margins of zero let drawing start at the
             // printable area's origin.
@@ -723,7 +723,7 @@ namespace QuickPriceList
 
         private void printDocument1_EndPrint(object sender, System.Drawing.Printing.PrintEventArgs e)
         {
-            glob_firstInGroup = false;
+            glob_Printing = false;
         }
 
         #region Eventi per oggetti
@@ -828,22 +828,22 @@ namespace QuickPriceList
         }
 
 
-        private bool firstByDraw;
-        private MenuNode basedFirstRectangle = null;
+        private bool firstPrintPage;
+        private MenuNode openCategory = null;
         /// <summary>
         /// Called once per printed page. It returns true while menuArray still has nodes, and the
         /// page number then advances for the next call.
         /// </summary>
         private bool Print(Graphics G)
         {
-            bool repeatCurrentPage = false;
+            bool morePages = false;
 
             // Brushes are created once per job. They are released only after the last page, not
             // between pages.
-            if (firstByDraw)
+            if (firstPrintPage)
             {
                 GraphicsInitWork(G);
-                firstByDraw = false;
+                firstPrintPage = false;
             }
 
 
@@ -929,24 +929,24 @@ namespace QuickPriceList
             int drawnItems = 0;
             Font watermarkFont = new Font("Arial", 48, FontStyle.Bold);
 
-            // Draws the nodes whose Span is the page being printed, and stops at the first node of
+            // Draws the nodes whose Page is the page being printed, and stops at the first node of
             // a later page. menuArray holds only categories and menu items, so every drawn node
             // advances the index.
             for (int i = glob_myCurrentItemIndexInArray; i < menuArray.Count; i++)
             {
                 MenuNode itemi = (MenuNode)menuArray[i];
 
-                if (glob_PrintPageNumber == itemi.Span)
+                if (glob_PrintPageNumber == itemi.Page)
                 {
                     switch (itemi.Kind)
                     {
                         case meType.eCategory:
-                            DrawGroup(G, itemi, itemi.Level, itemi.Rank);
+                            DrawGroup(G, itemi, itemi.X, itemi.Y);
                             glob_myCurrentItemIndexInArray++;
                             break;
 
                         case meType.eMenuItem:
-                            DrawItem(G, itemi, (itemi.Level - glob_Layout_TextRect[0].X) / (glob_LayoutSheetWidth + 2 + glob_LayoutColDistance), itemi.Level, itemi.Rank);
+                            DrawItem(G, itemi, (itemi.X - glob_Layout_TextRect[0].X) / (glob_LayoutSheetWidth + 2 + glob_LayoutColDistance), itemi.X, itemi.Y);
                             glob_myCurrentItemIndexInArray++;
                             break;
 
@@ -960,22 +960,22 @@ namespace QuickPriceList
                     // Post-increment places this on the first drawn node and every third one after
                     // it, 80 units right and 20 below that node's position.
                     if (drawnItems++ % 3 == 0)
-                        G.DrawString(StringTable.Get(1871), watermarkFont, Brushes.LightGray, (float)(itemi.Level + 80), (float)(itemi.Rank + 20));
+                        G.DrawString(StringTable.Get(1871), watermarkFont, Brushes.LightGray, (float)(itemi.X + 80), (float)(itemi.Y + 20));
                 }
-                else if (glob_PrintPageNumber < itemi.Span)
+                else if (glob_PrintPageNumber < itemi.Page)
                     break;
             }
 
             watermarkFont.Dispose();
             watermarkFont = null;
 
-            repeatCurrentPage = glob_myCurrentItemIndexInArray < menuArray.Count;
-            if (!repeatCurrentPage)
+            morePages = glob_myCurrentItemIndexInArray < menuArray.Count;
+            if (!morePages)
                 GraphicsShutDownWork(G);
             else
                 glob_PrintPageNumber++;
             #endregion
-            return repeatCurrentPage;
+            return morePages;
         }
 
         /// <summary>
@@ -983,7 +983,7 @@ namespace QuickPriceList
         /// </summary>
         /// <returns></returns>
 
-        private ItemMeasure Draw_Category(MenuNode m_FItem, int xPosition, int yPosition)
+        private ItemMeasure MeasureCategory(MenuNode m_FItem, int xPosition, int yPosition)
         {
 
             int cateOffestY = 0;
@@ -997,7 +997,7 @@ namespace QuickPriceList
             m_FItem.Measure.txtY = yPosition;
             m_FItem.Measure.txtY = m_FItem.Measure.txtY + cateOffestY;
 
-            float txtW = glob_Layout_TextRect[0].Width - m_FItem.ScrollOffset - 2;
+            float txtW = glob_Layout_TextRect[0].Width - m_FItem.Indent - 2;
 
             if (glob_ShowCategory)
                 if (m_FItem.Picture != null)
@@ -1062,19 +1062,19 @@ namespace QuickPriceList
             return m_FItem.Measure;
         }
 
-        private float DrawItem(Graphics G, MenuNode m_FItem, int ri, int x, int y)
+        private float DrawItem(Graphics G, MenuNode m_FItem, int column, int x, int y)
         {
 
             #region Misuro
             string itemPrice = "";
-            // While printing, glob_firstInGroup is true, so the measure from the last preview
+            // While printing, glob_Printing is true, so the measure from the last preview
             // layout is reused and everything passed in is drawn. In preview, nodes are drawn only
             // on the page being shown.
-            if (!glob_firstInGroup)
-                m_FItem.Measure = Draw_MenuItem(G, m_FItem, x, y);
+            if (!glob_Printing)
+                m_FItem.Measure = MeasureMenuItem(G, m_FItem, x, y);
             #endregion
 
-            if ((myPageNumber == glob_PaintPage) || glob_firstInGroup)
+            if ((myPageNumber == glob_PaintPage) || glob_Printing)
             {
                 G.DrawString(m_FItem.Name, glob_MenuTextFont, MenuTextBrush, m_FItem.Measure.textRect);
             }
@@ -1082,7 +1082,7 @@ namespace QuickPriceList
 
             if (glob_MenuShowSubTextType == eMenuShowSubTextType.Description)
             {
-                if ((myPageNumber == glob_PaintPage) || glob_firstInGroup)
+                if ((myPageNumber == glob_PaintPage) || glob_Printing)
                 {
                     G.DrawString(m_FItem.Description, glob_MenuSubTextFont, MenuSubTextBrush, m_FItem.Measure.descRect);
                 }
@@ -1097,34 +1097,34 @@ namespace QuickPriceList
                 else
                     itemPrice = ControlValueConverter.FormatDecimal(m_FItem.Price);
 
-                if ((myPageNumber == glob_PaintPage) || glob_firstInGroup)
+                if ((myPageNumber == glob_PaintPage) || glob_Printing)
                 {
-                    // Far alignment right-aligns the price on the right edge of column ri.
-                    G.DrawString(itemPrice, glob_MenuTextFont, MenuTextBrush, glob_Layout_TextRect[ri].X + glob_Layout_TextRect[ri].Width, m_FItem.Measure.textRect.Top, glob_MenuFarRightAlignmentStringFormat);
+                    // Far alignment right-aligns the price on the right edge of the column.
+                    G.DrawString(itemPrice, glob_MenuTextFont, MenuTextBrush, glob_Layout_TextRect[column].X + glob_Layout_TextRect[column].Width, m_FItem.Measure.textRect.Top, glob_MenuFarRightAlignmentStringFormat);
                 }
             }
 
 
             if (glob_MenuTratteggio != MenuTratteggioType.None)
                 {
-                    if ((myPageNumber == glob_PaintPage) || glob_firstInGroup)
+                    if ((myPageNumber == glob_PaintPage) || glob_Printing)
                     {
                         // Leader runs from the end of the measured name to 2 units left of the
                         // widest price.
-                        G.DrawLine(glob_MenuLayoutPen, m_FItem.Measure.txtX + m_FItem.PreferredSize.Width, m_FItem.Measure.dashY,
-                            glob_Layout_TextRect[ri].X + glob_Layout_TextRect[ri].Width - (glob_MenuMaxPrice + 2), m_FItem.Measure.dashY);
+                        G.DrawLine(glob_MenuLayoutPen, m_FItem.Measure.txtX + m_FItem.TextSize.Width, m_FItem.Measure.dashY,
+                            glob_Layout_TextRect[column].X + glob_Layout_TextRect[column].Width - (glob_MenuMaxPrice + 2), m_FItem.Measure.dashY);
                     }
                 }
 
             return (m_FItem.Measure.itemHeight);
         }
 
-        private ItemMeasure Draw_MenuItem(Graphics G, MenuNode m_FItem, int xPosition, int yPosition)
+        private ItemMeasure MeasureMenuItem(Graphics G, MenuNode m_FItem, int xPosition, int yPosition)
         {
             // Both widths use column 0. All columns are built with the same width, so this holds
             // for any column.
-            int txtWidth = glob_Layout_TextRect[0].Width - m_FItem.ScrollOffset - 2;
-            int descWidth = glob_Layout_TextRect[0].Width - m_FItem.ScrollOffset - 2;
+            int txtWidth = glob_Layout_TextRect[0].Width - m_FItem.Indent - 2;
+            int descWidth = glob_Layout_TextRect[0].Width - m_FItem.Indent - 2;
             m_FItem.Measure.txtX = xPosition;
             m_FItem.Measure.txtY = yPosition;
             m_FItem.Measure.descX = xPosition;
@@ -1168,23 +1168,23 @@ namespace QuickPriceList
 
             // Measuring with a width wraps long names and descriptions, so their heights may span
             // several lines.
-            m_FItem.PreferredSize = G.MeasureString(m_FItem.Name, glob_MenuTextFont, txtWidth);
+            m_FItem.TextSize = G.MeasureString(m_FItem.Name, glob_MenuTextFont, txtWidth);
             if (glob_MenuShowSubTextType == eMenuShowSubTextType.Description)
-                m_FItem.MinimumSize = G.MeasureString(m_FItem.Description, glob_MenuSubTextFont, descWidth);
+                m_FItem.DescriptionSize = G.MeasureString(m_FItem.Description, glob_MenuSubTextFont, descWidth);
             else
-                m_FItem.MinimumSize = SizeF.Empty;
+                m_FItem.DescriptionSize = SizeF.Empty;
 
-            m_FItem.Measure.textRect = new RectangleF(m_FItem.Measure.txtX, m_FItem.Measure.txtY, txtWidth, m_FItem.PreferredSize.Height);
+            m_FItem.Measure.textRect = new RectangleF(m_FItem.Measure.txtX, m_FItem.Measure.txtY, txtWidth, m_FItem.TextSize.Height);
             if (glob_MenuShowSubTextType == eMenuShowSubTextType.Description)
             {
                 // Description starts 1 unit below the name's measured height.
-                m_FItem.Measure.descRect = new RectangleF(m_FItem.Measure.descX, m_FItem.Measure.descY + m_FItem.PreferredSize.Height + 1, descWidth, m_FItem.MinimumSize.Height);
+                m_FItem.Measure.descRect = new RectangleF(m_FItem.Measure.descX, m_FItem.Measure.descY + m_FItem.TextSize.Height + 1, descWidth, m_FItem.DescriptionSize.Height);
             }
             if (glob_MenuTratteggio != MenuTratteggioType.None)
                 m_FItem.Measure.dashY = yPosition + glob_MenuTextFont.Height - glob_MenuTextFont.Height / 4;
 
             // Name 20 high, description 16 high and row gap 22 give 20 + 16 + 22 + 2 = 60.
-            m_FItem.Measure.itemHeight = (int)(m_FItem.PreferredSize.Height + m_FItem.MinimumSize.Height + LayoutRowsDistance + 2);
+            m_FItem.Measure.itemHeight = (int)(m_FItem.TextSize.Height + m_FItem.DescriptionSize.Height + LayoutRowsDistance + 2);
             return m_FItem.Measure;
         }
 
@@ -1228,7 +1228,7 @@ namespace QuickPriceList
 
             float pageFactor = 1;
             int cols;
-            int rows;
+            int maxVerticalMargin;
             int ri;
             switch (glob_MenuLayout)
             {
@@ -1295,11 +1295,11 @@ namespace QuickPriceList
             // Sheet margins are capped at a third of one column's size. For a single column 806
             // wide, left and right are capped at 268. The backing fields are overwritten, so the
             // properties read back the capped values.
-            rows = glob_LayoutWorksheet.Height / (3 * cols);
+            maxVerticalMargin = glob_LayoutWorksheet.Height / (3 * cols);
             ri = glob_LayoutWorksheet.Width / (3 * cols);
 
-            if (glob_LayoutSheetMarginBottom > rows) glob_LayoutSheetMarginBottom = rows;
-            if (glob_LayoutSheetMarginTop > rows) glob_LayoutSheetMarginTop = rows;
+            if (glob_LayoutSheetMarginBottom > maxVerticalMargin) glob_LayoutSheetMarginBottom = maxVerticalMargin;
+            if (glob_LayoutSheetMarginTop > maxVerticalMargin) glob_LayoutSheetMarginTop = maxVerticalMargin;
             if (glob_LayoutSheetMarginLeft > ri) glob_LayoutSheetMarginLeft = ri;
             if (glob_LayoutSheetMarginRight > ri) glob_LayoutSheetMarginRight = ri;
 
@@ -1388,7 +1388,7 @@ namespace QuickPriceList
 
             #region MyFonts
             // Category font is never set in Load, so it falls back to the control font here. This
-            // must happen before any Draw_Category call reads its Height.
+            // must happen before any MeasureCategory call reads its Height.
             if (glob_MenuTextFont == null) glob_MenuTextFont = this.Font;
             if (glob_MenuSubTextFont == null) glob_MenuSubTextFont = this.Font;
             if (glob_MenuCategoryFont == null) glob_MenuCategoryFont = this.Font;
@@ -1473,8 +1473,8 @@ namespace QuickPriceList
             float itemHeight = 0;
 
             #region Trovo il prezzo più lungo
-            // This loop must run before the layout loop. It writes price sizes into PreferredSize,
-            // and Draw_MenuItem later overwrites that with the name size for every item it
+            // This loop must run before the layout loop. It writes price sizes into TextSize,
+            // and MeasureMenuItem later overwrites that with the name size for every item it
             // measures.
             glob_MenuMaxPrice = 0;
 
@@ -1490,9 +1490,9 @@ namespace QuickPriceList
                             t = glob_ValutaSymbol + " " + t;
                     }
 
-                    m_item.PreferredSize = G.MeasureString(t, glob_MenuTextFont);
-                    if (m_item.PreferredSize.Width > glob_MenuMaxPrice)
-                        glob_MenuMaxPrice = (int)m_item.PreferredSize.Width;
+                    m_item.TextSize = G.MeasureString(t, glob_MenuTextFont);
+                    if (m_item.TextSize.Width > glob_MenuMaxPrice)
+                        glob_MenuMaxPrice = (int)m_item.TextSize.Width;
                 }
             #endregion
 
@@ -1533,101 +1533,101 @@ namespace QuickPriceList
             if (NewPage != null)
                 NewPage(this, new NewPageArgs(myPageNumber));
 
-            basedFirstRectangle = null;
-            int i_ = 0;
+            openCategory = null;
+            int indent = 0;
             menuArray.Clear();
             #endregion
 
             #region Ciclo principale
-            MenuNode basedItem = null;
-            int basedX = 0;
+            MenuNode nextItem = null;
+            int columnX = 0;
             // The node last sent on to the next column. A node that fits no column is drawn there
             // anyway, past the column bottom, instead of being retried forever.
             int retried = -1;
 
             // Lays out every page on each paint but draws only nodes on the page being shown. Each
-            // placed node is stored in menuArray with Span as its page, Level as its x and Rank as
-            // its y, and Print replays those stored positions page by page.
+            // placed node is stored in menuArray with its Page, X and Y, and Print replays those
+            // stored positions page by page.
             for (i = 0; i < pageList.Count; i++)
             {
-                bool restored = false;
-                basedX = glob_Layout_TextRect[index].X;
+                bool moveToNextColumn = false;
+                columnX = glob_Layout_TextRect[index].X;
                 int myMaxY = glob_Layout_TextRect[index].Bottom;
 
                 MenuNode itemi = (MenuNode)pageList[i];
                 // When a column or page starts below an open category, the heading is drawn again
                 // at the top. This applies only if the node is not that category itself and not a
-                // separator. The copy keeps the original node's Span, Level and Rank intact,
+                // separator. The copy keeps the original node's Page, X and Y intact,
                 // because those still describe where the heading first appeared.
-                if (basedFirstRectangle != null)
+                if (openCategory != null)
                     if (posY == glob_Layout_TextRect[index].Y)
                         if ((i < pageList.Count))
-                            if (itemi.Key != basedFirstRectangle.Key)
+                            if (itemi.Key != openCategory.Key)
                                 if (itemi.Kind != meType.eSeparator)
                                 {
-                                    itemHeight = DrawGroup(G, basedFirstRectangle, basedX, posY);
-                                    MenuNode basedItem_ = new MenuNode();
+                                    itemHeight = DrawGroup(G, openCategory, columnX, posY);
+                                    MenuNode repeatedHeading = new MenuNode();
 
 
-                                    basedItem_.CategoryId = basedFirstRectangle.CategoryId;
-                                    basedItem_.Children = null;
-                                    basedItem_.ScrollOffset = basedFirstRectangle.ScrollOffset;
-                                    basedItem_.Id = basedFirstRectangle.Id;
-                                    basedItem_.Picture = basedFirstRectangle.Picture;
-                                    basedItem_.Measure = basedFirstRectangle.Measure;
-                                    basedItem_.Bounds = basedFirstRectangle.Bounds;
-                                    basedItem_.PreferredSize = basedFirstRectangle.PreferredSize;
-                                    basedItem_.Name = basedFirstRectangle.Name;
-                                    basedItem_.Kind = basedFirstRectangle.Kind;
-                                    basedItem_.Key = basedFirstRectangle.Key;
+                                    repeatedHeading.CategoryId = openCategory.CategoryId;
+                                    repeatedHeading.Children = null;
+                                    repeatedHeading.Indent = openCategory.Indent;
+                                    repeatedHeading.Id = openCategory.Id;
+                                    repeatedHeading.Picture = openCategory.Picture;
+                                    repeatedHeading.Measure = openCategory.Measure;
+                                    repeatedHeading.Bounds = openCategory.Bounds;
+                                    repeatedHeading.TextSize = openCategory.TextSize;
+                                    repeatedHeading.Name = openCategory.Name;
+                                    repeatedHeading.Kind = openCategory.Kind;
+                                    repeatedHeading.Key = openCategory.Key;
 
-                                    basedItem_.Span = myPageNumber;
-                                    basedItem_.Level = basedX;
-                                    basedItem_.Rank = posY;
-                                    menuArray.Add(basedItem_);
+                                    repeatedHeading.Page = myPageNumber;
+                                    repeatedHeading.X = columnX;
+                                    repeatedHeading.Y = posY;
+                                    menuArray.Add(repeatedHeading);
                                     // Moves past the repeated heading. The step adds its height,
-                                    // the row gap, the after-category gap and 1. Draw_Category's
+                                    // the row gap, the after-category gap and 1. MeasureCategory's
                                     // height already includes the after-category gap once.
                                     posY = posY + (int)itemHeight + LayoutRowsDistance + LayoutCategoryDistanceAfter + 1;
                                 }
 
                 if (i + 1 < pageList.Count)
-                    basedItem = (MenuNode)pageList[i + 1];
+                    nextItem = (MenuNode)pageList[i + 1];
                 else
-                    basedItem = null;
+                    nextItem = null;
 
                 switch (itemi.Kind)
                 {
 
                     case meType.eCategory:
-                        // The category's ScrollOffset becomes the indent for itself and for every
+                        // The category's Indent becomes the indent for itself and for every
                         // following node until the next category.
-                        i_ = itemi.ScrollOffset;
-                        basedFirstRectangle = itemi;
+                        indent = itemi.Indent;
+                        openCategory = itemi;
 
                         // A category is measured together with the node after it, measured as a
                         // menu item. This keeps a heading from being left alone at the bottom of a
                         // column.
-                        int catHeight = (int)Draw_Category(itemi, basedX, posY).itemHeight;
-                        int basedHeightx = 0;
-                        if (basedItem != null)
-                            basedHeightx = (int)Draw_MenuItem(G, basedItem, basedX, posY).itemHeight;
-                        else basedHeightx = 0;
+                        int catHeight = (int)MeasureCategory(itemi, columnX, posY).itemHeight;
+                        int nextItemHeight = 0;
+                        if (nextItem != null)
+                            nextItemHeight = (int)MeasureMenuItem(G, nextItem, columnX, posY).itemHeight;
+                        else nextItemHeight = 0;
 
-                        // If the pair does not fit, i-- retries the category, and restored forces
+                        // If the pair does not fit, i-- retries the category, and moveToNextColumn forces
                         // a move to the next column or page. It is retried once.
-                        if ((catHeight + basedHeightx + posY) > myMaxY && retried != i)
+                        if ((catHeight + nextItemHeight + posY) > myMaxY && retried != i)
                         {
                             retried = i;
                             i--;
-                            restored = true;
+                            moveToNextColumn = true;
                         }
                         else
                         {
-                            itemHeight = DrawGroup(G, itemi, basedX + i_, posY);
-                            itemi.Span = myPageNumber;
-                            itemi.Level = basedX + i_;
-                            itemi.Rank = posY;
+                            itemHeight = DrawGroup(G, itemi, columnX + indent, posY);
+                            itemi.Page = myPageNumber;
+                            itemi.X = columnX + indent;
+                            itemi.Y = posY;
 
                             menuArray.Add(itemi);
                         }
@@ -1635,7 +1635,7 @@ namespace QuickPriceList
                         break;
 
                     case meType.eMenuItem:
-                        itemHeight = Draw_MenuItem(G, itemi, basedX + i_, posY).itemHeight;
+                        itemHeight = MeasureMenuItem(G, itemi, columnX + indent, posY).itemHeight;
 
                         // An item that would pass the column bottom is not drawn here. It is
                         // retried once, at the top of the next column.
@@ -1643,14 +1643,14 @@ namespace QuickPriceList
                         {
                             retried = i;
                             i--;
-                            restored = true;
+                            moveToNextColumn = true;
                         }
                         else
                         {
-                            DrawItem(G, itemi, index, basedX + i_, posY);
-                            itemi.Span = myPageNumber;
-                            itemi.Level = basedX + i_;
-                            itemi.Rank = posY;
+                            DrawItem(G, itemi, index, columnX + indent, posY);
+                            itemi.Page = myPageNumber;
+                            itemi.X = columnX + indent;
+                            itemi.Y = posY;
 
                             menuArray.Add(itemi);
                         }
@@ -1665,10 +1665,10 @@ namespace QuickPriceList
 
                 posY = posY + (int)itemHeight;
 
-                // restored breaks the column even when posY is still inside it, because the
+                // moveToNextColumn breaks the column even when posY is still inside it, because the
                 // retried node must start fresh. After the last column, NewPage is raised with the
                 // next page number and layout returns to the first column.
-                if ((posY > myMaxY) || restored)
+                if ((posY > myMaxY) || moveToNextColumn)
                 {
                     if (index < glob_LayoutSheetSize - 1)
                     {
@@ -1714,9 +1714,9 @@ namespace QuickPriceList
         {
             // Re-measured on every call, including at print time, because the category's space
             // before depends on the y it is drawn at.
-            m_FItem.Measure = Draw_Category(m_FItem, x, y);
+            m_FItem.Measure = MeasureCategory(m_FItem, x, y);
 
-            if ((myPageNumber == glob_PaintPage) || glob_firstInGroup)
+            if ((myPageNumber == glob_PaintPage) || glob_Printing)
             {
                 // imgShow is set only when categories are shown and the node has a picture.
                 if (m_FItem.Measure.imgShow)

@@ -289,7 +289,7 @@ namespace QuickPriceList
         private void indentLessClicked(object sender, System.EventArgs e) {
             string key = GetSelectedKey();
             if ((key != null)) {
-                if (MenuNode.ScrollUp(key)) {
+                if (MenuNode.DecreaseIndent(key)) {
                     SetChangesPending(true);
                     // The selected index is read before ReloadLayoutData rebuilds the layout, and
                     // afterwards the same row index is reselected.
@@ -303,7 +303,7 @@ namespace QuickPriceList
         private void indentMoreClicked(object sender, System.EventArgs e) {
             string key = GetSelectedKey();
             if ((key != null)) {
-                if (MenuNode.ScrollDown(key, menuSheet.LayoutWorksheetWidth)) {
+                if (MenuNode.IncreaseIndent(key, menuSheet.LayoutWorksheetWidth)) {
                     SetChangesPending(true);
                     // As with moving up, the index is captured before the reload and reselected
                     // afterwards.

@@ -244,7 +244,7 @@ namespace QuickPriceList
 							{
 								oPLDetail.LSD_LST_ID = oLIST.LST_ID;
 								oPLDetail.LSD_ITM_ID = oRec.Id;
-								oPLDetail.LSD_GROUP_XOFFSET = oRec.ScrollOffset;
+								oPLDetail.LSD_GROUP_XOFFSET = oRec.Indent;
 								oPLDetail.Insert();
 							}
 						}
@@ -258,7 +258,7 @@ namespace QuickPriceList
 									{
 										oPLDetail.LSD_LST_ID = oLIST.LST_ID;
 										oPLDetail.LSD_ITM_ID = oRec2.Id;
-										oPLDetail.LSD_GROUP_XOFFSET = oRec2.ScrollOffset;
+										oPLDetail.LSD_GROUP_XOFFSET = oRec2.Indent;
 										oPLDetail.Insert();
 									}
 

@@ -166,7 +166,7 @@ namespace QuickPriceList.Tests
                 Ui.Click(main, "Indent +");
                 Ui.Click(main, "Indent +");
                 Ui.Click(main, "Indent -");
-                Assert.Equal(new[] { 8, 8, 8 }, new[] { (MenuNode)MenuNode.GetRoots()[0] }.Concat(((MenuNode)MenuNode.GetRoots()[0]).Children.Cast<MenuNode>()).Select(n => n.ScrollOffset));
+                Assert.Equal(new[] { 8, 8, 8 }, new[] { (MenuNode)MenuNode.GetRoots()[0] }.Concat(((MenuNode)MenuNode.GetRoots()[0]).Children.Cast<MenuNode>()).Select(n => n.Indent));
 
                 var group = Ui.Find<miravelCheckBox>(main, "chkRoundPrice");
                 ClickAt(group, new Point(5, 5));

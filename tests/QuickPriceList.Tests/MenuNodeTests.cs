@@ -43,7 +43,7 @@ namespace QuickPriceList.Tests
             Build();
             Assert.Equal(new[] { catA, catB }, Names(MenuNode.GetRoots()));
             Assert.Equal(new[] { "i1", "i3" }, Names(Root(0).Children));
-            Assert.Equal(16, Root(0).ScrollOffset);
+            Assert.Equal(16, Root(0).Indent);
 
             bool duplicate = true, unknown = true;
             Ui.Run(() => duplicate = MenuNode.AddItem(3, catB, "again", "", 0m, null, grType.grByCategory, true), null);
