@@ -113,35 +113,35 @@ namespace QuickPriceList
 
 
         // private methods
-        private static bool sPrimeData(FbDataReader fbReader, clsCATEGORY itx)
+        private static bool sPrimeData(FbDataReader fbReader, clsCATEGORY item)
         {
-            // Copies the current reader row into itx. The row must have all six columns. Any
-            // failure shows the message and returns false, possibly leaving itx partly filled.
+            // Copies the current reader row into item. The row must have all six columns. Any
+            // failure shows the message and returns false, possibly leaving item partly filled.
             try
             {
-                itx.CAT_ID = Convert.ToString(fbReader["CAT_ID"]);
-                itx.CAT_NAME = Convert.ToString(fbReader["CAT_NAME"]);
+                item.CAT_ID = Convert.ToString(fbReader["CAT_ID"]);
+                item.CAT_NAME = Convert.ToString(fbReader["CAT_NAME"]);
 
                 if (Convert.IsDBNull(fbReader["CAT_PROGRESS_CATEGORY"]))
-                    itx.CAT_PROGRESS_CATEGORY = Int32.MinValue;
+                    item.CAT_PROGRESS_CATEGORY = Int32.MinValue;
                 else
-                    itx.CAT_PROGRESS_CATEGORY = Convert.ToInt32(fbReader["CAT_PROGRESS_CATEGORY"]);
+                    item.CAT_PROGRESS_CATEGORY = Convert.ToInt32(fbReader["CAT_PROGRESS_CATEGORY"]);
 
                 if (Convert.IsDBNull(fbReader["CAT_PROGRESS_SUBCATEGORY"]))
-                    itx.CAT_PROGRESS_SUBCATEGORY = Int32.MinValue;
+                    item.CAT_PROGRESS_SUBCATEGORY = Int32.MinValue;
                 else
-                    itx.CAT_PROGRESS_SUBCATEGORY = Convert.ToInt32(fbReader["CAT_PROGRESS_SUBCATEGORY"]);
+                    item.CAT_PROGRESS_SUBCATEGORY = Convert.ToInt32(fbReader["CAT_PROGRESS_SUBCATEGORY"]);
 
                 // Blob columns are cast straight to byte[] with no copy or conversion.
                 if (Convert.IsDBNull(fbReader["CAT_IMAGE"]))
-                    itx.CAT_IMAGE = null;
+                    item.CAT_IMAGE = null;
                 else
-                    itx.CAT_IMAGE = (byte[])fbReader["CAT_IMAGE"];
+                    item.CAT_IMAGE = (byte[])fbReader["CAT_IMAGE"];
 
                 if (Convert.IsDBNull(fbReader["CAT_THUMB_IMAGE"]))
-                    itx.CAT_THUMB_IMAGE = null;
+                    item.CAT_THUMB_IMAGE = null;
                 else
-                    itx.CAT_THUMB_IMAGE = (byte[])fbReader["CAT_THUMB_IMAGE"];
+                    item.CAT_THUMB_IMAGE = (byte[])fbReader["CAT_THUMB_IMAGE"];
 
                 //value assigned
                 return true;
@@ -406,10 +406,10 @@ namespace QuickPriceList
                 FbDataReader fbReader = fbCmd.ExecuteReader();
                 while (fbReader.Read())
                 {
-                    clsCATEGORY itx = new clsCATEGORY();
-                    if (!sPrimeData(fbReader, itx))
+                    clsCATEGORY item = new clsCATEGORY();
+                    if (!sPrimeData(fbReader, item))
                         break;
-                    alist.Add(itx);
+                    alist.Add(item);
                 }
                 fbReader.Close();
             }

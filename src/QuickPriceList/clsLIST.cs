@@ -585,8 +585,8 @@ namespace QuickPriceList
         /// </summary>
         public bool Update()
         {
-            FbCommand cmdForInsert = new FbCommand("spUPDATE_LIST", miravelLibDbFirebird.clsDB.GetConnection());
-            cmdForInsert.CommandType = CommandType.StoredProcedure;
+            FbCommand cmdForUpdate = new FbCommand("spUPDATE_LIST", miravelLibDbFirebird.clsDB.GetConnection());
+            cmdForUpdate.CommandType = CommandType.StoredProcedure;
             try
             {
                 #region SQL Parameters
@@ -595,189 +595,189 @@ namespace QuickPriceList
                 // unset marker sends NULL as the key.
                 if (intLST_ID == int.MinValue)
                 {
-                    cmdForInsert.Parameters.Add("@pLST_ID", FbDbType.Integer).Value = DBNull.Value;
+                    cmdForUpdate.Parameters.Add("@pLST_ID", FbDbType.Integer).Value = DBNull.Value;
                 }
                 else
                 {
-                    cmdForInsert.Parameters.Add("@pLST_ID", FbDbType.Integer).Value = intLST_ID;
+                    cmdForUpdate.Parameters.Add("@pLST_ID", FbDbType.Integer).Value = intLST_ID;
                 }
                 // Apart from the leading @pLST_ID, the parameters follow the same order as in
                 // Insert.
-                cmdForInsert.Parameters.Add("@pLST_DESCRIZIONE", FbDbType.VarChar, 256).Value = strLST_DESCRIZIONE.Trim();
+                cmdForUpdate.Parameters.Add("@pLST_DESCRIZIONE", FbDbType.VarChar, 256).Value = strLST_DESCRIZIONE.Trim();
                 if (intLST_GROUP == int.MinValue)
                 {
-                    cmdForInsert.Parameters.Add("@pLST_GROUP", FbDbType.Integer).Value = DBNull.Value;
+                    cmdForUpdate.Parameters.Add("@pLST_GROUP", FbDbType.Integer).Value = DBNull.Value;
                 }
                 else
                 {
-                    cmdForInsert.Parameters.Add("@pLST_GROUP", FbDbType.Integer).Value = intLST_GROUP;
+                    cmdForUpdate.Parameters.Add("@pLST_GROUP", FbDbType.Integer).Value = intLST_GROUP;
                 }
                 if (intLST_PRICE_NDX == int.MinValue)
                 {
-                    cmdForInsert.Parameters.Add("@pLST_PRICE_NDX", FbDbType.Integer).Value = DBNull.Value;
+                    cmdForUpdate.Parameters.Add("@pLST_PRICE_NDX", FbDbType.Integer).Value = DBNull.Value;
                 }
                 else
                 {
-                    cmdForInsert.Parameters.Add("@pLST_PRICE_NDX", FbDbType.Integer).Value = intLST_PRICE_NDX;
+                    cmdForUpdate.Parameters.Add("@pLST_PRICE_NDX", FbDbType.Integer).Value = intLST_PRICE_NDX;
                 }
                 if (intLST_MARGINS_GLOBAL == int.MinValue)
                 {
-                    cmdForInsert.Parameters.Add("@pLST_MARGINS_GLOBAL", FbDbType.Integer).Value = DBNull.Value;
+                    cmdForUpdate.Parameters.Add("@pLST_MARGINS_GLOBAL", FbDbType.Integer).Value = DBNull.Value;
                 }
                 else
                 {
-                    cmdForInsert.Parameters.Add("@pLST_MARGINS_GLOBAL", FbDbType.Integer).Value = intLST_MARGINS_GLOBAL;
+                    cmdForUpdate.Parameters.Add("@pLST_MARGINS_GLOBAL", FbDbType.Integer).Value = intLST_MARGINS_GLOBAL;
                 }
                 if (intLST_MARGIN_LEFT == int.MinValue)
                 {
-                    cmdForInsert.Parameters.Add("@pLST_MARGIN_LEFT", FbDbType.Integer).Value = DBNull.Value;
+                    cmdForUpdate.Parameters.Add("@pLST_MARGIN_LEFT", FbDbType.Integer).Value = DBNull.Value;
                 }
                 else
                 {
-                    cmdForInsert.Parameters.Add("@pLST_MARGIN_LEFT", FbDbType.Integer).Value = intLST_MARGIN_LEFT;
+                    cmdForUpdate.Parameters.Add("@pLST_MARGIN_LEFT", FbDbType.Integer).Value = intLST_MARGIN_LEFT;
                 }
                 if (intLST_MARGIN_RIGHT == int.MinValue)
                 {
-                    cmdForInsert.Parameters.Add("@pLST_MARGIN_RIGHT", FbDbType.Integer).Value = DBNull.Value;
+                    cmdForUpdate.Parameters.Add("@pLST_MARGIN_RIGHT", FbDbType.Integer).Value = DBNull.Value;
                 }
                 else
                 {
-                    cmdForInsert.Parameters.Add("@pLST_MARGIN_RIGHT", FbDbType.Integer).Value = intLST_MARGIN_RIGHT;
+                    cmdForUpdate.Parameters.Add("@pLST_MARGIN_RIGHT", FbDbType.Integer).Value = intLST_MARGIN_RIGHT;
                 }
                 if (intLST_MARGIN_TOP == int.MinValue)
                 {
-                    cmdForInsert.Parameters.Add("@pLST_MARGIN_TOP", FbDbType.Integer).Value = DBNull.Value;
+                    cmdForUpdate.Parameters.Add("@pLST_MARGIN_TOP", FbDbType.Integer).Value = DBNull.Value;
                 }
                 else
                 {
-                    cmdForInsert.Parameters.Add("@pLST_MARGIN_TOP", FbDbType.Integer).Value = intLST_MARGIN_TOP;
+                    cmdForUpdate.Parameters.Add("@pLST_MARGIN_TOP", FbDbType.Integer).Value = intLST_MARGIN_TOP;
                 }
                 if (intLST_MARGIN_BOTTOM == int.MinValue)
                 {
-                    cmdForInsert.Parameters.Add("@pLST_MARGIN_BOTTOM", FbDbType.Integer).Value = DBNull.Value;
+                    cmdForUpdate.Parameters.Add("@pLST_MARGIN_BOTTOM", FbDbType.Integer).Value = DBNull.Value;
                 }
                 else
                 {
-                    cmdForInsert.Parameters.Add("@pLST_MARGIN_BOTTOM", FbDbType.Integer).Value = intLST_MARGIN_BOTTOM;
+                    cmdForUpdate.Parameters.Add("@pLST_MARGIN_BOTTOM", FbDbType.Integer).Value = intLST_MARGIN_BOTTOM;
                 }
                 if (intLST_OFFSET_ROWS == int.MinValue)
                 {
-                    cmdForInsert.Parameters.Add("@pLST_OFFSET_ROWS", FbDbType.Integer).Value = DBNull.Value;
+                    cmdForUpdate.Parameters.Add("@pLST_OFFSET_ROWS", FbDbType.Integer).Value = DBNull.Value;
                 }
                 else
                 {
-                    cmdForInsert.Parameters.Add("@pLST_OFFSET_ROWS", FbDbType.Integer).Value = intLST_OFFSET_ROWS;
+                    cmdForUpdate.Parameters.Add("@pLST_OFFSET_ROWS", FbDbType.Integer).Value = intLST_OFFSET_ROWS;
                 }
                 if (intLST_OFFSET_CATEGORY_BEFORE == int.MinValue)
                 {
-                    cmdForInsert.Parameters.Add("@pLST_OFFSET_CATEGORY_BEFORE", FbDbType.Integer).Value = DBNull.Value;
+                    cmdForUpdate.Parameters.Add("@pLST_OFFSET_CATEGORY_BEFORE", FbDbType.Integer).Value = DBNull.Value;
                 }
                 else
                 {
-                    cmdForInsert.Parameters.Add("@pLST_OFFSET_CATEGORY_BEFORE", FbDbType.Integer).Value = intLST_OFFSET_CATEGORY_BEFORE;
+                    cmdForUpdate.Parameters.Add("@pLST_OFFSET_CATEGORY_BEFORE", FbDbType.Integer).Value = intLST_OFFSET_CATEGORY_BEFORE;
                 }
                 if (intLST_OFFSET_CATEGORY_AFTER == int.MinValue)
                 {
-                    cmdForInsert.Parameters.Add("@pLST_OFFSET_CATEGORY_AFTER", FbDbType.Integer).Value = DBNull.Value;
+                    cmdForUpdate.Parameters.Add("@pLST_OFFSET_CATEGORY_AFTER", FbDbType.Integer).Value = DBNull.Value;
                 }
                 else
                 {
-                    cmdForInsert.Parameters.Add("@pLST_OFFSET_CATEGORY_AFTER", FbDbType.Integer).Value = intLST_OFFSET_CATEGORY_AFTER;
+                    cmdForUpdate.Parameters.Add("@pLST_OFFSET_CATEGORY_AFTER", FbDbType.Integer).Value = intLST_OFFSET_CATEGORY_AFTER;
                 }
                 if (intLST_DASH_STYLE == int.MinValue)
                 {
-                    cmdForInsert.Parameters.Add("@pLST_DASH_STYLE", FbDbType.Integer).Value = DBNull.Value;
+                    cmdForUpdate.Parameters.Add("@pLST_DASH_STYLE", FbDbType.Integer).Value = DBNull.Value;
                 }
                 else
                 {
-                    cmdForInsert.Parameters.Add("@pLST_DASH_STYLE", FbDbType.Integer).Value = intLST_DASH_STYLE;
+                    cmdForUpdate.Parameters.Add("@pLST_DASH_STYLE", FbDbType.Integer).Value = intLST_DASH_STYLE;
                 }
                 if (intLST_SHOW_EXTENDED_DESCRIPTION == int.MinValue)
                 {
-                    cmdForInsert.Parameters.Add("@pLST_SHOW_EXTENDED_DESCRIPTION", FbDbType.Integer).Value = DBNull.Value;
+                    cmdForUpdate.Parameters.Add("@pLST_SHOW_EXTENDED_DESCRIPTION", FbDbType.Integer).Value = DBNull.Value;
                 }
                 else
                 {
-                    cmdForInsert.Parameters.Add("@pLST_SHOW_EXTENDED_DESCRIPTION", FbDbType.Integer).Value = intLST_SHOW_EXTENDED_DESCRIPTION;
+                    cmdForUpdate.Parameters.Add("@pLST_SHOW_EXTENDED_DESCRIPTION", FbDbType.Integer).Value = intLST_SHOW_EXTENDED_DESCRIPTION;
                 }
                 if (intLST_PRICE_STYLE == int.MinValue)
                 {
-                    cmdForInsert.Parameters.Add("@pLST_PRICE_STYLE", FbDbType.Integer).Value = DBNull.Value;
+                    cmdForUpdate.Parameters.Add("@pLST_PRICE_STYLE", FbDbType.Integer).Value = DBNull.Value;
                 }
                 else
                 {
-                    cmdForInsert.Parameters.Add("@pLST_PRICE_STYLE", FbDbType.Integer).Value = intLST_PRICE_STYLE;
+                    cmdForUpdate.Parameters.Add("@pLST_PRICE_STYLE", FbDbType.Integer).Value = intLST_PRICE_STYLE;
                 }
                 if (intLST_PHOTO_POSITION == int.MinValue)
                 {
-                    cmdForInsert.Parameters.Add("@pLST_PHOTO_POSITION", FbDbType.Integer).Value = DBNull.Value;
+                    cmdForUpdate.Parameters.Add("@pLST_PHOTO_POSITION", FbDbType.Integer).Value = DBNull.Value;
                 }
                 else
                 {
-                    cmdForInsert.Parameters.Add("@pLST_PHOTO_POSITION", FbDbType.Integer).Value = intLST_PHOTO_POSITION;
+                    cmdForUpdate.Parameters.Add("@pLST_PHOTO_POSITION", FbDbType.Integer).Value = intLST_PHOTO_POSITION;
                 }
                 if (intLST_PHOTO_SIZE == int.MinValue)
                 {
-                    cmdForInsert.Parameters.Add("@pLST_PHOTO_SIZE", FbDbType.Integer).Value = DBNull.Value;
+                    cmdForUpdate.Parameters.Add("@pLST_PHOTO_SIZE", FbDbType.Integer).Value = DBNull.Value;
                 }
                 else
                 {
-                    cmdForInsert.Parameters.Add("@pLST_PHOTO_SIZE", FbDbType.Integer).Value = intLST_PHOTO_SIZE;
+                    cmdForUpdate.Parameters.Add("@pLST_PHOTO_SIZE", FbDbType.Integer).Value = intLST_PHOTO_SIZE;
                 }
                 if (intLST_BACKGROUND_SHOW == int.MinValue)
                 {
-                    cmdForInsert.Parameters.Add("@pLST_BACKGROUND_SHOW", FbDbType.Integer).Value = DBNull.Value;
+                    cmdForUpdate.Parameters.Add("@pLST_BACKGROUND_SHOW", FbDbType.Integer).Value = DBNull.Value;
                 }
                 else
                 {
-                    cmdForInsert.Parameters.Add("@pLST_BACKGROUND_SHOW", FbDbType.Integer).Value = intLST_BACKGROUND_SHOW;
+                    cmdForUpdate.Parameters.Add("@pLST_BACKGROUND_SHOW", FbDbType.Integer).Value = intLST_BACKGROUND_SHOW;
                 }
                 if (intLST_BACKGROUND_ALIGN_TO_MARGINS == int.MinValue)
                 {
-                    cmdForInsert.Parameters.Add("@pLST_BACKGROUND_ALIGN_TO_MARGINS", FbDbType.Integer).Value = DBNull.Value;
+                    cmdForUpdate.Parameters.Add("@pLST_BACKGROUND_ALIGN_TO_MARGINS", FbDbType.Integer).Value = DBNull.Value;
                 }
                 else
                 {
-                    cmdForInsert.Parameters.Add("@pLST_BACKGROUND_ALIGN_TO_MARGINS", FbDbType.Integer).Value = intLST_BACKGROUND_ALIGN_TO_MARGINS;
+                    cmdForUpdate.Parameters.Add("@pLST_BACKGROUND_ALIGN_TO_MARGINS", FbDbType.Integer).Value = intLST_BACKGROUND_ALIGN_TO_MARGINS;
                 }
                 if (intLST_BACKGROUND_STRETCH == int.MinValue)
                 {
-                    cmdForInsert.Parameters.Add("@pLST_BACKGROUND_STRETCH", FbDbType.Integer).Value = DBNull.Value;
+                    cmdForUpdate.Parameters.Add("@pLST_BACKGROUND_STRETCH", FbDbType.Integer).Value = DBNull.Value;
                 }
                 else
                 {
-                    cmdForInsert.Parameters.Add("@pLST_BACKGROUND_STRETCH", FbDbType.Integer).Value = intLST_BACKGROUND_STRETCH;
+                    cmdForUpdate.Parameters.Add("@pLST_BACKGROUND_STRETCH", FbDbType.Integer).Value = intLST_BACKGROUND_STRETCH;
                 }
                 if (intLST_BACKGROUND_ONLY_FIRST_PAGE == int.MinValue)
                 {
-                    cmdForInsert.Parameters.Add("@pLST_BACKGROUND_ONLY_FIRST_PAGE", FbDbType.Integer).Value = DBNull.Value;
+                    cmdForUpdate.Parameters.Add("@pLST_BACKGROUND_ONLY_FIRST_PAGE", FbDbType.Integer).Value = DBNull.Value;
                 }
                 else
                 {
-                    cmdForInsert.Parameters.Add("@pLST_BACKGROUND_ONLY_FIRST_PAGE", FbDbType.Integer).Value = intLST_BACKGROUND_ONLY_FIRST_PAGE;
+                    cmdForUpdate.Parameters.Add("@pLST_BACKGROUND_ONLY_FIRST_PAGE", FbDbType.Integer).Value = intLST_BACKGROUND_ONLY_FIRST_PAGE;
                 }
-                cmdForInsert.Parameters.Add("@pLST_FONT1_NAME", FbDbType.VarChar, 32).Value = strLST_FONT1_NAME.Trim();
-                cmdForInsert.Parameters.Add("@pLST_FONT1_STYLE", FbDbType.Integer).Value = intLST_FONT1_STYLE;
+                cmdForUpdate.Parameters.Add("@pLST_FONT1_NAME", FbDbType.VarChar, 32).Value = strLST_FONT1_NAME.Trim();
+                cmdForUpdate.Parameters.Add("@pLST_FONT1_STYLE", FbDbType.Integer).Value = intLST_FONT1_STYLE;
                 // Update sends the three font sizes as values, without the unset check that Insert
                 // makes.
-                cmdForInsert.Parameters.Add("@pLST_FONT1_SIZE", FbDbType.Float).Value = decLST_FONT1_SIZE;
-                cmdForInsert.Parameters.Add("@pLST_FONT2_NAME", FbDbType.VarChar, 32).Value = strLST_FONT2_NAME.Trim();
-                cmdForInsert.Parameters.Add("@pLST_FONT2_STYLE", FbDbType.Integer).Value = intLST_FONT2_STYLE;
-                cmdForInsert.Parameters.Add("@pLST_FONT2_SIZE", FbDbType.Float).Value = decLST_FONT2_SIZE;
-                cmdForInsert.Parameters.Add("@pLST_FONT3_NAME", FbDbType.VarChar, 32).Value = strLST_FONT3_NAME.Trim();
-                cmdForInsert.Parameters.Add("@pLST_FONT3_STYLE", FbDbType.Integer).Value = intLST_FONT3_STYLE;
-                cmdForInsert.Parameters.Add("@pLST_FONT3_SIZE", FbDbType.Float).Value = decLST_FONT3_SIZE;
-                cmdForInsert.Parameters.Add("@pLST_FONT1_COLOR", FbDbType.Integer).Value = intLST_FONT1_COLOR;
-                cmdForInsert.Parameters.Add("@pLST_FONT2_COLOR", FbDbType.Integer).Value = intLST_FONT2_COLOR;
-                cmdForInsert.Parameters.Add("@pLST_FONT3_COLOR", FbDbType.Integer).Value = intLST_FONT3_COLOR;
-                cmdForInsert.Parameters.Add("@pLST_BKG_ID", FbDbType.Integer).Value = intLST_BKG_ID;
-                cmdForInsert.Parameters.Add("@pLST_SHOW_PRICE", FbDbType.Integer).Value = intLST_SHOW_PRICE;
+                cmdForUpdate.Parameters.Add("@pLST_FONT1_SIZE", FbDbType.Float).Value = decLST_FONT1_SIZE;
+                cmdForUpdate.Parameters.Add("@pLST_FONT2_NAME", FbDbType.VarChar, 32).Value = strLST_FONT2_NAME.Trim();
+                cmdForUpdate.Parameters.Add("@pLST_FONT2_STYLE", FbDbType.Integer).Value = intLST_FONT2_STYLE;
+                cmdForUpdate.Parameters.Add("@pLST_FONT2_SIZE", FbDbType.Float).Value = decLST_FONT2_SIZE;
+                cmdForUpdate.Parameters.Add("@pLST_FONT3_NAME", FbDbType.VarChar, 32).Value = strLST_FONT3_NAME.Trim();
+                cmdForUpdate.Parameters.Add("@pLST_FONT3_STYLE", FbDbType.Integer).Value = intLST_FONT3_STYLE;
+                cmdForUpdate.Parameters.Add("@pLST_FONT3_SIZE", FbDbType.Float).Value = decLST_FONT3_SIZE;
+                cmdForUpdate.Parameters.Add("@pLST_FONT1_COLOR", FbDbType.Integer).Value = intLST_FONT1_COLOR;
+                cmdForUpdate.Parameters.Add("@pLST_FONT2_COLOR", FbDbType.Integer).Value = intLST_FONT2_COLOR;
+                cmdForUpdate.Parameters.Add("@pLST_FONT3_COLOR", FbDbType.Integer).Value = intLST_FONT3_COLOR;
+                cmdForUpdate.Parameters.Add("@pLST_BKG_ID", FbDbType.Integer).Value = intLST_BKG_ID;
+                cmdForUpdate.Parameters.Add("@pLST_SHOW_PRICE", FbDbType.Integer).Value = intLST_SHOW_PRICE;
 
                 #endregion
 
                 // The value the procedure returns is not read; success depends only on the absence
                 // of an exception.
-                cmdForInsert.ExecuteScalar();
+                cmdForUpdate.ExecuteScalar();
                 return true;
             }
             catch (Exception err)
@@ -798,13 +798,13 @@ namespace QuickPriceList
         /// </summary>
         public static bool Delete(int id)
         {
-            FbCommand cmdForInsert = miravelLibDbFirebird.clsDB.GetConnection().CreateCommand();
+            FbCommand cmdForDelete = miravelLibDbFirebird.clsDB.GetConnection().CreateCommand();
 
-            cmdForInsert.CommandText = "DELETE FROM LIST WHERE LST_ID=@LST_ID";
-            cmdForInsert.Parameters.Add("@LST_ID", FbDbType.Integer).Value = id;
+            cmdForDelete.CommandText = "DELETE FROM LIST WHERE LST_ID=@LST_ID";
+            cmdForDelete.Parameters.Add("@LST_ID", FbDbType.Integer).Value = id;
             try
             {
-                cmdForInsert.ExecuteNonQuery();
+                cmdForDelete.ExecuteNonQuery();
                 return true;
             }
             catch (Exception err)

@@ -198,13 +198,13 @@ if (mLSD_GROUP_XOFFSET == Int32.MinValue)
         {
             bool found = false;
 
-            FbCommand protoSelectCommand = clsDB.GetConnection().CreateCommand();
-            protoSelectCommand.CommandText = "SELECT * FROM LIST_DETAILS WHERE LSD_ID=@id";
-            protoSelectCommand.Parameters.Add("@id", FbDbType.Integer).Value = id;
+            FbCommand selectCommand = clsDB.GetConnection().CreateCommand();
+            selectCommand.CommandText = "SELECT * FROM LIST_DETAILS WHERE LSD_ID=@id";
+            selectCommand.Parameters.Add("@id", FbDbType.Integer).Value = id;
 
             try
             {
-                FbDataReader myReader = protoSelectCommand.ExecuteReader();
+                FbDataReader myReader = selectCommand.ExecuteReader();
                 if (myReader.Read())
                 {
                     
@@ -252,14 +252,14 @@ if (Convert.IsDBNull(myReader["LSD_GROUP_XOFFSET"]))
             ArrayList myArrayList = new ArrayList();
 
 
-            FbCommand protoSelectCommand = clsDB.GetConnection().CreateCommand();
+            FbCommand selectCommand = clsDB.GetConnection().CreateCommand();
 
-            protoSelectCommand.CommandText = "SELECT * FROM LIST_DETAILS WHERE LSD_LST_ID=@main_id ORDER BY LSD_ID";
-            protoSelectCommand.Parameters.Add("@main_id", FbDbType.Integer).Value = main_id;
+            selectCommand.CommandText = "SELECT * FROM LIST_DETAILS WHERE LSD_LST_ID=@main_id ORDER BY LSD_ID";
+            selectCommand.Parameters.Add("@main_id", FbDbType.Integer).Value = main_id;
 
             try
             {
-                FbDataReader myReader = protoSelectCommand.ExecuteReader();
+                FbDataReader myReader = selectCommand.ExecuteReader();
                 while (myReader.Read())
                 {
                     clsLIST_DETAILS myLIST_DETAILS = new clsLIST_DETAILS();
