@@ -18,7 +18,7 @@ namespace App
             global::System.Globalization.NumberFormatInfo numberFormat = miravelLibGeneric.clsGlobal.m_NumFormat;
             // The format string is read from a string table entry and applied with the shared
             // application number format.
-            string format = StringTable.cd17cf02c5c2f5f31aed7f375034f5bea(5417);
+            string format = StringTable.GetString(5417);
 
             return string.Format(numberFormat, format, value);
         }

@@ -29,25 +29,25 @@ namespace App
         }
 
         /// <summary>
-        /// Draws the image inside a white rounded box with corners of diameter mm (8) and a black
+        /// Draws the image inside a white rounded box with corners of diameter 8 and a black
         /// shadow 2 px to the right and below it.
         /// </summary>
         public static void DrawRoundedShadow(Graphics graphics, Image image, int left, int top, int width, int height)
         {
-            int centerSeg = 90;
-            int mm = 8;
+            int sweepAngle = 90;
+            int diameter = 8;
 
             GraphicsPath path = new GraphicsPath();
             int x1 = left;
             // The left edge of the right-hand arcs: with left 0 and width 100 this gives 91, so
             // the box ends at 99.
-            int x2 = x1 + width - (mm + 1);
+            int x2 = x1 + width - (diameter + 1);
             int y = top;
 
-            path.AddArc(x1, y, mm, mm, 180, centerSeg);
-            path.AddArc(x2, y, mm, mm, 270, centerSeg);
-            path.AddArc(x2, y + (height - mm), mm, mm, 360, centerSeg);
-            path.AddArc(x1, y + (height - mm), mm, mm, 90, centerSeg);
+            path.AddArc(x1, y, diameter, diameter, 180, sweepAngle);
+            path.AddArc(x2, y, diameter, diameter, 270, sweepAngle);
+            path.AddArc(x2, y + (height - diameter), diameter, diameter, 360, sweepAngle);
+            path.AddArc(x1, y + (height - diameter), diameter, diameter, 90, sweepAngle);
 
             path.CloseAllFigures();
 
@@ -63,13 +63,13 @@ namespace App
             graphics.FillPath(Brushes.White, path);
             graphics.DrawPath(Pens.Black, path);
 
-            // The image is inset by mm / 2 on every side, e.g. a 100x60 box draws an image of
+            // The image is inset by diameter / 2 on every side, e.g. a 100x60 box draws an image of
             // 92x52.
             graphics.DrawImage(image,
-                left + mm / 2,
-                top + mm / 2,
-                width - mm,
-                height - mm);
+                left + diameter / 2,
+                top + diameter / 2,
+                width - diameter,
+                height - diameter);
             matrix.Dispose();
             path.Dispose();
         }

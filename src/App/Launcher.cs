@@ -29,12 +29,12 @@ namespace App {
             //
             RegistryConfig.LoadSettings();
             //
-            if (RegistryConfig.UserName.Trim().Length == 0) {
+            if (RegistryConfig.Language.Trim().Length == 0) {
                 // An empty or blank saved value falls back to the system language, for example
                 // "it".
-                RegistryConfig.UserName = miravelLibGeneric.clsGlobal.m_Culture.TwoLetterISOLanguageName;
+                RegistryConfig.Language = miravelLibGeneric.clsGlobal.m_Culture.TwoLetterISOLanguageName;
             }
-            miravelLibGeneric.clsGlobal.SetCulture(RegistryConfig.UserName);
+            miravelLibGeneric.clsGlobal.SetCulture(RegistryConfig.Language);
             //
             // Check if the Database can be open with the supplied user and
             // database path, otherwise

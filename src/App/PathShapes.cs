@@ -14,22 +14,22 @@ namespace App {
             int top  = rect.Top;
             int width = rect.Width;
             int height = rect.Height;
-            // "angle" holds the side of each corner arc's bounding box, twice the radius. For
+            // "diameter" holds the side of each corner arc's bounding box, twice the radius. For
             // example, radius 5 gives a 10 x 10 box.
-            int angle = radius << 1;
+            int diameter = radius << 1;
             //
-            path.AddArc(left, top, angle, angle, 180f, 90f);
+            path.AddArc(left, top, diameter, diameter, 180f, 90f);
             // Each straight edge runs between the ends of the neighbouring arcs, radius pixels in
             // from each corner.
             path.AddLine((left + radius), top, left + width - radius, top);
             //
-            path.AddArc(left + width - angle, top, angle, angle, 270f, 90f);
+            path.AddArc(left + width - diameter, top, diameter, diameter, 270f, 90f);
             path.AddLine(left + width, top + radius, left + width, (top + height) - radius);
             //
-            path.AddArc(left + width - angle, (top + height) - angle, angle, angle, 0f, 90f);
+            path.AddArc(left + width - diameter, (top + height) - diameter, diameter, diameter, 0f, 90f);
             path.AddLine(left + width - radius, top + height, left + radius, top + height);
             //
-            path.AddArc(left, (top + height) - angle, angle, angle, 90f, 90f);
+            path.AddArc(left, (top + height) - diameter, diameter, diameter, 90f, 90f);
             path.AddLine(left, (top + height) - radius, left, top + radius);
             //
             path.CloseFigure();
@@ -44,10 +44,10 @@ namespace App {
             int top = rect.Top;
             int width = rect.Width;
             int height = rect.Height;
-            int angle = radius << 1;
-            path.AddArc(left, top, angle, angle, 180f, 90f);
+            int diameter = radius << 1;
+            path.AddArc(left, top, diameter, diameter, 180f, 90f);
             path.AddLine((left + radius), top, left + width - radius, top);
-            path.AddArc(left + width - angle, top, angle, angle, 270f, 90f);
+            path.AddArc(left + width - diameter, top, diameter, diameter, 270f, 90f);
             path.AddLine(left + width, top + radius, left + width, top + height);
             path.AddLine(left + width, top + height, left, top + height);
             path.AddLine(left, top + height, left, top + radius);
@@ -64,12 +64,12 @@ namespace App {
             int top = rect.Top;
             int width = rect.Width;
             int height = rect.Height;
-            int angle = radius << 1;
+            int diameter = radius << 1;
             path.AddLine(left, top, left + width, top);
             path.AddLine(left + width, top, left + width, (top + height) - radius);
-            path.AddArc(left + width - angle, (top + height) - angle, angle, angle, 0f, 90f);
+            path.AddArc(left + width - diameter, (top + height) - diameter, diameter, diameter, 0f, 90f);
             path.AddLine((left + width) - radius, top + height, left + radius, top + height);
-            path.AddArc(left, (top + height) - angle, angle, angle, 90f, 90f);
+            path.AddArc(left, (top + height) - diameter, diameter, diameter, 90f, 90f);
             path.AddLine(left, (top + height) - radius, left, top);
             path.CloseFigure();
             return path;

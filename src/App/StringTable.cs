@@ -14,10 +14,5 @@ namespace App
         {
             return Get(key);
         }
-
-        public static string cd17cf02c5c2f5f31aed7f375034f5bea(int key)
-        {
-            return Get(key);
-        }
     }
 }

@@ -23,10 +23,10 @@ namespace QuickPriceList.Tests
         public void StartAppliesSavedSettingsConnectsAndShowsSplashThenMainWindow()
         {
             clsDB.Disconnect();
-            RegistryConfig.UserName = "it";
+            RegistryConfig.Language = "it";
             RegistryConfig.CompanyName = "Trattoria";
             RegistryConfig.SaveSettings();
-            RegistryConfig.UserName = "";
+            RegistryConfig.Language = "";
             RegistryConfig.CompanyName = "";
             TestDb.Use(TestDb.Path);
             var shown = new System.Collections.Generic.List<string>();
