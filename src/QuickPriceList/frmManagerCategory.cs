@@ -40,11 +40,11 @@ namespace QuickPriceList
         }
 
         private System.ComponentModel.IContainer components;
-        private System.Windows.Forms.Button btnCancel;
-        private System.Windows.Forms.Button btnNew;
+        private System.Windows.Forms.Button btnEdit;
+        private System.Windows.Forms.Button btnDelete;
         private miravelGroup miravelGroup1;
-        private System.Windows.Forms.Button btnOk;
-        private System.Windows.Forms.Button btnUpper;
+        private System.Windows.Forms.Button btnClose;
+        private System.Windows.Forms.Button btnNew;
         private System.Windows.Forms.DataGridView dgvCategories;
         private dsCATEGORY dastCategory;
         private System.Windows.Forms.DataGridViewTextBoxColumn Definition;
@@ -68,10 +68,10 @@ namespace QuickPriceList
             this.imgTop = new System.Windows.Forms.DataGridViewImageColumn();
             this.imgSub = new System.Windows.Forms.DataGridViewImageColumn();
             this.dastCategory = new dsCATEGORY();
-            this.btnOk = new System.Windows.Forms.Button();
+            this.btnClose = new System.Windows.Forms.Button();
+            this.btnDelete = new System.Windows.Forms.Button();
+            this.btnEdit = new System.Windows.Forms.Button();
             this.btnNew = new System.Windows.Forms.Button();
-            this.btnCancel = new System.Windows.Forms.Button();
-            this.btnUpper = new System.Windows.Forms.Button();
             this.miravelGroup1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvCategories)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dastCategory)).BeginInit();
@@ -86,10 +86,10 @@ namespace QuickPriceList
             this.miravelGroup1.BorderColor = System.Drawing.Color.Black;
             this.miravelGroup1.BorderThickness = 1F;
             this.miravelGroup1.Controls.Add(this.dgvCategories);
-            this.miravelGroup1.Controls.Add(this.btnOk);
+            this.miravelGroup1.Controls.Add(this.btnClose);
+            this.miravelGroup1.Controls.Add(this.btnDelete);
+            this.miravelGroup1.Controls.Add(this.btnEdit);
             this.miravelGroup1.Controls.Add(this.btnNew);
-            this.miravelGroup1.Controls.Add(this.btnCancel);
-            this.miravelGroup1.Controls.Add(this.btnUpper);
             this.miravelGroup1.CustomGroupBoxColor = System.Drawing.Color.DimGray;
             this.miravelGroup1.CustomGroupBoxGradientColor = System.Drawing.Color.Black;
             this.miravelGroup1.ForeColor = System.Drawing.Color.White;
@@ -186,14 +186,30 @@ namespace QuickPriceList
             this.dastCategory.DataSetName = "dsCATEGORY";
             this.dastCategory.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
             // 
-            // btnOk
+            // btnClose
             // 
-            resources.ApplyResources(this.btnOk, "btnOk");
-            this.btnOk.ForeColor = System.Drawing.Color.Black;
-            this.btnOk.Image = global::App.ImageResources.cancel;
-            this.btnOk.Name = "btnOk";
-            this.btnOk.UseVisualStyleBackColor = true;
-            this.btnOk.Click += new System.EventHandler(this.btnCancel_Click);
+            resources.ApplyResources(this.btnClose, "btnClose");
+            this.btnClose.ForeColor = System.Drawing.Color.Black;
+            this.btnClose.Image = global::App.ImageResources.cancel;
+            this.btnClose.Name = "btnClose";
+            this.btnClose.UseVisualStyleBackColor = true;
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
+            // 
+            // btnDelete
+            // 
+            resources.ApplyResources(this.btnDelete, "btnDelete");
+            this.btnDelete.ForeColor = System.Drawing.Color.Black;
+            this.btnDelete.Name = "btnDelete";
+            this.btnDelete.UseVisualStyleBackColor = true;
+            this.btnDelete.Click += new System.EventHandler(this.btnDel_Click);
+            // 
+            // btnEdit
+            // 
+            resources.ApplyResources(this.btnEdit, "btnEdit");
+            this.btnEdit.ForeColor = System.Drawing.Color.Black;
+            this.btnEdit.Name = "btnEdit";
+            this.btnEdit.UseVisualStyleBackColor = true;
+            this.btnEdit.Click += new System.EventHandler(this.btnEdit_Click);
             // 
             // btnNew
             // 
@@ -201,23 +217,7 @@ namespace QuickPriceList
             this.btnNew.ForeColor = System.Drawing.Color.Black;
             this.btnNew.Name = "btnNew";
             this.btnNew.UseVisualStyleBackColor = true;
-            this.btnNew.Click += new System.EventHandler(this.btnDel_Click);
-            // 
-            // btnCancel
-            // 
-            resources.ApplyResources(this.btnCancel, "btnCancel");
-            this.btnCancel.ForeColor = System.Drawing.Color.Black;
-            this.btnCancel.Name = "btnCancel";
-            this.btnCancel.UseVisualStyleBackColor = true;
-            this.btnCancel.Click += new System.EventHandler(this.btnUpper_Click);
-            // 
-            // btnUpper
-            // 
-            resources.ApplyResources(this.btnUpper, "btnUpper");
-            this.btnUpper.ForeColor = System.Drawing.Color.Black;
-            this.btnUpper.Name = "btnUpper";
-            this.btnUpper.UseVisualStyleBackColor = true;
-            this.btnUpper.Click += new System.EventHandler(this.btnDown_click);
+            this.btnNew.Click += new System.EventHandler(this.btnNew_Click);
             // 
             // frmManagerCategory
             // 
@@ -284,12 +284,12 @@ namespace QuickPriceList
             }
         }
 
-        private void btnCancel_Click(object sender, EventArgs e)
+        private void btnClose_Click(object sender, EventArgs e)
         {
             this.Close();
         }
 
-        private void btnDown_click(object sender, EventArgs e)
+        private void btnNew_Click(object sender, EventArgs e)
         {
             frmEditCategory objFW = new frmEditCategory();
             if (objFW.ShowDialog() == DialogResult.OK)
@@ -301,7 +301,7 @@ namespace QuickPriceList
             objFW = null;
         }
 
-        private void btnUpper_Click(object sender, EventArgs e)
+        private void btnEdit_Click(object sender, EventArgs e)
         {
             Update_Category();
         }

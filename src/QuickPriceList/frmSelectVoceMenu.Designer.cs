@@ -41,7 +41,7 @@ namespace QuickPriceList
 
         private System.Windows.Forms.DataGridViewTextBoxColumn PRICEPUBNOTAX;
 
-        private bool _mouseFormMiove;
+        private bool _mouseFormMove;
 
         private int _oldX;
 
@@ -426,8 +426,8 @@ namespace QuickPriceList
         {
             try
             {
-                int COD_ARTICOLO = Convert.ToInt32(this.dgvVociMenu.CurrentRow.Cells["COD_ARTICOLO"].Value);
-                this._parentFormulario.addToMenu(COD_ARTICOLO, true);
+                int codArticolo = Convert.ToInt32(this.dgvVociMenu.CurrentRow.Cells["COD_ARTICOLO"].Value);
+                this._parentFormulario.addToMenu(codArticolo, true);
             }
             catch
             {
@@ -440,8 +440,8 @@ namespace QuickPriceList
             {
                 for (int i = 0; (i < this.dgvVociMenu.Rows.Count); i++)
                 {
-                    int COD_ARTICOLO = Convert.ToInt32(this.dgvVociMenu.Rows[i].Cells["COD_ARTICOLO"].Value);
-                    this._parentFormulario.addToMenu(COD_ARTICOLO, false);
+                    int codArticolo = Convert.ToInt32(this.dgvVociMenu.Rows[i].Cells["COD_ARTICOLO"].Value);
+                    this._parentFormulario.addToMenu(codArticolo, false);
                 }
             }
             catch (System.Exception ex2)
@@ -452,9 +452,9 @@ namespace QuickPriceList
         
         private void frmSelectVoceMenu_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            if ((this._mouseFormMiove == false))
+            if ((this._mouseFormMove == false))
             {
-                this._mouseFormMiove = true;
+                this._mouseFormMove = true;
                 this._oldX = e.X;
                 this._oldY = e.Y;
             }
@@ -462,12 +462,12 @@ namespace QuickPriceList
         
         private void frmSelectVoceMenu_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            this._mouseFormMiove = false;
+            this._mouseFormMove = false;
         }
         
         private void frmSelectVoceMenu_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
         {
-            if ((this._mouseFormMiove == true))
+            if ((this._mouseFormMove == true))
             {
                 this.Location = new System.Drawing.Point((this.Location.X + (e.X - this._oldX)), (this.Location.Y + (e.Y - this._oldY)));
             }

@@ -117,7 +117,7 @@ namespace QuickPriceList
 			grpMain.GroupTitleRoundCorners = 16;
 			grpMain.GroupTitleShadowControl = false;
 			grpMain.Location = new System.Drawing.Point(0, 0);
-			grpMain.Name = "14a81ec3261c4cdeb0b00aed222c4767";
+			grpMain.Name = "grpMain";
 			grpMain.Padding = new System.Windows.Forms.Padding(20);
 			grpMain.PaintGroupBox = false;
 			grpMain.RoundCorners = 1;
@@ -131,17 +131,17 @@ namespace QuickPriceList
 			// lblVersion
 			lblVersion.ForeColor = System.Drawing.Color.White;
 			lblVersion.Location = new System.Drawing.Point(22, 193);
-			lblVersion.Name = "cebd0e5ed581a59bf5a0e602a1639ec93";
+			lblVersion.Name = "lblVersion";
 			lblVersion.Size = new System.Drawing.Size(352, 15);
 			lblVersion.TabIndex = 35;
 			lblVersion.Text = "Version 1.0.0.2";
 			lblVersion.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
 
 			// lnkHome
-			lnkHome.Font = new System.Drawing.Font("4b75b827f114c295745bd3c12a8e06d9", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte) (0)));
+			lnkHome.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte) (0)));
 			lnkHome.LinkColor = System.Drawing.Color.White;
 			lnkHome.Location = new System.Drawing.Point(22, 217);
-			lnkHome.Name = "2b41bf14aec87f1aeaab4bd3b9270384";
+			lnkHome.Name = "lnkHome";
 			lnkHome.Size = new System.Drawing.Size(352, 16);
 			lnkHome.TabIndex = 34;
 			lnkHome.TabStop = true;
@@ -152,7 +152,7 @@ namespace QuickPriceList
 			// picLogo
 			picLogo.Image = App.ImageResources.QuickPriceListLogo;
 			picLogo.Location = new System.Drawing.Point(22, 23);
-			picLogo.Name = "93f4aa5d84a30b555a339c27e12a1c2c";
+			picLogo.Name = "picLogo";
 			picLogo.Size = new System.Drawing.Size(352, 164);
 			picLogo.TabIndex = 33;
 			picLogo.TabStop = false;
@@ -164,7 +164,7 @@ namespace QuickPriceList
 			ControlBox = false;
 			this.Controls.Add(this.grpMain);
 			FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
-			this.Name = "797050b08dfec84a30fe4920cb358cf2";
+			this.Name = "frmSplash";
 			ShowInTaskbar = false;
 			StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Load += new System.EventHandler(this.frmSplash_Load);

@@ -8,8 +8,7 @@ using Xunit;
 namespace QuickPriceList.Tests
 {
     /// <summary>
-    /// The category manager as the main window opens it from its menu. Its buttons do what their
-    /// handlers do: btnUpper is New, btnCancel is Edit, btnNew is Delete and btnOk is Close.
+    /// The category manager as the main window opens it from its menu.
     /// </summary>
     [Collection("ui")]
     public class CategoryTests
@@ -51,7 +50,7 @@ namespace QuickPriceList.Tests
                         manager.BeginInvoke((Action)(() =>
                         {
                             try { steps(manager); } catch (Exception e) { failed = ExceptionDispatchInfo.Capture(e); }
-                            Ui.Click(manager, "btnOk");
+                            Ui.Click(manager, "btnClose");
                         }));
                     }
                     return true;
@@ -87,7 +86,7 @@ namespace QuickPriceList.Tests
             {
                 Assert.Equal(clsCATEGORY.GetCategoryList().Count, Rows(m).Length);
                 next = clsCATEGORY.GetNextCategoryProgress();
-                Ui.Click(m, "btnUpper");
+                Ui.Click(m, "btnNew");
                 Assert.Equal(name, NameOf(m, string.Format("{0:000}000", next)));
                 Assert.True(m.IsChanged);
             }, name);
@@ -101,7 +100,7 @@ namespace QuickPriceList.Tests
             Manage(m =>
             {
                 Select(m, id);
-                Ui.Click(m, "btnCancel");
+                Ui.Click(m, "btnEdit");
                 Assert.Equal("Renamed", NameOf(m, id));
             }, "Renamed");
             var category = new clsCATEGORY();
@@ -117,12 +116,12 @@ namespace QuickPriceList.Tests
             Manage(m =>
             {
                 Select(m, used);
-                Ui.Click(m, "btnNew");
+                Ui.Click(m, "btnDelete");
                 Assert.Equal(new[] { App.StringResources.msgCantDelCategory1 }, Ui.Messages);
                 Assert.NotNull(NameOf(m, used));
 
                 Select(m, empty);
-                Ui.Click(m, "btnNew");
+                Ui.Click(m, "btnDelete");
                 Assert.Equal(App.StringResources.qryDelCategory, Ui.Messages.Last());
                 Assert.Null(NameOf(m, empty));
             }, answer: DialogResult.Yes);
@@ -134,7 +133,7 @@ namespace QuickPriceList.Tests
         {
             string empty = DataTests.NewCategory();
             Assert.Equal(0, Manage(m => { }));
-            Assert.Equal(1, Manage(m => { Select(m, empty); Ui.Click(m, "btnNew"); }, answer: DialogResult.No));
+            Assert.Equal(1, Manage(m => { Select(m, empty); Ui.Click(m, "btnDelete"); }, answer: DialogResult.No));
             Assert.True(new clsCATEGORY().FindByID(empty));
         }
     }
